@@ -1,0 +1,1154 @@
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraLayout.Utils;
+using FrmWrkCore;
+using Gurock.SmartInspect;
+using PELLAREL.Common;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+
+namespace FrmWrkCore
+{
+    public class EnterMultiValuesDlg : DialogBase
+    {
+        #region Contract
+        public enum Values4ExportType
+        {
+            Export2CoFiCoForImsVehicles = 0,
+            STMExport2ModelB = 1
+        }
+        #endregion
+
+        #region Properties
+        public EnterMultiValuesContext EnterMultiValuesContext { get; set; } = new EnterMultiValuesContext();
+        private BindingSource bsEnterMultiValuesContext { get; set; }
+        private BindingList<string> blSearchValues { get; set; }
+        #endregion
+
+        #region Globals
+        private System.ComponentModel.IContainer components = null;
+        private DevExpress.Utils.ImageCollection imageCollection16;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraEditors.SimpleButton buCancel;
+        private DevExpress.XtraEditors.SimpleButton buOK;
+        private DevExpress.XtraEditors.TextEdit edCustomValue;
+        private DevExpress.XtraEditors.SimpleButton buAddCustomValue;
+        private DevExpress.XtraEditors.LookUpEdit leSearchType;
+        private DevExpress.XtraEditors.LookUpEdit leFieldName;
+        private DevExpress.XtraEditors.ListBoxControl lbcSearchValues;
+        private DevExpress.XtraEditors.SimpleButton buPasteValues;
+        private DevExpress.XtraLayout.LayoutControlGroup Root;
+        private DevExpress.XtraLayout.LayoutControlGroup lcgEnterValues;
+        private DevExpress.XtraLayout.LayoutControlItem lciFieldName;
+        private DevExpress.XtraLayout.LayoutControlItem lciSearchType;
+        private DevExpress.XtraLayout.LayoutControlItem lciCustomValue;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
+        private DevExpress.XtraLayout.LayoutControlItem lciSearchValues;
+        private DevExpress.XtraLayout.LayoutControl lcVehicleCard;
+        private DevExpress.XtraLayout.LayoutControlItem lciRemoveBlindChars;
+        private DevExpress.XtraEditors.CheckEdit chbRemoveBlindChars;
+        private DevExpress.XtraLayout.LayoutControlItem lciOneLineData;
+        private DevExpress.XtraEditors.CheckEdit chbOneLineData;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
+        private DevExpress.XtraLayout.LayoutControlItem lciOneLineChar;
+        private DevExpress.XtraEditors.TextEdit edOneLineChar;
+        #endregion
+
+        #region Constructor
+        public EnterMultiValuesDlg()
+        {
+            InitializeComponent();
+
+            PreparingFormUI = true;
+        }
+
+        /// <summary>
+        /// The export type must be set before DialogPrepared, which picks the captions from it.
+        /// </summary>
+        public EnterMultiValuesDlg(Values4ExportType values4ExportType)
+        {
+            InitializeComponent();
+
+            PreparingFormUI = true;
+            EnterMultiValuesContext.Values4ExportType = values4ExportType;
+        }
+        #endregion
+
+        #region Method
+
+        /// <summary>
+        /// Returns true only when every step succeeds; on failure the error is shown and logged,
+        /// and the cursor is always restored.
+        /// </summary>
+        public bool DialogPrepared()
+        {
+            var bRetVal = false;
+            PellarelUtils.SetScreenCursor(Cursors.WaitCursor);
+            try
+            {
+                #region %% Control init %%
+                #region --- Initial (clear) ---
+                ClearAllEditors();
+                #endregion
+
+                #region --- Init dialog ---
+                // Only the two known export types set captions; any other value keeps the designer
+                // texts.
+                switch (EnterMultiValuesContext.Values4ExportType)
+                {
+                    case Values4ExportType.Export2CoFiCoForImsVehicles:
+                        Text = Localization.GetString(StringId.EnterValues4VMDCfC);
+                        lcgEnterValues.Text = Localization.GetString(StringId.EnterValuesAuftrag);
+                        break;
+                    case Values4ExportType.STMExport2ModelB:
+                        Text = Localization.GetString(StringId.EnterValues4STM);
+                        lcgEnterValues.Text = Localization.GetString(StringId.EnterValuesAuftrag);
+                        break;
+                }
+                #endregion
+                #endregion
+
+                #region %% initial values %%
+                bsEnterMultiValuesContext = new BindingSource
+                {
+                    DataSource = EnterMultiValuesContext
+                };
+                // BindingList wraps the context's list rather than copying it, so adds and removes
+                // made through blSearchValues change EnterMultiValuesContext.SearchValues, which
+                // is what FormClosing checks.
+                blSearchValues = new BindingList<string>(EnterMultiValuesContext.SearchValues);
+                #endregion
+
+                bindControls();
+
+                onOffActions();
+
+                bRetVal = true;
+            }
+            catch (Exception ex)
+            {
+                MsgDialogs.ShowError(string.Format(Localization.GetString(StringId.DataLoadErrorX), ex.Message));
+                SiAuto.Main.LogException(string.Format("{0}.{1}", GetType().Name, MethodBase.GetCurrentMethod().Name), ex);
+            }
+            finally
+            {
+                PellarelUtils.RestoreScreenCursor();
+            }
+
+            return bRetVal;
+        }
+
+        private void onOffActions()
+        {
+            // PreparingFormUI is true from the constructor until Shown, so editor state is not
+            // touched while the form is still being built.
+            if (PreparingFormUI) { return; }
+
+            #region Visibility
+            lciFieldName.Visibility = LayoutVisibility.Never;
+            leFieldName.Properties.ReadOnly = false;
+            lciSearchType.Visibility = LayoutVisibility.Never;
+            leSearchType.Properties.ReadOnly = false;
+            edCustomValue.Properties.ReadOnly = false;
+            // Adding stays disabled while the entry box is empty.
+            buAddCustomValue.Enabled = !string.IsNullOrEmpty(edCustomValue.Text);
+            #endregion
+            #region REQUIRED ERROR INFO
+            // The separator can be edited only in one-line mode.
+            edOneLineChar.Properties.ReadOnly = !chbOneLineData.Checked;
+            StyleControllers.SetRequiredItem(lciSearchValues);
+            #endregion
+        }
+
+        private void bindControls()
+        {
+            chbRemoveBlindChars.DataBindings.Add("EditValue", bsEnterMultiValuesContext, "RemoveBlindCharsChecked", true, DataSourceUpdateMode.OnPropertyChanged);
+            chbOneLineData.DataBindings.Add("EditValue", bsEnterMultiValuesContext, "OneLineData", true, DataSourceUpdateMode.OnPropertyChanged);
+            edOneLineChar.DataBindings.Add("EditValue", bsEnterMultiValuesContext, "OneLineChar", true, DataSourceUpdateMode.OnPropertyChanged);
+
+            lbcSearchValues.DataSource = blSearchValues;
+        }
+        #endregion
+
+        #region Events
+
+        #region DialogBase
+        //#################################
+        //FormClosing
+        private void VehicleCardPcDlg_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (DialogResult == DialogResult.OK)
+            {
+                var rie = new List<RequiredItem>
+                {
+                     new RequiredItem(EnterMultiValuesContext.SearchValues?.Count == 0,  lciSearchValues.Text,  Localization.GetString(StringId.ItemValueRequired))
+                };
+
+                // When errors are shown, the close is cancelled and the dialog stays open for
+                // correction.
+                e.Cancel = RequiredItemsDlg.ShowErrorsList(rie.ToArray());
+            }
+        }
+
+        //#################################
+        //FormClosed
+        private void VehicleCardPcDlg_FormClosed(object sender, FormClosedEventArgs e)
+        {
+        }
+
+        //#################################
+        //Shown
+        private void VehicleCardPcDlg_Shown(object sender, EventArgs e)
+        {
+            PreparingFormUI = false;
+
+            onOffActions();
+        }
+        #endregion
+
+        #region ActiveControlChanged
+        private void VehicleCardPcDlg_ActiveControlChanged(object sender, EventArgs e)
+        {
+            onOffActions();
+        }
+        #endregion
+
+        #region SetEditorTextAsToolTip
+        private void VehicleCardPcDlg_SetEditorTextAsToolTip(object sender, CancelEventArgs e)
+        {
+            // Keeps editor text shown as a tooltip.
+            e.Cancel = false;
+        }
+        #endregion
+
+        #region Edit value chanfed...
+        private void leContainsFleet_Properties_EditValueChanged(object sender, EventArgs e)
+        {
+            if (PreparingFormUI) { return; }
+        }
+        #endregion
+
+        #region CollectiveFilterDlg_KeyDown
+        private void CollectiveFilterDlg_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Control && e.KeyCode.Equals(Keys.V))
+            {
+                buPasteValues.PerformClick();
+            }
+        }
+
+        #endregion
+
+        #region beCustomValue_Properties_EditValueChanged
+        private void beCustomValue_Properties_EditValueChanged(object sender, EventArgs e)
+        {
+            onOffActions();
+        }
+        #endregion
+
+        #region buAddCustomValue_Click
+        private void buAddCustomValue_Click(object sender, EventArgs e)
+        {
+            // Trimming happens only when cleaning is on; the single value is wrapped in a list to
+            // reuse the same cleaner.
+            if (chbRemoveBlindChars.Checked)
+                edCustomValue.Text = cleanBlindChars(new List<string> { edCustomValue.Text?.Trim() })[0];
+
+            // Exact, case-sensitive match. A duplicate is not added; the existing entry is
+            // selected instead.
+            var searchValueIndex = EnterMultiValuesContext.SearchValues.IndexOf(edCustomValue.Text);
+            if (searchValueIndex > -1)
+            {
+                MsgDialogs.ShowInformation(Localization.GetString(StringId.SearchValueExist));
+                lbcSearchValues.SelectedIndex = searchValueIndex;
+            }
+            else
+            {
+                blSearchValues.Add(edCustomValue.Text);
+                // The new value is always appended last, so the last index selects it.
+                lbcSearchValues.SelectedIndex = lbcSearchValues.ItemCount - 1;
+                // Focus goes back to the entry box so the next value can be typed right away.
+                ActiveControl = edCustomValue;
+            }
+        }
+        #endregion
+
+        #region lbcSearchValues_ContextButtonClick
+        private void lbcSearchValues_ContextButtonClick(object sender, ContextItemClickEventArgs e)
+        {
+            // Tag "0" is the delete context button set in the designer. The clicked row is
+            // selected first so that SelectedIndex points at it.
+            if ((e.Item.Tag as string) == "0")
+            {
+                lbcSearchValues.SelectedItem = e.DataItem;
+                blSearchValues.RemoveAt(lbcSearchValues.SelectedIndex);
+            }
+        }
+        #endregion
+
+        #region lbcSearchValues_KeyDown
+        private void lbcSearchValues_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode.Equals(Keys.Delete))
+            {
+                // Delete with nothing selected does nothing.
+                if(lbcSearchValues.SelectedItem != null)
+                    blSearchValues.RemoveAt(lbcSearchValues.SelectedIndex);
+            }
+        }
+        #endregion
+
+        #region cleanup blind chars
+        private List<string> cleanBlindChars(List<string> stringList)
+        {
+            // Removes every non-word character and also the underscore, which \w would otherwise
+            // keep. Example: "AB-12_3 x" becomes "AB123x". Letters and digits outside ASCII are
+            // kept.
+            return stringList.Select(x => x = Regex.Replace(x, @"[^\w]|[_]", string.Empty, RegexOptions.None)).ToList();
+        }
+        #endregion
+
+        #region fill SearchValue DataSource
+        private void fillSearchValuesDataSource()
+        {
+            if (chbRemoveBlindChars.Checked)
+                EnterMultiValuesContext.SearchValues = cleanBlindChars(EnterMultiValuesContext.SearchValues);
+
+            // SearchValues may have been replaced by a new list, so a fresh BindingList is needed
+            // to keep the wrapper and the context pointing at the same list.
+            blSearchValues = new BindingList<string>(EnterMultiValuesContext.SearchValues);
+            // Setting DataSource to null first makes the list box drop the old list and rebind to
+            // the new one.
+            lbcSearchValues.DataSource = null;
+            lbcSearchValues.DataSource = blSearchValues;
+            // Clears the entry box after every rebuild of the list.
+            edCustomValue.EditValue = null;
+        }
+        #endregion
+
+        #region buPasteValues_Click
+        private void buPasteValues_Click(object sender, EventArgs e)
+        {
+            if (!Clipboard.ContainsText())
+            {
+                MsgDialogs.ShowInformation(Localization.GetString(StringId.ClipboardNoTextData));
+                return;
+            }
+
+            // A separator is required only in one-line mode. The editor accepts at most one
+            // character.
+            if (chbOneLineData.Checked && RequiredItemsDlg.ShowErrorsList(new List<RequiredItem>
+            {
+                    new RequiredItem(chbOneLineData.Checked && string.IsNullOrWhiteSpace(edOneLineChar.Text), lciOneLineChar.Text, Localization.GetString(StringId.ItemValueRequired))
+            }.ToArray()))
+                return;
+
+            // A paste replaces the current list; it never appends to it.
+            blSearchValues.Clear();
+            // Without one-line mode, each line of the clipboard text becomes one value.
+            string splitter = Environment.NewLine;
+            if (chbOneLineData.Checked)
+            {
+                splitter = edOneLineChar.Text;
+            }
+
+            // Blanks and duplicates are filtered here, before any cleaning. Distinct compares with
+            // case. Example: "A1\r\nB2\r\n\r\nA1 " gives ["A1", "B2"].
+            EnterMultiValuesContext.SearchValues = Clipboard.GetText().Split(new string[] { splitter }, StringSplitOptions.RemoveEmptyEntries)
+                .Select(s => s.Trim()).Where(i => !string.IsNullOrWhiteSpace(i)).Distinct().ToList();
+
+            fillSearchValuesDataSource();
+        }
+        #endregion
+
+        #region chbRemoveBlindChars_CheckedChanged
+        private void chbRemoveBlindChars_CheckedChanged(object sender, EventArgs e)
+        {
+            fillSearchValuesDataSource();
+        }
+        #endregion
+
+        #region chbOneLineData_CheckedChanged
+        private void chbOneLineData_CheckedChanged(object sender, EventArgs e)
+        {
+            onOffActions();
+        }
+        #endregion
+
+        #endregion
+
+        #region Disposer
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #endregion
+
+        #region InitializeComponent
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EnterMultiValuesDlg));
+            DevExpress.Utils.SimpleContextButton simpleContextButton1 = new DevExpress.Utils.SimpleContextButton();
+            this.imageCollection16 = new DevExpress.Utils.ImageCollection(this.components);
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.buCancel = new DevExpress.XtraEditors.SimpleButton();
+            this.buOK = new DevExpress.XtraEditors.SimpleButton();
+            this.edCustomValue = new DevExpress.XtraEditors.TextEdit();
+            this.buAddCustomValue = new DevExpress.XtraEditors.SimpleButton();
+            this.leSearchType = new DevExpress.XtraEditors.LookUpEdit();
+            this.leFieldName = new DevExpress.XtraEditors.LookUpEdit();
+            this.lbcSearchValues = new DevExpress.XtraEditors.ListBoxControl();
+            this.buPasteValues = new DevExpress.XtraEditors.SimpleButton();
+            this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lcgEnterValues = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lciFieldName = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciSearchType = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciCustomValue = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciSearchValues = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lciRemoveBlindChars = new DevExpress.XtraLayout.LayoutControlItem();
+            this.chbRemoveBlindChars = new DevExpress.XtraEditors.CheckEdit();
+            this.lciOneLineData = new DevExpress.XtraLayout.LayoutControlItem();
+            this.chbOneLineData = new DevExpress.XtraEditors.CheckEdit();
+            this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.lciOneLineChar = new DevExpress.XtraLayout.LayoutControlItem();
+            this.edOneLineChar = new DevExpress.XtraEditors.TextEdit();
+            this.lcVehicleCard = new DevExpress.XtraLayout.LayoutControl();
+            ((System.ComponentModel.ISupportInitialize)(this.imageCollection16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            this.panelControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.edCustomValue.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.leSearchType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.leFieldName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbcSearchValues)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Root)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lcgEnterValues)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciFieldName)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciSearchType)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciCustomValue)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciSearchValues)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciRemoveBlindChars)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chbRemoveBlindChars.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciOneLineData)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chbOneLineData.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciOneLineChar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.edOneLineChar.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lcVehicleCard)).BeginInit();
+            this.lcVehicleCard.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // imageCollection16
+            // 
+            this.imageCollection16.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imageCollection16.ImageStream")));
+            this.imageCollection16.Images.SetKeyName(0, "000_16_ok.png");
+            this.imageCollection16.Images.SetKeyName(1, "001_16_cancel.png");
+            this.imageCollection16.Images.SetKeyName(2, "002_16_addItem.png");
+            this.imageCollection16.Images.SetKeyName(3, "003_16_editItem.png");
+            this.imageCollection16.Images.SetKeyName(4, "004_16_deleteItem.png");
+            this.imageCollection16.Images.SetKeyName(5, "005_16_delete.png");
+            this.imageCollection16.Images.SetKeyName(6, "006_16_tools.png");
+            this.imageCollection16.Images.SetKeyName(7, "007_16_help.png");
+            this.imageCollection16.Images.SetKeyName(8, "008_16_info.png");
+            this.imageCollection16.Images.SetKeyName(9, "009_16_task.png");
+            this.imageCollection16.Images.SetKeyName(10, "010_16_toBack.png");
+            this.imageCollection16.Images.SetKeyName(11, "011_16_delGroupHeader.png");
+            this.imageCollection16.Images.SetKeyName(12, "012_16_delHeader.png");
+            this.imageCollection16.Images.SetKeyName(13, "013_16_refresh.png");
+            this.imageCollection16.Images.SetKeyName(14, "014_16_saveToFile.png");
+            this.imageCollection16.Images.SetKeyName(15, "015_16_content.png");
+            this.imageCollection16.Images.SetKeyName(16, "016_16_packages.png");
+            this.imageCollection16.Images.SetKeyName(17, "017_16_template.png");
+            this.imageCollection16.Images.SetKeyName(18, "018_16_package.png");
+            this.imageCollection16.Images.SetKeyName(19, "019_16_saveAs.png");
+            this.imageCollection16.Images.SetKeyName(20, "020_16_saveTo.png");
+            this.imageCollection16.Images.SetKeyName(21, "021_16_items.png");
+            this.imageCollection16.Images.SetKeyName(22, "022_16_signed.png");
+            this.imageCollection16.Images.SetKeyName(23, "023_16_database.png");
+            this.imageCollection16.Images.SetKeyName(24, "024_16_totalRecords.png");
+            this.imageCollection16.Images.SetKeyName(25, "025_16_filteredRecords.png");
+            this.imageCollection16.Images.SetKeyName(26, "026_16_selectedRecords.png");
+            this.imageCollection16.Images.SetKeyName(27, "027_16_clear.png");
+            this.imageCollection16.Images.SetKeyName(28, "028_16_script.png");
+            this.imageCollection16.Images.SetKeyName(29, "029_16_greenCar.png");
+            this.imageCollection16.Images.SetKeyName(30, "030_16_pageEdit.png");
+            this.imageCollection16.Images.SetKeyName(31, "031_16_reportAdd.png");
+            this.imageCollection16.Images.SetKeyName(32, "032_16_blueCar.png");
+            this.imageCollection16.Images.SetKeyName(33, "033_16_orangeCar.png");
+            this.imageCollection16.Images.SetKeyName(34, "034_16_find.png");
+            this.imageCollection16.Images.SetKeyName(35, "035_16_remove.png");
+            this.imageCollection16.Images.SetKeyName(36, "036_16_summary.png");
+            this.imageCollection16.Images.SetKeyName(37, "037_16_print.png");
+            this.imageCollection16.Images.SetKeyName(38, "038_16_copy.png");
+            this.imageCollection16.Images.SetKeyName(39, "039_16_redClose.png");
+            this.imageCollection16.Images.SetKeyName(40, "040_16_blackClose.png");
+            this.imageCollection16.Images.SetKeyName(41, "041_16_blackCloseMini.png");
+            this.imageCollection16.Images.SetKeyName(42, "042_16_layout.png");
+            this.imageCollection16.Images.SetKeyName(43, "043_16_layoutAdd.png");
+            this.imageCollection16.Images.SetKeyName(44, "044_16_layoutDelete.png");
+            this.imageCollection16.Images.SetKeyName(45, "045_16_layoutEdit.png");
+            this.imageCollection16.Images.SetKeyName(46, "046_16_layoutSelect.png");
+            this.imageCollection16.Images.SetKeyName(47, "047_16_layoutRestore.png");
+            this.imageCollection16.Images.SetKeyName(48, "048_16_back.png");
+            this.imageCollection16.Images.SetKeyName(49, "049_16_warning.png");
+            this.imageCollection16.Images.SetKeyName(50, "050_16_columnAutoWidth.png");
+            this.imageCollection16.Images.SetKeyName(51, "051_16_copyRecord.png");
+            this.imageCollection16.Images.SetKeyName(52, "052_16_clipboard.png");
+            this.imageCollection16.Images.SetKeyName(53, "053_16_export.png");
+            this.imageCollection16.Images.SetKeyName(54, "054_16_login.png");
+            this.imageCollection16.Images.SetKeyName(55, "055_16_logout.png");
+            this.imageCollection16.Images.SetKeyName(56, "056_16_.png");
+            this.imageCollection16.Images.SetKeyName(57, "057_16_.png");
+            this.imageCollection16.Images.SetKeyName(58, "058_16_.png");
+            this.imageCollection16.Images.SetKeyName(59, "059_16_.png");
+            this.imageCollection16.Images.SetKeyName(60, "060_16_.png");
+            this.imageCollection16.Images.SetKeyName(61, "061_16_.png");
+            this.imageCollection16.Images.SetKeyName(62, "062_16_.png");
+            this.imageCollection16.Images.SetKeyName(63, "063_16_.png");
+            this.imageCollection16.Images.SetKeyName(64, "064_16_.png");
+            this.imageCollection16.Images.SetKeyName(65, "065_16_.png");
+            this.imageCollection16.Images.SetKeyName(66, "066_16_.png");
+            this.imageCollection16.Images.SetKeyName(67, "067_16_.png");
+            this.imageCollection16.Images.SetKeyName(68, "068_16_.png");
+            this.imageCollection16.Images.SetKeyName(69, "069_16_.png");
+            this.imageCollection16.Images.SetKeyName(70, "070_16_.png");
+            this.imageCollection16.Images.SetKeyName(71, "071_16_.png");
+            this.imageCollection16.Images.SetKeyName(72, "072_16_.png");
+            this.imageCollection16.Images.SetKeyName(73, "073_16_.png");
+            this.imageCollection16.Images.SetKeyName(74, "074_16_.png");
+            this.imageCollection16.Images.SetKeyName(75, "075_16_.png");
+            this.imageCollection16.Images.SetKeyName(76, "076_16_.png");
+            this.imageCollection16.Images.SetKeyName(77, "077_16_.png");
+            this.imageCollection16.Images.SetKeyName(78, "078_16_.png");
+            this.imageCollection16.Images.SetKeyName(79, "079_16_.png");
+            this.imageCollection16.Images.SetKeyName(80, "080_16_.png");
+            this.imageCollection16.Images.SetKeyName(81, "081_16_.png");
+            this.imageCollection16.Images.SetKeyName(82, "082_16_.png");
+            this.imageCollection16.Images.SetKeyName(83, "083_16_.png");
+            this.imageCollection16.Images.SetKeyName(84, "084_16_.png");
+            this.imageCollection16.Images.SetKeyName(85, "085_16_.png");
+            this.imageCollection16.Images.SetKeyName(86, "086_16_.png");
+            this.imageCollection16.Images.SetKeyName(87, "087_16_.png");
+            this.imageCollection16.Images.SetKeyName(88, "088_16_.png");
+            this.imageCollection16.Images.SetKeyName(89, "089_16_.png");
+            this.imageCollection16.Images.SetKeyName(90, "090_16_.png");
+            this.imageCollection16.Images.SetKeyName(91, "091_16_.png");
+            this.imageCollection16.Images.SetKeyName(92, "092_16_.png");
+            this.imageCollection16.Images.SetKeyName(93, "093_16_.png");
+            this.imageCollection16.Images.SetKeyName(94, "094_16_.png");
+            this.imageCollection16.Images.SetKeyName(95, "095_16_.png");
+            this.imageCollection16.Images.SetKeyName(96, "096_16_.png");
+            this.imageCollection16.Images.SetKeyName(97, "097_16_.png");
+            this.imageCollection16.Images.SetKeyName(98, "098_16_.png");
+            this.imageCollection16.Images.SetKeyName(99, "099_16_.png");
+            this.imageCollection16.Images.SetKeyName(100, "100_16_.png");
+            this.imageCollection16.Images.SetKeyName(101, "101_16_.png");
+            this.imageCollection16.Images.SetKeyName(102, "102_16_.png");
+            this.imageCollection16.Images.SetKeyName(103, "103_16_.png");
+            this.imageCollection16.Images.SetKeyName(104, "104_16_.png");
+            this.imageCollection16.Images.SetKeyName(105, "105_16_.png");
+            this.imageCollection16.Images.SetKeyName(106, "106_16_.png");
+            this.imageCollection16.Images.SetKeyName(107, "107_16_.png");
+            this.imageCollection16.Images.SetKeyName(108, "108_16_.png");
+            this.imageCollection16.Images.SetKeyName(109, "109_16_.png");
+            this.imageCollection16.Images.SetKeyName(110, "110_16_.png");
+            this.imageCollection16.Images.SetKeyName(111, "111_16_.png");
+            this.imageCollection16.Images.SetKeyName(112, "112_16_.png");
+            this.imageCollection16.Images.SetKeyName(113, "113_16_.png");
+            this.imageCollection16.Images.SetKeyName(114, "114_16_.png");
+            this.imageCollection16.Images.SetKeyName(115, "115_16_.png");
+            this.imageCollection16.Images.SetKeyName(116, "116_16_.png");
+            this.imageCollection16.Images.SetKeyName(117, "117_16_.png");
+            this.imageCollection16.Images.SetKeyName(118, "118_16_.png");
+            this.imageCollection16.Images.SetKeyName(119, "119_16_.png");
+            this.imageCollection16.Images.SetKeyName(120, "120_16_.png");
+            this.imageCollection16.Images.SetKeyName(121, "121_16_.png");
+            this.imageCollection16.Images.SetKeyName(122, "122_16_.png");
+            this.imageCollection16.Images.SetKeyName(123, "123_16_.png");
+            this.imageCollection16.Images.SetKeyName(124, "124_16_.png");
+            this.imageCollection16.Images.SetKeyName(125, "125_16_.png");
+            this.imageCollection16.Images.SetKeyName(126, "126_16_.png");
+            this.imageCollection16.Images.SetKeyName(127, "127_16_.png");
+            this.imageCollection16.Images.SetKeyName(128, "128_16_.png");
+            this.imageCollection16.Images.SetKeyName(129, "129_16_.png");
+            this.imageCollection16.Images.SetKeyName(130, "130_16_.png");
+            this.imageCollection16.Images.SetKeyName(131, "131_16_.png");
+            this.imageCollection16.Images.SetKeyName(132, "132_16_.png");
+            this.imageCollection16.Images.SetKeyName(133, "133_16_.png");
+            this.imageCollection16.Images.SetKeyName(134, "134_16_.png");
+            this.imageCollection16.Images.SetKeyName(135, "135_16_.png");
+            this.imageCollection16.Images.SetKeyName(136, "136_16_.png");
+            this.imageCollection16.Images.SetKeyName(137, "137_16_.png");
+            this.imageCollection16.Images.SetKeyName(138, "138_16_.png");
+            this.imageCollection16.Images.SetKeyName(139, "139_16_.png");
+            this.imageCollection16.Images.SetKeyName(140, "140_16_.png");
+            this.imageCollection16.Images.SetKeyName(141, "141_16_.png");
+            this.imageCollection16.Images.SetKeyName(142, "142_16_.png");
+            this.imageCollection16.Images.SetKeyName(143, "143_16_.png");
+            this.imageCollection16.Images.SetKeyName(144, "144_16_.png");
+            this.imageCollection16.Images.SetKeyName(145, "145_16_.png");
+            this.imageCollection16.Images.SetKeyName(146, "146_16_.png");
+            this.imageCollection16.Images.SetKeyName(147, "147_16_.png");
+            this.imageCollection16.Images.SetKeyName(148, "148_16_.png");
+            this.imageCollection16.Images.SetKeyName(149, "149_16_.png");
+            this.imageCollection16.Images.SetKeyName(150, "150_16_.png");
+            this.imageCollection16.Images.SetKeyName(151, "151_16_.png");
+            this.imageCollection16.Images.SetKeyName(152, "152_16_.png");
+            this.imageCollection16.Images.SetKeyName(153, "153_16_.png");
+            this.imageCollection16.Images.SetKeyName(154, "154_16_.png");
+            this.imageCollection16.Images.SetKeyName(155, "155_16_.png");
+            this.imageCollection16.Images.SetKeyName(156, "156_16_.png");
+            this.imageCollection16.Images.SetKeyName(157, "157_16_.png");
+            this.imageCollection16.Images.SetKeyName(158, "158_16_.png");
+            this.imageCollection16.Images.SetKeyName(159, "159_16_.png");
+            this.imageCollection16.Images.SetKeyName(160, "160_16_.png");
+            this.imageCollection16.Images.SetKeyName(161, "161_16_.png");
+            this.imageCollection16.Images.SetKeyName(162, "162_16_.png");
+            this.imageCollection16.Images.SetKeyName(163, "163_16_.png");
+            this.imageCollection16.Images.SetKeyName(164, "164_16_.png");
+            this.imageCollection16.Images.SetKeyName(165, "165_16_.png");
+            this.imageCollection16.Images.SetKeyName(166, "166_16_.png");
+            this.imageCollection16.Images.SetKeyName(167, "167_16_.png");
+            this.imageCollection16.Images.SetKeyName(168, "168_16_.png");
+            this.imageCollection16.Images.SetKeyName(169, "169_16_.png");
+            this.imageCollection16.Images.SetKeyName(170, "170_16_.png");
+            this.imageCollection16.Images.SetKeyName(171, "171_16_.png");
+            this.imageCollection16.Images.SetKeyName(172, "172_16_.png");
+            this.imageCollection16.Images.SetKeyName(173, "173_16_.png");
+            this.imageCollection16.Images.SetKeyName(174, "174_16_.png");
+            this.imageCollection16.Images.SetKeyName(175, "175_16_.png");
+            this.imageCollection16.Images.SetKeyName(176, "176_16_.png");
+            this.imageCollection16.Images.SetKeyName(177, "177_16_.png");
+            this.imageCollection16.Images.SetKeyName(178, "178_16_.png");
+            this.imageCollection16.Images.SetKeyName(179, "179_16_.png");
+            this.imageCollection16.Images.SetKeyName(180, "180_16_.png");
+            this.imageCollection16.Images.SetKeyName(181, "181_16_.png");
+            this.imageCollection16.Images.SetKeyName(182, "182_16_.png");
+            this.imageCollection16.Images.SetKeyName(183, "183_16_.png");
+            this.imageCollection16.Images.SetKeyName(184, "184_16_.png");
+            this.imageCollection16.Images.SetKeyName(185, "185_16_.png");
+            this.imageCollection16.Images.SetKeyName(186, "186_16_.png");
+            this.imageCollection16.Images.SetKeyName(187, "187_16_.png");
+            this.imageCollection16.Images.SetKeyName(188, "188_16_.png");
+            this.imageCollection16.Images.SetKeyName(189, "189_16_.png");
+            this.imageCollection16.Images.SetKeyName(190, "190_16_.png");
+            this.imageCollection16.Images.SetKeyName(191, "191_16_.png");
+            this.imageCollection16.Images.SetKeyName(192, "192_16_.png");
+            this.imageCollection16.Images.SetKeyName(193, "193_16_.png");
+            this.imageCollection16.Images.SetKeyName(194, "194_16_.png");
+            this.imageCollection16.Images.SetKeyName(195, "195_16_.png");
+            this.imageCollection16.Images.SetKeyName(196, "196_16_.png");
+            this.imageCollection16.Images.SetKeyName(197, "197_16_.png");
+            this.imageCollection16.Images.SetKeyName(198, "198_16_.png");
+            this.imageCollection16.Images.SetKeyName(199, "199_16_.png");
+            this.imageCollection16.Images.SetKeyName(200, "200_16_.png");
+            this.imageCollection16.Images.SetKeyName(201, "201_16_.png");
+            this.imageCollection16.Images.SetKeyName(202, "202_16_.png");
+            this.imageCollection16.Images.SetKeyName(203, "203_16_.png");
+            this.imageCollection16.Images.SetKeyName(204, "204_16_.png");
+            this.imageCollection16.Images.SetKeyName(205, "205_16_.png");
+            this.imageCollection16.Images.SetKeyName(206, "206_16_.png");
+            this.imageCollection16.Images.SetKeyName(207, "207_16_.png");
+            this.imageCollection16.Images.SetKeyName(208, "208_16_.png");
+            this.imageCollection16.Images.SetKeyName(209, "209_16_.png");
+            this.imageCollection16.Images.SetKeyName(210, "210_16_.png");
+            this.imageCollection16.Images.SetKeyName(211, "211_16_.png");
+            this.imageCollection16.Images.SetKeyName(212, "212_16_.png");
+            this.imageCollection16.Images.SetKeyName(213, "213_16_.png");
+            this.imageCollection16.Images.SetKeyName(214, "214_16_.png");
+            this.imageCollection16.Images.SetKeyName(215, "215_16_.png");
+            this.imageCollection16.Images.SetKeyName(216, "216_16_.png");
+            this.imageCollection16.Images.SetKeyName(217, "217_16_.png");
+            this.imageCollection16.Images.SetKeyName(218, "218_16_.png");
+            this.imageCollection16.Images.SetKeyName(219, "219_16_.png");
+            this.imageCollection16.Images.SetKeyName(220, "220_16_.png");
+            this.imageCollection16.Images.SetKeyName(221, "221_16_.png");
+            this.imageCollection16.Images.SetKeyName(222, "222_16_.png");
+            this.imageCollection16.Images.SetKeyName(223, "223_16_.png");
+            this.imageCollection16.Images.SetKeyName(224, "224_16_.png");
+            this.imageCollection16.Images.SetKeyName(225, "225_16_.png");
+            this.imageCollection16.Images.SetKeyName(226, "226_16_.png");
+            this.imageCollection16.Images.SetKeyName(227, "227_16_.png");
+            this.imageCollection16.Images.SetKeyName(228, "228_16_.png");
+            this.imageCollection16.Images.SetKeyName(229, "229_16_.png");
+            this.imageCollection16.Images.SetKeyName(230, "230_16_.png");
+            this.imageCollection16.Images.SetKeyName(231, "231_16_.png");
+            this.imageCollection16.Images.SetKeyName(232, "232_16_.png");
+            this.imageCollection16.Images.SetKeyName(233, "233_16_.png");
+            this.imageCollection16.Images.SetKeyName(234, "234_16_.png");
+            this.imageCollection16.Images.SetKeyName(235, "235_16_.png");
+            this.imageCollection16.Images.SetKeyName(236, "236_16_.png");
+            this.imageCollection16.Images.SetKeyName(237, "237_16_.png");
+            this.imageCollection16.Images.SetKeyName(238, "238_16_.png");
+            this.imageCollection16.Images.SetKeyName(239, "239_16_.png");
+            this.imageCollection16.Images.SetKeyName(240, "240_16_.png");
+            this.imageCollection16.Images.SetKeyName(241, "241_16_.png");
+            this.imageCollection16.Images.SetKeyName(242, "242_16_.png");
+            this.imageCollection16.Images.SetKeyName(243, "243_16_.png");
+            this.imageCollection16.Images.SetKeyName(244, "244_16_.png");
+            this.imageCollection16.Images.SetKeyName(245, "245_16_.png");
+            this.imageCollection16.Images.SetKeyName(246, "246_16_.png");
+            this.imageCollection16.Images.SetKeyName(247, "247_16_.png");
+            this.imageCollection16.Images.SetKeyName(248, "248_16_.png");
+            this.imageCollection16.Images.SetKeyName(249, "249_16_.png");
+            this.imageCollection16.Images.SetKeyName(250, "250_16_.png");
+            this.imageCollection16.Images.SetKeyName(251, "251_16_.png");
+            this.imageCollection16.Images.SetKeyName(252, "252_16_.png");
+            this.imageCollection16.Images.SetKeyName(253, "253_16_.png");
+            this.imageCollection16.Images.SetKeyName(254, "254_16_.png");
+            this.imageCollection16.Images.SetKeyName(255, "255_16_.png");
+            this.imageCollection16.Images.SetKeyName(256, "256_16_.png");
+            this.imageCollection16.Images.SetKeyName(257, "257_16_.png");
+            this.imageCollection16.Images.SetKeyName(258, "258_16_.png");
+            this.imageCollection16.Images.SetKeyName(259, "259_16_.png");
+            this.imageCollection16.Images.SetKeyName(260, "260_16_.png");
+            this.imageCollection16.Images.SetKeyName(261, "261_16_.png");
+            this.imageCollection16.Images.SetKeyName(262, "262_16_.png");
+            this.imageCollection16.Images.SetKeyName(263, "263_16_.png");
+            this.imageCollection16.Images.SetKeyName(264, "264_16_.png");
+            this.imageCollection16.Images.SetKeyName(265, "265_16_.png");
+            this.imageCollection16.Images.SetKeyName(266, "266_16_.png");
+            this.imageCollection16.Images.SetKeyName(267, "267_16_.png");
+            this.imageCollection16.Images.SetKeyName(268, "268_16_.png");
+            this.imageCollection16.Images.SetKeyName(269, "269_16_.png");
+            this.imageCollection16.Images.SetKeyName(270, "270_16_.png");
+            this.imageCollection16.Images.SetKeyName(271, "271_16_.png");
+            this.imageCollection16.Images.SetKeyName(272, "272_16_.png");
+            this.imageCollection16.Images.SetKeyName(273, "273_16_.png");
+            this.imageCollection16.Images.SetKeyName(274, "274_16_.png");
+            this.imageCollection16.Images.SetKeyName(275, "275_16_.png");
+            this.imageCollection16.Images.SetKeyName(276, "276_16_.png");
+            this.imageCollection16.Images.SetKeyName(277, "277_16_.png");
+            this.imageCollection16.Images.SetKeyName(278, "278_16_.png");
+            this.imageCollection16.Images.SetKeyName(279, "279_16_.png");
+            this.imageCollection16.Images.SetKeyName(280, "280_16_.png");
+            this.imageCollection16.Images.SetKeyName(281, "281_16_.png");
+            this.imageCollection16.Images.SetKeyName(282, "282_16_.png");
+            this.imageCollection16.Images.SetKeyName(283, "283_16_.png");
+            this.imageCollection16.Images.SetKeyName(284, "284_16_.png");
+            this.imageCollection16.Images.SetKeyName(285, "285_16_.png");
+            this.imageCollection16.Images.SetKeyName(286, "286_16_.png");
+            this.imageCollection16.Images.SetKeyName(287, "287_16_.png");
+            this.imageCollection16.Images.SetKeyName(288, "288_16_.png");
+            this.imageCollection16.Images.SetKeyName(289, "289_16_.png");
+            this.imageCollection16.Images.SetKeyName(290, "290_16_.png");
+            this.imageCollection16.Images.SetKeyName(291, "291_16_.png");
+            this.imageCollection16.Images.SetKeyName(292, "292_16_.png");
+            this.imageCollection16.Images.SetKeyName(293, "293_16_.png");
+            this.imageCollection16.Images.SetKeyName(294, "294_16_.png");
+            this.imageCollection16.Images.SetKeyName(295, "295_16_.png");
+            this.imageCollection16.Images.SetKeyName(296, "296_16_.png");
+            this.imageCollection16.Images.SetKeyName(297, "297_16_.png");
+            this.imageCollection16.Images.SetKeyName(298, "298_16_.png");
+            this.imageCollection16.Images.SetKeyName(299, "299_16_.png");
+            this.imageCollection16.Images.SetKeyName(300, "300_16_node-tree-icon.png");
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Controls.Add(this.buCancel);
+            this.panelControl1.Controls.Add(this.buOK);
+            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelControl1.Location = new System.Drawing.Point(0, 322);
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Size = new System.Drawing.Size(321, 40);
+            this.panelControl1.TabIndex = 7;
+            // 
+            // buCancel
+            // 
+            this.buCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.buCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.buCancel.ImageOptions.ImageIndex = 1;
+            this.buCancel.ImageOptions.ImageList = this.imageCollection16;
+            this.buCancel.Location = new System.Drawing.Point(238, 8);
+            this.buCancel.Name = "buCancel";
+            this.buCancel.Size = new System.Drawing.Size(75, 23);
+            this.buCancel.TabIndex = 11;
+            this.buCancel.Text = "&Storno";
+            this.buCancel.ToolTip = "Zavřít dialog beze změn";
+            // 
+            // buOK
+            // 
+            this.buOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.buOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.buOK.ImageOptions.ImageIndex = 0;
+            this.buOK.ImageOptions.ImageList = this.imageCollection16;
+            this.buOK.Location = new System.Drawing.Point(139, 8);
+            this.buOK.Name = "buOK";
+            this.buOK.Size = new System.Drawing.Size(94, 23);
+            this.buOK.TabIndex = 10;
+            this.buOK.Tag = "2";
+            this.buOK.Text = "&Exportovat";
+            this.buOK.ToolTip = "Exportovat data";
+            // 
+            // edCustomValue
+            // 
+            this.edCustomValue.Location = new System.Drawing.Point(158, 72);
+            this.edCustomValue.Name = "edCustomValue";
+            this.edCustomValue.Properties.EditValueChanged += new System.EventHandler(this.beCustomValue_Properties_EditValueChanged);
+            this.edCustomValue.Size = new System.Drawing.Size(158, 20);
+            this.edCustomValue.TabIndex = 26;
+            this.edCustomValue.ToolTip = "Vlastní hodnota do seznamu";
+            // 
+            // buAddCustomValue
+            // 
+            this.buAddCustomValue.Location = new System.Drawing.Point(107, 72);
+            this.buAddCustomValue.MaximumSize = new System.Drawing.Size(0, 20);
+            this.buAddCustomValue.Name = "buAddCustomValue";
+            this.buAddCustomValue.Size = new System.Drawing.Size(47, 20);
+            this.buAddCustomValue.TabIndex = 28;
+            this.buAddCustomValue.Text = "Přidat";
+            this.buAddCustomValue.ToolTip = "Přidat vlastní hodnotu";
+            this.buAddCustomValue.Click += new System.EventHandler(this.buAddCustomValue_Click);
+            // 
+            // leSearchType
+            // 
+            this.leSearchType.EditValue = "je přesný výraz";
+            this.leSearchType.Location = new System.Drawing.Point(158, 48);
+            this.leSearchType.Name = "leSearchType";
+            this.leSearchType.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
+            this.leSearchType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.leSearchType.Properties.NullText = "";
+            this.leSearchType.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.leSearchType.Properties.EditValueChanged += new System.EventHandler(this.leContainsFleet_Properties_EditValueChanged);
+            this.leSearchType.Size = new System.Drawing.Size(158, 20);
+            this.leSearchType.TabIndex = 7;
+            this.leSearchType.Tag = "1";
+            // 
+            // leFieldName
+            // 
+            this.leFieldName.Location = new System.Drawing.Point(158, 24);
+            this.leFieldName.Name = "leFieldName";
+            this.leFieldName.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
+            this.leFieldName.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.leFieldName.Properties.NullText = "";
+            this.leFieldName.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.leFieldName.Properties.EditValueChanged += new System.EventHandler(this.leContainsFleet_Properties_EditValueChanged);
+            this.leFieldName.Size = new System.Drawing.Size(158, 20);
+            this.leFieldName.TabIndex = 7;
+            this.leFieldName.Tag = "0";
+            // 
+            // lbcSearchValues
+            // 
+            simpleContextButton1.AlignmentOptions.Panel = DevExpress.Utils.ContextItemPanel.Center;
+            simpleContextButton1.AlignmentOptions.Position = DevExpress.Utils.ContextItemPosition.Far;
+            simpleContextButton1.Id = new System.Guid("2a78d88f-3650-4a30-8916-1e78ea6e761f");
+            simpleContextButton1.ImageOptionsCollection.ItemNormal.Image = global::FrmWrkCore.BaseImages16._005_16_delete;
+            simpleContextButton1.Name = "scbDelete";
+            simpleContextButton1.Tag = "0";
+            simpleContextButton1.ToolTip = "Smazat";
+            this.lbcSearchValues.ContextButtons.Add(simpleContextButton1);
+            this.lbcSearchValues.Location = new System.Drawing.Point(158, 144);
+            this.lbcSearchValues.Name = "lbcSearchValues";
+            this.lbcSearchValues.Size = new System.Drawing.Size(158, 173);
+            this.lbcSearchValues.TabIndex = 25;
+            this.lbcSearchValues.ContextButtonClick += new DevExpress.Utils.ContextItemClickEventHandler(this.lbcSearchValues_ContextButtonClick);
+            this.lbcSearchValues.KeyDown += new System.Windows.Forms.KeyEventHandler(this.lbcSearchValues_KeyDown);
+            // 
+            // buPasteValues
+            // 
+            this.buPasteValues.Location = new System.Drawing.Point(5, 72);
+            this.buPasteValues.MaximumSize = new System.Drawing.Size(0, 20);
+            this.buPasteValues.Name = "buPasteValues";
+            this.buPasteValues.Size = new System.Drawing.Size(98, 20);
+            this.buPasteValues.TabIndex = 28;
+            this.buPasteValues.Text = "Vložit ze schránky";
+            this.buPasteValues.ToolTip = "Vložit ze schránky (Ctrl+V)";
+            this.buPasteValues.Click += new System.EventHandler(this.buPasteValues_Click);
+            // 
+            // Root
+            // 
+            this.Root.AppearanceGroup.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Root.AppearanceGroup.Options.UseFont = true;
+            this.Root.GroupBordersVisible = false;
+            this.Root.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lcgEnterValues});
+            this.Root.Name = "Root";
+            this.Root.Size = new System.Drawing.Size(321, 322);
+            this.Root.TextVisible = false;
+            // 
+            // lcgEnterValues
+            // 
+            this.lcgEnterValues.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lciFieldName,
+            this.lciSearchType,
+            this.lciCustomValue,
+            this.layoutControlItem1,
+            this.layoutControlItem2,
+            this.lciSearchValues,
+            this.lciRemoveBlindChars,
+            this.lciOneLineData,
+            this.emptySpaceItem1,
+            this.lciOneLineChar});
+            this.lcgEnterValues.Location = new System.Drawing.Point(0, 0);
+            this.lcgEnterValues.Name = "lcgEnterValues";
+            this.lcgEnterValues.Padding = new DevExpress.XtraLayout.Utils.Padding(3, 3, 3, 3);
+            this.lcgEnterValues.Size = new System.Drawing.Size(321, 322);
+            this.lcgEnterValues.Spacing = new DevExpress.XtraLayout.Utils.Padding(-1, -1, 0, -1);
+            this.lcgEnterValues.Text = "Zadání seznamu parametrů";
+            // 
+            // lciFieldName
+            // 
+            this.lciFieldName.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.lciFieldName.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lciFieldName.Control = this.leFieldName;
+            this.lciFieldName.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.lciFieldName.Location = new System.Drawing.Point(0, 0);
+            this.lciFieldName.Name = "lciFieldName";
+            this.lciFieldName.Size = new System.Drawing.Size(315, 24);
+            this.lciFieldName.Text = "Hledat hodnoty ve sloupci";
+            this.lciFieldName.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.lciFieldName.TextSize = new System.Drawing.Size(150, 13);
+            this.lciFieldName.TextToControlDistance = 3;
+            // 
+            // lciSearchType
+            // 
+            this.lciSearchType.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.lciSearchType.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lciSearchType.Control = this.leSearchType;
+            this.lciSearchType.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.lciSearchType.Location = new System.Drawing.Point(0, 24);
+            this.lciSearchType.Name = "lciSearchType";
+            this.lciSearchType.Size = new System.Drawing.Size(315, 24);
+            this.lciSearchType.Text = "Když obsah dat";
+            this.lciSearchType.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.lciSearchType.TextSize = new System.Drawing.Size(150, 13);
+            this.lciSearchType.TextToControlDistance = 3;
+            // 
+            // lciCustomValue
+            // 
+            this.lciCustomValue.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.lciCustomValue.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lciCustomValue.Control = this.edCustomValue;
+            this.lciCustomValue.Location = new System.Drawing.Point(153, 48);
+            this.lciCustomValue.Name = "lciCustomValue";
+            this.lciCustomValue.Size = new System.Drawing.Size(162, 24);
+            this.lciCustomValue.Text = "Přidat vlastní hodnotu";
+            this.lciCustomValue.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.lciCustomValue.TextSize = new System.Drawing.Size(0, 0);
+            this.lciCustomValue.TextToControlDistance = 0;
+            // 
+            // layoutControlItem1
+            // 
+            this.layoutControlItem1.Control = this.buPasteValues;
+            this.layoutControlItem1.Location = new System.Drawing.Point(0, 48);
+            this.layoutControlItem1.MaxSize = new System.Drawing.Size(102, 24);
+            this.layoutControlItem1.MinSize = new System.Drawing.Size(102, 24);
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Size = new System.Drawing.Size(102, 24);
+            this.layoutControlItem1.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem1.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem1.TextVisible = false;
+            // 
+            // layoutControlItem2
+            // 
+            this.layoutControlItem2.Control = this.buAddCustomValue;
+            this.layoutControlItem2.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem2.CustomizationFormText = "layoutControlItem1";
+            this.layoutControlItem2.Location = new System.Drawing.Point(102, 48);
+            this.layoutControlItem2.MaxSize = new System.Drawing.Size(51, 24);
+            this.layoutControlItem2.MinSize = new System.Drawing.Size(51, 24);
+            this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.Size = new System.Drawing.Size(51, 24);
+            this.layoutControlItem2.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem2.Text = "layoutControlItem1";
+            this.layoutControlItem2.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem2.TextVisible = false;
+            // 
+            // lciSearchValues
+            // 
+            this.lciSearchValues.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.lciSearchValues.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lciSearchValues.AppearanceItemCaption.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Top;
+            this.lciSearchValues.Control = this.lbcSearchValues;
+            this.lciSearchValues.Location = new System.Drawing.Point(0, 120);
+            this.lciSearchValues.Name = "lciSearchValues";
+            this.lciSearchValues.Size = new System.Drawing.Size(315, 177);
+            this.lciSearchValues.Text = "Zadané hodnoty";
+            this.lciSearchValues.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.lciSearchValues.TextLocation = DevExpress.Utils.Locations.Left;
+            this.lciSearchValues.TextSize = new System.Drawing.Size(150, 13);
+            this.lciSearchValues.TextToControlDistance = 3;
+            // 
+            // lciRemoveBlindChars
+            // 
+            this.lciRemoveBlindChars.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.lciRemoveBlindChars.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lciRemoveBlindChars.Control = this.chbRemoveBlindChars;
+            this.lciRemoveBlindChars.Location = new System.Drawing.Point(0, 96);
+            this.lciRemoveBlindChars.Name = "lciRemoveBlindChars";
+            this.lciRemoveBlindChars.OptionsToolTip.ToolTip = "Očistit vkládané hodnoty (apostrof, uvozovky, středník, mezera, pomlčka, podtržítk" +
+    "o, ...)";
+            this.lciRemoveBlindChars.Size = new System.Drawing.Size(315, 24);
+            this.lciRemoveBlindChars.Text = "Očistit hodnoty";
+            this.lciRemoveBlindChars.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.lciRemoveBlindChars.TextSize = new System.Drawing.Size(150, 20);
+            this.lciRemoveBlindChars.TextToControlDistance = 3;
+            // 
+            // chbRemoveBlindChars
+            // 
+            this.chbRemoveBlindChars.Location = new System.Drawing.Point(158, 120);
+            this.chbRemoveBlindChars.Name = "chbRemoveBlindChars";
+            this.chbRemoveBlindChars.Properties.AutoWidth = true;
+            this.chbRemoveBlindChars.Properties.Caption = "";
+            this.chbRemoveBlindChars.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.chbRemoveBlindChars.Size = new System.Drawing.Size(19, 19);
+            this.chbRemoveBlindChars.TabIndex = 29;
+            this.chbRemoveBlindChars.CheckedChanged += new System.EventHandler(this.chbRemoveBlindChars_CheckedChanged);
+            // 
+            // lciOneLineData
+            // 
+            this.lciOneLineData.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.lciOneLineData.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lciOneLineData.Control = this.chbOneLineData;
+            this.lciOneLineData.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.lciOneLineData.CustomizationFormText = "Očistit hodnoty";
+            this.lciOneLineData.Location = new System.Drawing.Point(0, 72);
+            this.lciOneLineData.MaxSize = new System.Drawing.Size(176, 24);
+            this.lciOneLineData.MinSize = new System.Drawing.Size(176, 24);
+            this.lciOneLineData.Name = "lciOneLineData";
+            this.lciOneLineData.OptionsToolTip.ToolTip = "Data jsou na jednom řádku";
+            this.lciOneLineData.Size = new System.Drawing.Size(176, 24);
+            this.lciOneLineData.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.lciOneLineData.Text = "Data jsou na jednom řádku";
+            this.lciOneLineData.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.lciOneLineData.TextSize = new System.Drawing.Size(150, 20);
+            this.lciOneLineData.TextToControlDistance = 3;
+            // 
+            // chbOneLineData
+            // 
+            this.chbOneLineData.Location = new System.Drawing.Point(158, 96);
+            this.chbOneLineData.Name = "chbOneLineData";
+            this.chbOneLineData.Properties.AutoWidth = true;
+            this.chbOneLineData.Properties.Caption = "";
+            this.chbOneLineData.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.chbOneLineData.Size = new System.Drawing.Size(19, 19);
+            this.chbOneLineData.TabIndex = 29;
+            this.chbOneLineData.CheckedChanged += new System.EventHandler(this.chbOneLineData_CheckedChanged);
+            // 
+            // emptySpaceItem1
+            // 
+            this.emptySpaceItem1.AllowHotTrack = false;
+            this.emptySpaceItem1.Location = new System.Drawing.Point(259, 72);
+            this.emptySpaceItem1.Name = "emptySpaceItem1";
+            this.emptySpaceItem1.Size = new System.Drawing.Size(56, 24);
+            this.emptySpaceItem1.TextSize = new System.Drawing.Size(0, 0);
+            // 
+            // lciOneLineChar
+            // 
+            this.lciOneLineChar.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.lciOneLineChar.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.lciOneLineChar.Control = this.edOneLineChar;
+            this.lciOneLineChar.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.lciOneLineChar.Location = new System.Drawing.Point(176, 72);
+            this.lciOneLineChar.MaxSize = new System.Drawing.Size(83, 24);
+            this.lciOneLineChar.MinSize = new System.Drawing.Size(83, 24);
+            this.lciOneLineChar.Name = "lciOneLineChar";
+            this.lciOneLineChar.Size = new System.Drawing.Size(83, 24);
+            this.lciOneLineChar.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.lciOneLineChar.Text = "oddělovač:";
+            this.lciOneLineChar.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.lciOneLineChar.TextSize = new System.Drawing.Size(55, 0);
+            this.lciOneLineChar.TextToControlDistance = 3;
+            // 
+            // edOneLineChar
+            // 
+            this.edOneLineChar.Location = new System.Drawing.Point(239, 96);
+            this.edOneLineChar.MaximumSize = new System.Drawing.Size(20, 0);
+            this.edOneLineChar.Name = "edOneLineChar";
+            this.edOneLineChar.Properties.MaxLength = 1;
+            this.edOneLineChar.Size = new System.Drawing.Size(20, 20);
+            this.edOneLineChar.TabIndex = 26;
+            this.edOneLineChar.ToolTip = "Vlastní hodnota do seznamu";
+            // 
+            // lcVehicleCard
+            // 
+            this.lcVehicleCard.AllowCustomization = false;
+            this.lcVehicleCard.Controls.Add(this.buPasteValues);
+            this.lcVehicleCard.Controls.Add(this.lbcSearchValues);
+            this.lcVehicleCard.Controls.Add(this.leFieldName);
+            this.lcVehicleCard.Controls.Add(this.leSearchType);
+            this.lcVehicleCard.Controls.Add(this.buAddCustomValue);
+            this.lcVehicleCard.Controls.Add(this.edCustomValue);
+            this.lcVehicleCard.Controls.Add(this.chbRemoveBlindChars);
+            this.lcVehicleCard.Controls.Add(this.chbOneLineData);
+            this.lcVehicleCard.Controls.Add(this.edOneLineChar);
+            this.lcVehicleCard.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lcVehicleCard.Location = new System.Drawing.Point(0, 0);
+            this.lcVehicleCard.Name = "lcVehicleCard";
+            this.lcVehicleCard.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(948, 171, 739, 667);
+            this.lcVehicleCard.OptionsFocus.AllowFocusReadonlyEditors = false;
+            this.lcVehicleCard.OptionsView.ShareLookAndFeelWithChildren = false;
+            this.lcVehicleCard.Root = this.Root;
+            this.lcVehicleCard.Size = new System.Drawing.Size(321, 322);
+            this.lcVehicleCard.TabIndex = 8;
+            this.lcVehicleCard.Text = "lcVehicleCard";
+            // 
+            // EnterMultiValuesDlg
+            // 
+            this.AcceptButton = this.buOK;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.buCancel;
+            this.ClientSize = new System.Drawing.Size(321, 362);
+            this.Controls.Add(this.lcVehicleCard);
+            this.Controls.Add(this.panelControl1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.Name = "EnterMultiValuesDlg";
+            this.Text = "Parametry";
+            this.SetEditorTextAsToolTip += new System.ComponentModel.CancelEventHandler(this.VehicleCardPcDlg_SetEditorTextAsToolTip);
+            this.ActiveControlChanged += new System.EventHandler(this.VehicleCardPcDlg_ActiveControlChanged);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.VehicleCardPcDlg_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.VehicleCardPcDlg_FormClosed);
+            this.Shown += new System.EventHandler(this.VehicleCardPcDlg_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CollectiveFilterDlg_KeyDown);
+            ((System.ComponentModel.ISupportInitialize)(this.imageCollection16)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            this.panelControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.edCustomValue.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.leSearchType.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.leFieldName.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lbcSearchValues)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Root)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lcgEnterValues)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciFieldName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciSearchType)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciCustomValue)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciSearchValues)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciRemoveBlindChars)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chbRemoveBlindChars.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciOneLineData)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chbOneLineData.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lciOneLineChar)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.edOneLineChar.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lcVehicleCard)).EndInit();
+            this.lcVehicleCard.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+        #endregion
+
+    }
+}

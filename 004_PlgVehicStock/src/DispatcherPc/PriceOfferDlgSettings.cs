@@ -1,0 +1,21 @@
+namespace Plg_VehicStock.DispatcherPc {
+	using System.Windows.Forms;
+	using DevExpress.XtraGrid.Columns;
+	using FrmWrkCore;
+
+	/// <summary>
+	/// No own properties; only the base settings are stored for this dialog.
+	/// </summary>
+	public class PriceOfferDlgSettings : FormUserSettingsBase {
+		public PriceOfferDlgSettings() {
+			this.SettingVersion = 1;
+		}
+
+		/// <summary>
+		/// The caller decides whether saved window geometry is applied.
+		/// </summary>
+		public static PriceOfferDlgSettings Load(Form form, bool loadWindowGeometry) {
+			return (PriceOfferDlgSettings)Load(typeof(PriceOfferDlgSettings), form, loadWindowGeometry);
+		}
+	}
+}

@@ -1,0 +1,21 @@
+namespace Plg_VehicStock.DispatcherPc {
+	using System.Windows.Forms;
+	using DevExpress.XtraGrid.Columns;
+	using FrmWrkCore;
+
+	/// <summary>
+	/// Holds only what the base settings class stores, as no own properties are declared.
+	/// </summary>
+	public class VehiclePcOfferedDlgSettings : FormUserSettingsBase {
+		public VehiclePcOfferedDlgSettings() {
+			this.SettingVersion = 1;
+		}
+
+		/// <summary>
+		/// loadWindowGeometry lets the caller skip restoring the saved size and position.
+		/// </summary>
+		public static VehiclePcOfferedDlgSettings Load(Form form, bool loadWindowGeometry) {
+			return (VehiclePcOfferedDlgSettings)Load(typeof(VehiclePcOfferedDlgSettings), form, loadWindowGeometry);
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using FrmWrkCore;
+
+namespace Plg_VehicStock.DispatcherVa
+{
+	public partial class DispatcherVaMainForm : AgendaForm, IAgendaForm
+	{
+	}
+}

@@ -1,0 +1,217 @@
+using System;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using System.Windows.Forms;
+using DevExpress.XtraLayout.Utils;
+
+
+namespace Plg_VehicStock.DispatcherVa
+{
+	public partial class VehicleVaOfferingDlg: DispatcherVaDialogBase
+	{
+		/// <summary>
+		/// Ends initialization and layout suspension; Escape presses buCancel through CancelButton.
+		/// </summary>
+		private void InitializeComponentPart5()
+		{
+			// 
+			// buPrint
+			// 
+			buPrint.Anchor = ((AnchorStyles)(AnchorStyles.Bottom|AnchorStyles.Right));
+			buPrint.ImageOptions.ImageIndex = 37;
+			buPrint.ImageOptions.ImageList = this.imageCollection16;
+			buPrint.Location = new System.Drawing.Point(275, 8);
+			buPrint.Name = "buPrint";
+			buPrint.Size = new System.Drawing.Size(75, 23);
+			buPrint.TabIndex = 12;
+			buPrint.Tag = "1";
+			buPrint.Text = "&Tisk";
+			buPrint.Click += new EventHandler(this.buPrint_Click);
+			// 
+			// VehicleVaOfferingDlg
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.CancelButton = buCancel;
+			this.ClientSize = new System.Drawing.Size(621, 796);
+			this.Controls.Add(this.lcVehicleCard);
+			this.Controls.Add(this.lcHeader);
+			this.Controls.Add(this.panelControl1);
+			this.Name = "VehicleVaOfferingDlg";
+			this.Text = "Prohlížení karty nabízeného vozidla";
+			this.SetEditorTextAsToolTip += new System.ComponentModel.CancelEventHandler(this.VehicleCardVaDlg_SetEditorTextAsToolTip);
+			this.ActiveControlChanged += new System.EventHandler(this.VehicleCardVaDlg_ActiveControlChanged);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.VehicleCardVaDlg_FormClosing);
+			this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.VehicleCardVaDlg_FormClosed);
+			this.Shown += new System.EventHandler(this.VehicleCardVaDlg_Shown);
+			((System.ComponentModel.ISupportInitialize)(this.imageCollection16)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lcVehicleCard)).EndInit();
+			this.lcVehicleCard.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.edTechCertRemark.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edBaumuster.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edTypeName.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edClass.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.meOptions.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edPaintingCode1.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edNST.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edVin.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edProdNum.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edEngineNumber.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.leSalesMode.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deOrderEntryDate.Properties.CalendarTimeProperties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deOrderEntryDate.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deConfirmedProductionMonth.Properties.CalendarTimeProperties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deConfirmedProductionMonth.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ceListPrice.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deCentralStockEnterDate.Properties.CalendarTimeProperties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deCentralStockEnterDate.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deCentralStockExpedDate.Properties.CalendarTimeProperties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deCentralStockExpedDate.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deRegistrationDate.Properties.CalendarTimeProperties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deRegistrationDate.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edLicensePlate.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ceMileageKm.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.leIsUsed.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edReservActive_DisplayText.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edReservNrOfWaiting.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deReservAvailableFrom.Properties.CalendarTimeProperties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deReservAvailableFrom.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.leTechCertWanted.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.leTechCertReasonVa.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edTechCertNumber.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deTechCertIssueDate.Properties.CalendarTimeProperties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deTechCertIssueDate.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.meRemarkPublic.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edEngineCode.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.meSuperstructures.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deRequiredProductionMonth.Properties.CalendarTimeProperties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deRequiredProductionMonth.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edPriceListCurrCode.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.leLogisticState.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edVafStatus.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deVafCompletion.Properties.CalendarTimeProperties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deVafCompletion.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deVafPlanProdDay.Properties.CalendarTimeProperties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deVafPlanProdDay.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deVafDispatchEx.Properties.CalendarTimeProperties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deVafDispatchEx.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deInAssetsMovedTo.Properties.CalendarTimeProperties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deInAssetsMovedTo.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deCompCarLastUpdate.Properties.CalendarTimeProperties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deCompCarLastUpdate.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edSeries_Name.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ceMmesRequestedMargin.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edMmesRequestNumber.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edMmesApprovedISP_Text.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.ceMmesApprovedMargin.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edMmesDiscountCode.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.leMmesApprovedBonusVans.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deMmesValidityOfApproval.Properties.CalendarTimeProperties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.deMmesValidityOfApproval.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edMmesApprovedBy.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edMmesApprovedFinancialServices.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edMmesApprovedSalesAction_Text.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edMmesApprovedOtherCond.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edMmesApprovedTradeIn_Text.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edMmesCustName.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.leMmesOptionCategory.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.leMmesRequestType.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edRequestTitle.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.Root)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciTypeName)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciBaumuster)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciClass)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciOptions)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciPaintingCode1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciProdNum)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciEngineNumber)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciVin)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciNST)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciSuperstructures)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem5)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciEngineCode)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciSeries_Name)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup5)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem22)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciRemarkPublic)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lcgReserv)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciReservActive_DisplayText)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciReservNrOfWaiting)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciReservAvailableFrom)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.slReservDescr)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem10)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup2)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem20)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciSalesMode_Key)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciOrderEntryDate)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciConfirmedProductionMonth)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciRequiredProductionMonth)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem4)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem7)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup8)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem21)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciPriceListCurrCode)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciListPrice)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup3)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciLogisticState)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciVafStatus)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciVafCompletion)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciVafPlanProdDay)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciVafDispatchEx)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem16)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciCentralStockEnterDate)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciCentralStockExpedDate)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem6)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciRegistrationDate)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciLicensePlate)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciMileageKm)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciIsUsed)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem8)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem31)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lcgCompCarOverview)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciInEvidenceFromDate)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciCompCarLastUpdate)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem32)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup7)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciTechCertRemark)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem19)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup12)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciTechCertWanted)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciTechCertReason)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup13)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciTechCertCreateDate)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciTechCertNumber)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup4)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciMmesApprovedISP_Text)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciMmesApprovedMargin)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.layoutControlItem3)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciMmesApprovedBonusVans)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciMmesValidityOfApproval)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciMmesApprovedBy)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciMmesApprovedFinancialServices)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciMmesApprovedSalesAction_Text)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciMmesApprovedOtherCond)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciMmesApprovedTradeIn_Text)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem3)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciMmesCustName)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciMmesOptionCategory)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciMmesRequestType)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciRequestTitle)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lcHeader)).EndInit();
+			this.lcHeader.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.edAuftrag.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.edAssignedStock_Text.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lcgHeader)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciAuftrag)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.lciAssignedStock_Text)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem2)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+			this.panelControl1.ResumeLayout(false);
+			this.ResumeLayout(false);
+		}
+	}
+}

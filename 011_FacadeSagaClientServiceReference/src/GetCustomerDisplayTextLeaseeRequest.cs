@@ -1,0 +1,31 @@
+namespace FacadeSagaClient.ServiceReference_FacadeSaga {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://service.example/SagaService")]
+    public partial class GetCustomerDisplayTextLeaseeRequest : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private System.Nullable<System.Guid> customer_UIDField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        public System.Nullable<System.Guid> Customer_UID {
+            get {
+                return this.customer_UIDField;
+            }
+            set {
+                this.customer_UIDField = value;
+                this.RaisePropertyChanged("Customer_UID");
+            }
+        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,380 @@
+namespace FacadeSagaClient.ServiceReference_FacadeSaga {
+    
+    [System.SerializableAttribute ()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute ("System.Xml", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute ()]
+    [System.ComponentModel.DesignerCategoryAttribute ("code")]
+    [System.Xml.Serialization.XmlTypeAttribute (Namespace="https://sagaservice.example/SagaService")]
+    public class DebListItem : object, System.ComponentModel.INotifyPropertyChanged {
+        private System.Nullable<System.Guid> taxDoc_UIDField;
+        private string taxDocKindField;
+        private string taxDocKind_TextField;
+        private string taxDocArticleField;
+        private string taxDocArticle_TextField;
+        private string taxDocStatusField;
+        private string taxDocStatus_TextField;
+        private string makeDivision_CodeField;
+        private System.Nullable<System.Guid> vehicle_UIDField;
+        private string vehicle_VinField;
+        private string vehicle_AuftragField;
+        private System.Nullable<int> vehicle_A10Field;
+        private string vehicle_BaumusterField;
+        private string vehicle_NSTField;
+        private string vehicle_TypeNameField;
+        private string kindForInvoicingField;
+        private string kindForInvoicing_TextField;
+        private string billFinancingField;
+        private string billFinancing_TextField;
+        private string salesModeField;
+        private string salesMode_TextField;
+        private string branch_GSSNField;
+        private string branch_NameField;
+        private System.Nullable<System.Guid> purchaser_UIDField;
+        private System.Nullable<System.Guid> leasee_UIDField;
+        private System.Nullable<int> maturityDaysField;
+        private System.Nullable<System.DateTime> issueDateField;
+        private string docNumberField;
+        private string currCodeField;
+        private string currCode_TextField;
+        private System.Nullable<decimal> dueAmountInclVatField;
+        private string noteField;
+        private string purchaser_DisplayTextField;
+        private string leasee_DisplayTextField;
+        private System.Nullable<System.Guid> primeTaxDoc_UIDField;
+        private string primeTaxDoc_NumberField;
+        private System.Nullable<bool> issuingEnabledField;
+        private System.Nullable<bool> prepareTaxDocEnabledField;
+        private System.Nullable<bool> editingIssuedBasisEnabledField;
+        private System.Nullable<bool> editingIssuedTaxDocEnabledField;
+        private string sellingPlaceField;
+        private string sellingPlace_TextField;
+        private System.Nullable<bool> basisPrintingEnabledField;
+        
+        [System.Xml.Serialization.XmlElementAttribute (IsNullable=true, Order=0)]
+        public System.Nullable<System.Guid> TaxDoc_UID {
+            get { return this.taxDoc_UIDField; }
+            set { this.taxDoc_UIDField = value; this.RaisePropertyChanged("TaxDoc_UID"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=1)]
+        public string TaxDocKind {
+            get { return this.taxDocKindField; }
+            set { this.taxDocKindField = value; this.RaisePropertyChanged("TaxDocKind"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=2)]
+        public string TaxDocKind_Text {
+            get { return this.taxDocKind_TextField; }
+            set { this.taxDocKind_TextField = value; this.RaisePropertyChanged("TaxDocKind_Text"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=3)]
+        public string TaxDocArticle {
+            get { return this.taxDocArticleField; }
+            set { this.taxDocArticleField = value; this.RaisePropertyChanged("TaxDocArticle"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=4)]
+        public string TaxDocArticle_Text {
+            get { return this.taxDocArticle_TextField; }
+            set { this.taxDocArticle_TextField = value; this.RaisePropertyChanged("TaxDocArticle_Text"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=5)]
+        public string TaxDocStatus {
+            get { return this.taxDocStatusField; }
+            set { this.taxDocStatusField = value; this.RaisePropertyChanged("TaxDocStatus"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=6)]
+        public string TaxDocStatus_Text {
+            get { return this.taxDocStatus_TextField; }
+            set { this.taxDocStatus_TextField = value; this.RaisePropertyChanged("TaxDocStatus_Text"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=7)]
+        public string MakeDivision_Code {
+            get { return this.makeDivision_CodeField; }
+            set { this.makeDivision_CodeField = value; this.RaisePropertyChanged("MakeDivision_Code"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (IsNullable=true, Order=8)]
+        public System.Nullable<System.Guid> Vehicle_UID {
+            get { return this.vehicle_UIDField; }
+            set { this.vehicle_UIDField = value; this.RaisePropertyChanged("Vehicle_UID"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=9)]
+        public string Vehicle_Vin {
+            get { return this.vehicle_VinField; }
+            set { this.vehicle_VinField = value; this.RaisePropertyChanged("Vehicle_Vin"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=10)]
+        public string Vehicle_Auftrag {
+            get { return this.vehicle_AuftragField; }
+            set { this.vehicle_AuftragField = value; this.RaisePropertyChanged("Vehicle_Auftrag"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (IsNullable=true, Order=11)]
+        public System.Nullable<int> Vehicle_A10 {
+            get { return this.vehicle_A10Field; }
+            set { this.vehicle_A10Field = value; this.RaisePropertyChanged("Vehicle_A10"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=12)]
+        public string Vehicle_Baumuster {
+            get { return this.vehicle_BaumusterField; }
+            set { this.vehicle_BaumusterField = value; this.RaisePropertyChanged("Vehicle_Baumuster"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=13)]
+        public string Vehicle_NST {
+            get { return this.vehicle_NSTField; }
+            set { this.vehicle_NSTField = value; this.RaisePropertyChanged("Vehicle_NST"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=14)]
+        public string Vehicle_TypeName {
+            get { return this.vehicle_TypeNameField; }
+            set { this.vehicle_TypeNameField = value; this.RaisePropertyChanged("Vehicle_TypeName"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=15)]
+        public string KindForInvoicing {
+            get { return this.kindForInvoicingField; }
+            set { this.kindForInvoicingField = value; this.RaisePropertyChanged("KindForInvoicing"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=16)]
+        public string KindForInvoicing_Text {
+            get { return this.kindForInvoicing_TextField; }
+            set { this.kindForInvoicing_TextField = value; this.RaisePropertyChanged("KindForInvoicing_Text"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=17)]
+        public string BillFinancing {
+            get { return this.billFinancingField; }
+            set { this.billFinancingField = value; this.RaisePropertyChanged("BillFinancing"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=18)]
+        public string BillFinancing_Text {
+            get { return this.billFinancing_TextField; }
+            set { this.billFinancing_TextField = value; this.RaisePropertyChanged("BillFinancing_Text"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=19)]
+        public string SalesMode {
+            get { return this.salesModeField; }
+            set { this.salesModeField = value; this.RaisePropertyChanged("SalesMode"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=20)]
+        public string SalesMode_Text {
+            get { return this.salesMode_TextField; }
+            set { this.salesMode_TextField = value; this.RaisePropertyChanged("SalesMode_Text"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=21)]
+        public string Branch_GSSN {
+            get { return this.branch_GSSNField; }
+            set { this.branch_GSSNField = value; this.RaisePropertyChanged("Branch_GSSN"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=22)]
+        public string Branch_Name {
+            get { return this.branch_NameField; }
+            set { this.branch_NameField = value; this.RaisePropertyChanged("Branch_Name"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (IsNullable=true, Order=23)]
+        public System.Nullable<System.Guid> Purchaser_UID {
+            get { return this.purchaser_UIDField; }
+            set { this.purchaser_UIDField = value; this.RaisePropertyChanged("Purchaser_UID"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (IsNullable=true, Order=24)]
+        public System.Nullable<System.Guid> Leasee_UID {
+            get { return this.leasee_UIDField; }
+            set { this.leasee_UIDField = value; this.RaisePropertyChanged("Leasee_UID"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (IsNullable=true, Order=25)]
+        public System.Nullable<int> MaturityDays {
+            get { return this.maturityDaysField; }
+            set { this.maturityDaysField = value; this.RaisePropertyChanged("MaturityDays"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (IsNullable=true, Order=26)]
+        public System.Nullable<System.DateTime> IssueDate {
+            get { return this.issueDateField; }
+            set { this.issueDateField = value; this.RaisePropertyChanged("IssueDate"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=27)]
+        public string DocNumber {
+            get { return this.docNumberField; }
+            set { this.docNumberField = value; this.RaisePropertyChanged("DocNumber"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=28)]
+        public string CurrCode {
+            get { return this.currCodeField; }
+            set { this.currCodeField = value; this.RaisePropertyChanged("CurrCode"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=29)]
+        public string CurrCode_Text {
+            get { return this.currCode_TextField; }
+            set { this.currCode_TextField = value; this.RaisePropertyChanged("CurrCode_Text"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (IsNullable=true, Order=30)]
+        public System.Nullable<decimal> DueAmountInclVat {
+            get { return this.dueAmountInclVatField; }
+            set { this.dueAmountInclVatField = value; this.RaisePropertyChanged("DueAmountInclVat"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=31)]
+        public string Note {
+            get { return this.noteField; }
+            set { this.noteField = value; this.RaisePropertyChanged("Note"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=32)]
+        public string Purchaser_DisplayText {
+            get { return this.purchaser_DisplayTextField; }
+            set { this.purchaser_DisplayTextField = value; this.RaisePropertyChanged("Purchaser_DisplayText"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=33)]
+        public string Leasee_DisplayText {
+            get { return this.leasee_DisplayTextField; }
+            set { this.leasee_DisplayTextField = value; this.RaisePropertyChanged("Leasee_DisplayText"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (IsNullable=true, Order=34)]
+        public System.Nullable<System.Guid> PrimeTaxDoc_UID {
+            get { return this.primeTaxDoc_UIDField; }
+            set { this.primeTaxDoc_UIDField = value; this.RaisePropertyChanged("PrimeTaxDoc_UID"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=35)]
+        public string PrimeTaxDoc_Number {
+            get { return this.primeTaxDoc_NumberField; }
+            set { this.primeTaxDoc_NumberField = value; this.RaisePropertyChanged("PrimeTaxDoc_Number"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (IsNullable=true, Order=36)]
+        public System.Nullable<bool> IssuingEnabled {
+            get { return this.issuingEnabledField; }
+            set { this.issuingEnabledField = value; this.RaisePropertyChanged("IssuingEnabled"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (IsNullable=true, Order=37)]
+        public System.Nullable<bool> PrepareTaxDocEnabled {
+            get { return this.prepareTaxDocEnabledField; }
+            set { this.prepareTaxDocEnabledField = value; this.RaisePropertyChanged("PrepareTaxDocEnabled"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (IsNullable=true, Order=38)]
+        public System.Nullable<bool> EditingIssuedBasisEnabled {
+            get { return this.editingIssuedBasisEnabledField; }
+            set { this.editingIssuedBasisEnabledField = value; this.RaisePropertyChanged("EditingIssuedBasisEnabled"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (IsNullable=true, Order=39)]
+        public System.Nullable<bool> EditingIssuedTaxDocEnabled {
+            get { return this.editingIssuedTaxDocEnabledField; }
+            set { this.editingIssuedTaxDocEnabledField = value; this.RaisePropertyChanged("EditingIssuedTaxDocEnabled"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=40)]
+        public string SellingPlace {
+            get { return this.sellingPlaceField; }
+            set { this.sellingPlaceField = value; this.RaisePropertyChanged("SellingPlace"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (Order=41)]
+        public string SellingPlace_Text {
+            get { return this.sellingPlace_TextField; }
+            set { this.sellingPlace_TextField = value; this.RaisePropertyChanged("SellingPlace_Text"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (IsNullable=true, Order=42)]
+        public System.Nullable<bool> BasisPrintingEnabled {
+            get { return this.basisPrintingEnabledField; }
+            set { this.basisPrintingEnabledField = value; this.RaisePropertyChanged("BasisPrintingEnabled"); }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
+            if (handler != null) {
+                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.SerializableAttribute ()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute ("System.Xml", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute ()]
+    [System.ComponentModel.DesignerCategoryAttribute ("code")]
+    [System.Xml.Serialization.XmlTypeAttribute (Namespace="https://sagaservice.example/SagaService")]
+    public class GetInvoice4PrintRequest : object, System.ComponentModel.INotifyPropertyChanged {
+        private System.Nullable<System.Guid> taxDoc_UIDField;
+        
+        [System.Xml.Serialization.XmlElementAttribute (IsNullable=true, Order=0)]
+        public System.Nullable<System.Guid> TaxDoc_UID {
+            get { return this.taxDoc_UIDField; }
+            set { this.taxDoc_UIDField = value; this.RaisePropertyChanged("TaxDoc_UID"); }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
+            if (handler != null) {
+                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.SerializableAttribute ()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute ("System.Xml", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute ()]
+    [System.ComponentModel.DesignerCategoryAttribute ("code")]
+    [System.Xml.Serialization.XmlTypeAttribute (Namespace="https://sagaservice.example/SagaService")]
+    public class GetInvoice4PrintResponse : object, System.ComponentModel.INotifyPropertyChanged {
+        private TaxDoc4Print taxDoc4PrintField;
+        
+        [System.Xml.Serialization.XmlElementAttribute (Order=0)]
+        public TaxDoc4Print TaxDoc4Print {
+            get { return this.taxDoc4PrintField; }
+            set { this.taxDoc4PrintField = value; this.RaisePropertyChanged("TaxDoc4Print"); }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
+            if (handler != null) {
+                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.SerializableAttribute ()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute ("System.Xml", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute ()]
+    [System.ComponentModel.DesignerCategoryAttribute ("code")]
+    [System.Xml.Serialization.XmlTypeAttribute (Namespace="https://sagaservice.example/SagaService")]
+    public class GetInvoiceDetail4PrepareRequest : object, System.ComponentModel.INotifyPropertyChanged {
+        private System.Nullable<System.Guid> taxDoc_UIDField;
+        private System.Nullable<bool> actionAfterIssueField;
+        
+        [System.Xml.Serialization.XmlElementAttribute (IsNullable=true, Order=0)]
+        public System.Nullable<System.Guid> TaxDoc_UID {
+            get { return this.taxDoc_UIDField; }
+            set { this.taxDoc_UIDField = value; this.RaisePropertyChanged("TaxDoc_UID"); }
+        }
+        [System.Xml.Serialization.XmlElementAttribute (IsNullable=true, Order=1)]
+        public System.Nullable<bool> ActionAfterIssue {
+            get { return this.actionAfterIssueField; }
+            set { this.actionAfterIssueField = value; this.RaisePropertyChanged("ActionAfterIssue"); }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
+            if (handler != null) {
+                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.SerializableAttribute ()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute ("System.Xml", "4.8.3928.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute ()]
+    [System.ComponentModel.DesignerCategoryAttribute ("code")]
+    [System.Xml.Serialization.XmlTypeAttribute (Namespace="https://sagaservice.example/SagaService")]
+    public class GetInvoiceDetail4PrepareResponse : object, System.ComponentModel.INotifyPropertyChanged {
+        private InvoiceDetail4Prepare invoiceDetail4PrepareField;
+        
+        [System.Xml.Serialization.XmlElementAttribute (Order=0)]
+        public InvoiceDetail4Prepare InvoiceDetail4Prepare {
+            get { return this.invoiceDetail4PrepareField; }
+            set { this.invoiceDetail4PrepareField = value; this.RaisePropertyChanged("InvoiceDetail4Prepare"); }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
+            if (handler != null) {
+                handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
