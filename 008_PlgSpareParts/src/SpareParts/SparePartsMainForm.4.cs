@@ -18,6 +18,7 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraTab;
 
 using FrmWrkCore;
+using Plg_SpareParts.Images;
 
 namespace Plg_SpareParts.SpareParts
 {

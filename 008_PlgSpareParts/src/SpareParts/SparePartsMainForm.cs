@@ -14,11 +14,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 using PELLAREL.Common;
-using PELLAREL.Common.DevExpress;
 
 using FrmWrkCore;
 using DevExpress.XtraBars.Ribbon;
-using Plg_SpareParts.Core;
 using DevExpress.XtraEditors.Repository;
 using System.Text.RegularExpressions;
 using DevExpress.XtraGrid.Filter;
@@ -286,11 +284,11 @@ namespace Plg_SpareParts.SpareParts {
                 return facadeDeaCaller;
             }
         }
-        public CylaRaContext.UserContext UserContext {
+        public CgDfeContext.UserContext UserContext {
             get {
                 // This assumes the host main form implements IUserContext; if it does not, the
                 // cast throws.
-                return ((CylaRaContext.IUserContext)AgendaIdentity.MainFormInstance).UserContext;
+                return ((CgDfeContext.IUserContext)AgendaIdentity.MainFormInstance).UserContext;
             }
         }
 
