@@ -56,10 +56,9 @@ namespace CALVITO.AppLoader
             try
             {
                 Instance = new AppLoader(app, programDefinition, kind, cert);
-                // Start is not awaited, so the catch below only sees exceptions thrown before its
-                // first await. Later failures, including the LoaderException codes from
-                // FindAppExe, end up in the unobserved task.
-                Instance.Start();
+                // Start is waited for, so the catch below shows its failures too, including the
+                // LoaderException codes from FindAppExe, with their own message.
+                Instance.Start().GetAwaiter().GetResult();
             }
             catch (Exception ex)
             {

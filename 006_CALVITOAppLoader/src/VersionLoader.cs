@@ -18,6 +18,7 @@ using System.Net.Http;
 using System.Diagnostics;
 using System.Text.RegularExpressions;
 using System.Collections.Generic;
+using System.IO.Compression;
 
 namespace CALVITO.AppLoader
 {
@@ -1003,7 +1004,10 @@ namespace CALVITO.AppLoader
     {
         Classic = 0,
         Runtime = 1,
-        Dll = 2
+        Dll = 2,
+        // Both take the local numbered-folder path like Classic; Cmdline is used only for FindAppExe.
+        Login = 3,
+        Cmdline = 4
     };
 
 

@@ -1,0 +1,2 @@
+// Namespace that Program.cs imports; nothing of it is used here.
+namespace CALVITO.Security.Attributes { }
