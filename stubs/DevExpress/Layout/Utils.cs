@@ -1,0 +1,530 @@
+// Stand-in for DevExpress's WinForms suite, written from the callers in this repository.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public enum DefaultBoolean { True, False, Default }
+    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum WordWrap { Default, Wrap, NoWrap }
+    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+    public enum HKeyPrefix { Default, None, Show, Hide }
+    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum Locations { Default, Top, Bottom, Left, Right }
+    public enum GroupElementLocation { Default, BeforeText, AfterText }
+    public enum ToolTipAnchor { Default, Object, Cursor }
+    public enum ToolTipType { Default, Standard, SuperTip, Flyout }
+    public enum ToolTipLocation { Default, BottomLeft, BottomCenter, BottomRight, TopLeft, TopCenter, TopRight, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom }
+    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
+    public enum ContextItemPanel { Top, Bottom, Left, Right, Center }
+    public enum ContextItemPosition { Near, Center, Far }
+    public enum ContextItemVisibility { Auto, Visible, Hidden }
+
+    public class TextOptions
+    {
+        public HorzAlignment HAlignment { get; set; }
+        public VertAlignment VAlignment { get; set; }
+        public WordWrap WordWrap { get; set; }
+        public Trimming Trimming { get; set; }
+        public HKeyPrefix HotkeyPrefix { get; set; }
+        public void Assign(TextOptions o) { HAlignment = o.HAlignment; VAlignment = o.VAlignment; WordWrap = o.WordWrap; Trimming = o.Trimming; HotkeyPrefix = o.HotkeyPrefix; }
+        public void Reset() { HAlignment = HorzAlignment.Default; VAlignment = VertAlignment.Default; WordWrap = WordWrap.Default; Trimming = Trimming.Default; }
+        public ContentAlignment ToContentAlignment()
+        {
+            int h = HAlignment == HorzAlignment.Center ? 1 : HAlignment == HorzAlignment.Far ? 2 : 0;
+            int v = VAlignment == VertAlignment.Top ? 0 : VAlignment == VertAlignment.Bottom ? 2 : 1;
+            return (ContentAlignment)(1 << (v * 4 + h));
+        }
+    }
+
+    public class AppearanceOptions
+    {
+        public bool UseFont { get; set; }
+        public bool UseForeColor { get; set; }
+        public bool UseBackColor { get; set; }
+        public bool UseBorderColor { get; set; }
+        public bool UseTextOptions { get; set; }
+        public bool UseImage { get; set; }
+        public bool HighPriority { get; set; }
+        public void Assign(AppearanceOptions o) { UseFont = o.UseFont; UseForeColor = o.UseForeColor; UseBackColor = o.UseBackColor; UseBorderColor = o.UseBorderColor; UseTextOptions = o.UseTextOptions; UseImage = o.UseImage; HighPriority = o.HighPriority; }
+        public void Reset() { UseFont = UseForeColor = UseBackColor = UseBorderColor = UseTextOptions = UseImage = HighPriority = false; }
+    }
+
+    [Serializable]
+    public class AppearanceObject : ICloneable
+    {
+        Font font; Color foreColor, backColor, backColor2, borderColor; Image image;
+        public event EventHandler Changed;
+        public AppearanceObject() { }
+        public AppearanceObject(AppearanceObject source) { if (source != null) Assign(source); }
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
+        public TextOptions TextOptions { get; } = new TextOptions();
+        public Font Font { get => font ?? Control.DefaultFont; set { font = value; Options.UseFont = value != null; OnChanged(); } }
+        public Color ForeColor { get => foreColor; set { foreColor = value; Options.UseForeColor = !value.IsEmpty; OnChanged(); } }
+        public Color BackColor { get => backColor; set { backColor = value; Options.UseBackColor = !value.IsEmpty; OnChanged(); } }
+        public Color BackColor2 { get => backColor2; set { backColor2 = value; OnChanged(); } }
+        public Color BorderColor { get => borderColor; set { borderColor = value; Options.UseBorderColor = !value.IsEmpty; OnChanged(); } }
+        public Image Image { get => image; set { image = value; Options.UseImage = value != null; OnChanged(); } }
+        public LinearGradientMode GradientMode { get; set; }
+        public float FontSizeDelta { get; set; }
+        public FontStyle FontStyleDelta { get; set; }
+        public string Name { get; set; }
+        public object Tag { get; set; }
+        public bool IsEmpty => font == null && foreColor.IsEmpty && backColor.IsEmpty && borderColor.IsEmpty && image == null;
+        public Color GetForeColor() => foreColor.IsEmpty ? SystemColors.ControlText : foreColor;
+        public Color GetBackColor() => backColor.IsEmpty ? SystemColors.Window : backColor;
+        public Font GetFont() => Font;
+        public StringFormat GetStringFormat()
+        {
+            var sf = new StringFormat();
+            sf.Alignment = TextOptions.HAlignment == HorzAlignment.Center ? StringAlignment.Center : TextOptions.HAlignment == HorzAlignment.Far ? StringAlignment.Far : StringAlignment.Near;
+            sf.LineAlignment = TextOptions.VAlignment == VertAlignment.Top ? StringAlignment.Near : TextOptions.VAlignment == VertAlignment.Bottom ? StringAlignment.Far : StringAlignment.Center;
+            if (TextOptions.WordWrap == WordWrap.NoWrap) sf.FormatFlags |= StringFormatFlags.NoWrap;
+            return sf;
+        }
+        public virtual void Assign(AppearanceObject source)
+        {
+            if (source == null) return;
+            font = source.font; foreColor = source.foreColor; backColor = source.backColor; backColor2 = source.backColor2; borderColor = source.borderColor; image = source.image;
+            GradientMode = source.GradientMode; FontSizeDelta = source.FontSizeDelta; FontStyleDelta = source.FontStyleDelta;
+            Options.Assign(source.Options); TextOptions.Assign(source.TextOptions); OnChanged();
+        }
+        public virtual void Reset() { font = null; foreColor = backColor = backColor2 = borderColor = Color.Empty; image = null; Options.Reset(); TextOptions.Reset(); OnChanged(); }
+        public void BeginUpdate() { }
+        public void EndUpdate() { OnChanged(); }
+        public void DrawString(GraphicsCache cache, string text, Rectangle bounds)
+        {
+            using (var b = new SolidBrush(GetForeColor())) cache.Graphics.DrawString(text, Font, b, bounds, GetStringFormat());
+        }
+        public void DrawBackground(GraphicsCache cache, Rectangle bounds)
+        {
+            if (backColor.IsEmpty) return;
+            using (var b = new SolidBrush(backColor)) cache.Graphics.FillRectangle(b, bounds);
+        }
+        public SizeF CalcTextSize(Graphics g, string text, int width) => g.MeasureString(text ?? "", Font, width <= 0 ? int.MaxValue : width);
+        public virtual object Clone() { var a = (AppearanceObject)Activator.CreateInstance(GetType()); a.Assign(this); return a; }
+        protected void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
+        public override string ToString() => Name ?? base.ToString();
+    }
+
+    [Serializable] public class SerializableAppearanceObject : AppearanceObject { public SerializableAppearanceObject() { } }
+    public class AppearanceObjectEx : AppearanceObject { }
+    public class FrozenAppearance : AppearanceObject { }
+
+    public class AppearanceDefault
+    {
+        public AppearanceDefault() { }
+        public AppearanceDefault(Color foreColor, Color backColor) { ForeColor = foreColor; BackColor = backColor; }
+        public AppearanceDefault(Color foreColor, Color backColor, Font font) : this(foreColor, backColor) { Font = font; }
+        public AppearanceDefault(Color foreColor, Color backColor, HorzAlignment h) : this(foreColor, backColor) { HAlignment = h; }
+        public Color ForeColor { get; set; }
+        public Color BackColor { get; set; }
+        public Color BackColor2 { get; set; }
+        public Color BorderColor { get; set; }
+        public Font Font { get; set; }
+        public HorzAlignment HAlignment { get; set; }
+        public VertAlignment VAlignment { get; set; }
+    }
+
+    public class AppearanceObjectCollection : CollectionBase
+    {
+        public AppearanceObject this[int i] => (AppearanceObject)List[i];
+        public int Add(AppearanceObject a) => List.Add(a);
+    }
+
+    public class GraphicsCache : IDisposable
+    {
+        public GraphicsCache(Graphics g) { Graphics = g; }
+        public GraphicsCache(PaintEventArgs e) { Graphics = e.Graphics; }
+        public Graphics Graphics { get; }
+        public Brush GetSolidBrush(Color c) => new SolidBrush(c);
+        public Pen GetPen(Color c) => new Pen(c);
+        public void FillRectangle(Brush b, Rectangle r) => Graphics.FillRectangle(b, r);
+        public void FillRectangle(Color c, Rectangle r) { using (var b = new SolidBrush(c)) Graphics.FillRectangle(b, r); }
+        public void DrawRectangle(Pen p, Rectangle r) => Graphics.DrawRectangle(p, r);
+        public void DrawString(string s, Font f, Brush b, Rectangle r, StringFormat sf) => Graphics.DrawString(s, f, b, r, sf);
+        public void DrawImage(Image img, Rectangle r) { if (img != null) Graphics.DrawImage(img, r); }
+        public void DrawImage(Image img, Point p) { if (img != null) Graphics.DrawImage(img, p); }
+        public void Dispose() { }
+    }
+
+    public class FormatInfo
+    {
+        public FormatInfo() { }
+        public FormatType FormatType { get; set; }
+        public string FormatString { get; set; } = "";
+        public IFormatProvider Format { get; set; }
+        public bool IsEmpty => FormatType == FormatType.None && string.IsNullOrEmpty(FormatString);
+        public void Assign(FormatInfo f) { if (f == null) return; FormatType = f.FormatType; FormatString = f.FormatString; Format = f.Format; }
+        public void Reset() { FormatType = FormatType.None; FormatString = ""; Format = null; }
+        public virtual string GetDisplayText(object val)
+        {
+            if (val == null || val is DBNull) return "";
+            if (FormatType == FormatType.None || string.IsNullOrEmpty(FormatString)) return Convert.ToString(val, CultureInfo.CurrentCulture);
+            var fs = FormatString.Contains("{") ? FormatString : "{0:" + FormatString + "}";
+            try
+            {
+                if (FormatType == FormatType.Numeric && !(val is IFormattable) && val is string s && decimal.TryParse(s, out var d)) val = d;
+                if (FormatType == FormatType.DateTime && val is string s2 && DateTime.TryParse(s2, out var dt)) val = dt;
+                return string.Format(Format ?? CultureInfo.CurrentCulture, fs, val);
+            }
+            catch (FormatException) { return Convert.ToString(val, CultureInfo.CurrentCulture); }
+        }
+        public override string ToString() => FormatString;
+    }
+
+    [TypeConverter(typeof(ExpandableObjectConverter))]
+    public class KeyShortcut
+    {
+        public static readonly KeyShortcut Empty = new KeyShortcut(Keys.None);
+        public KeyShortcut() : this(Keys.None) { }
+        public KeyShortcut(Keys key) { Key = key; }
+        public Keys Key { get; }
+        public bool IsExist => Key != Keys.None;
+        public override string ToString() => Key == Keys.None ? "" : new KeysConverter().ConvertToString(Key);
+        public override bool Equals(object obj) => obj is KeyShortcut k && k.Key == Key;
+        public override int GetHashCode() => (int)Key;
+    }
+
+    // ----- images -----
+    [Serializable]
+    public class ImageCollectionStreamer
+    {
+        public ImageCollectionStreamer() { }
+        public ImageCollectionStreamer(ImageCollection owner) { }
+        public List<Image> Images { get; } = new List<Image>();
+    }
+
+    public class ImageCollectionImages : IList, IEnumerable<Image>
+    {
+        readonly ImageCollection owner;
+        readonly List<Image> list = new List<Image>();
+        readonly List<string> keys = new List<string>();
+        internal ImageCollectionImages(ImageCollection owner) { this.owner = owner; }
+        Image Blank() { var s = owner.ImageSize; return new Bitmap(Math.Max(1, s.Width), Math.Max(1, s.Height)); }
+        void Grow(int index) { while (list.Count <= index) { list.Add(Blank()); keys.Add(""); } }
+        public int Count => list.Count;
+        public Image this[int index] { get => index >= 0 && index < list.Count ? list[index] : null; set { Grow(index); list[index] = value; } }
+        public Image this[string key] { get { int i = keys.IndexOf(key); return i < 0 ? null : list[i]; } }
+        public void SetKeyName(int index, string name) { Grow(index); keys[index] = name; }
+        public string[] Keys => keys.ToArray();
+        public int IndexOf(string key) => keys.IndexOf(key);
+        public int Add(Image image) { list.Add(image); keys.Add(""); return list.Count - 1; }
+        public int Add(Image image, string key) { list.Add(image); keys.Add(key ?? ""); return list.Count - 1; }
+        public void AddRange(Image[] images) { foreach (var i in images) Add(i); }
+        public void Clear() { list.Clear(); keys.Clear(); }
+        public void RemoveAt(int index) { list.RemoveAt(index); keys.RemoveAt(index); }
+        public IEnumerator<Image> GetEnumerator() => list.GetEnumerator();
+        IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
+        int IList.Add(object value) => Add((Image)value);
+        bool IList.Contains(object value) => list.Contains(value as Image);
+        int IList.IndexOf(object value) => list.IndexOf(value as Image);
+        void IList.Insert(int index, object value) { list.Insert(index, (Image)value); keys.Insert(index, ""); }
+        void IList.Remove(object value) { int i = list.IndexOf(value as Image); if (i >= 0) RemoveAt(i); }
+        object IList.this[int index] { get => this[index]; set => this[index] = (Image)value; }
+        bool IList.IsReadOnly => false;
+        bool IList.IsFixedSize => false;
+        void ICollection.CopyTo(Array array, int index) => ((ICollection)list).CopyTo(array, index);
+        bool ICollection.IsSynchronized => false;
+        object ICollection.SyncRoot => list;
+    }
+
+    public class ImageCollection : Component, ISupportInitialize
+    {
+        public ImageCollection() { Images = new ImageCollectionImages(this); }
+        public ImageCollection(IContainer container) : this() { container?.Add(this); }
+        public ImageCollectionImages Images { get; }
+        public Size ImageSize { get; set; } = new Size(16, 16);
+        public object Tag { get; set; }
+        public ImageCollectionStreamer ImageStream
+        {
+            get { var s = new ImageCollectionStreamer(this); s.Images.AddRange(Images); return s; }
+            set { if (value == null) return; Images.Clear(); foreach (var i in value.Images) Images.Add(i); }
+        }
+        public void AddImage(Image image) => Images.Add(image);
+        public void AddImage(Image image, string key) => Images.Add(image, key);
+        public void BeginInit() { }
+        public void EndInit() { }
+        public static Image GetImageListImage(object images, int index)
+        {
+            if (index < 0) return null;
+            if (images is ImageCollection ic) return ic.Images[index];
+            if (images is ImageList il) return index < il.Images.Count ? il.Images[index] : null;
+            if (images is Svg.SvgImageCollection sc) return sc.GetImage(index);
+            return null;
+        }
+        public static bool IsImageListImageExists(object images, int index) => GetImageListImage(images, index) != null;
+    }
+
+    public class SharedImageCollection : Component
+    {
+        public SharedImageCollection() { }
+        public SharedImageCollection(IContainer c) { c?.Add(this); }
+        public ImageCollection ImageSource { get; } = new ImageCollection();
+        public Form ParentControl { get; set; }
+    }
+
+    // ----- tooltips -----
+    public abstract class BaseToolTipItem
+    {
+        public string Text { get; set; }
+        public bool AllowHtmlText { get; set; }
+        public Image Image { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+    public class ToolTipItem : BaseToolTipItem { public ToolTipItem() { } public ToolTipItem(string text) { Text = text; } public Image Icon { get; set; } public int LeftIndent { get; set; } }
+    public class ToolTipTitleItem : ToolTipItem { public ToolTipTitleItem() { } public ToolTipTitleItem(string text) : base(text) { } }
+    public class ToolTipSeparatorItem : BaseToolTipItem { }
+
+    public class ToolTipItemCollection : CollectionBase
+    {
+        public BaseToolTipItem this[int i] => (BaseToolTipItem)List[i];
+        public ToolTipItem Add(string text) { var t = new ToolTipItem(text); List.Add(t); return t; }
+        public BaseToolTipItem Add(BaseToolTipItem item) { List.Add(item); return item; }
+        public ToolTipTitleItem AddTitle(string text) { var t = new ToolTipTitleItem(text); List.Add(t); return t; }
+        public ToolTipSeparatorItem AddSeparator() { var t = new ToolTipSeparatorItem(); List.Add(t); return t; }
+    }
+
+    [Serializable]
+    public class SuperToolTip
+    {
+        public SuperToolTip() { }
+        public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
+        public DefaultBoolean AllowHtmlText { get; set; } = DefaultBoolean.Default;
+        public int MaxWidth { get; set; }
+        public int FixedTooltipWidth { get; set; }
+        public bool IsEmpty => Items.Count == 0;
+        public override string ToString()
+        {
+            var parts = new List<string>();
+            foreach (BaseToolTipItem i in Items) parts.Add(i is ToolTipSeparatorItem ? "----" : i.Text);
+            return string.Join(Environment.NewLine, parts);
+        }
+        public void Setup(SuperToolTipSetupArgs args)
+        {
+            Items.Clear();
+            if (!string.IsNullOrEmpty(args.Title.Text)) Items.AddTitle(args.Title.Text);
+            if (!string.IsNullOrEmpty(args.Contents.Text)) Items.Add(args.Contents.Text);
+            if (!string.IsNullOrEmpty(args.Footer.Text)) { Items.AddSeparator(); Items.Add(args.Footer.Text); }
+        }
+    }
+
+    public class SuperToolTipSetupArgs
+    {
+        public ToolTipTitleItem Title { get; } = new ToolTipTitleItem();
+        public ToolTipItem Contents { get; } = new ToolTipItem();
+        public ToolTipTitleItem Footer { get; } = new ToolTipTitleItem();
+        public bool ShowFooterSeparator { get; set; }
+        public bool AllowHtmlText { get; set; }
+    }
+
+    public class ToolTipControlInfo
+    {
+        public ToolTipControlInfo() { }
+        public ToolTipControlInfo(object obj, string text) { Object = obj; Text = text; }
+        public ToolTipControlInfo(object obj, string text, string title) : this(obj, text) { Title = title; }
+        public object Object { get; set; }
+        public string Text { get; set; }
+        public string Title { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public ToolTipType ToolTipType { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; }
+        public ToolTipIconType IconType { get; set; }
+        public Point ToolTipPosition { get; set; }
+        public bool Interval { get; set; }
+        public bool ImmediateToolTip { get; set; }
+        public string GetText() => SuperTip != null && !SuperTip.IsEmpty ? SuperTip.ToString() : (string.IsNullOrEmpty(Title) ? Text : Title + Environment.NewLine + Text);
+    }
+
+    public class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
+    {
+        public ToolTipControllerGetActiveObjectInfoEventArgs(Control control, object selectedObject, ToolTipControlInfo info, Point controlMousePosition)
+        { SelectedControl = control; SelectedObject = selectedObject; Info = info; ControlMousePosition = controlMousePosition; }
+        public Control SelectedControl { get; }
+        public object SelectedObject { get; set; }
+        public ToolTipControlInfo Info { get; set; }
+        public Point ControlMousePosition { get; }
+    }
+    public delegate void ToolTipControllerGetActiveObjectInfoEventHandler(object sender, ToolTipControllerGetActiveObjectInfoEventArgs e);
+
+    public class ToolTipControllerShowEventArgs : EventArgs
+    {
+        public ToolTipControllerShowEventArgs() { }
+        public string ToolTip { get; set; }
+        public string Title { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public Control SelectedControl { get; set; }
+        public object SelectedObject { get; set; }
+        public ToolTipType ToolTipType { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; }
+        public ToolTipLocation ToolTipLocation { get; set; }
+        public ToolTipIconType IconType { get; set; }
+        public bool Show { get; set; } = true;
+    }
+    public delegate void ToolTipControllerBeforeShowEventHandler(object sender, ToolTipControllerShowEventArgs e);
+
+    // Shows tips through a System.Windows.Forms.ToolTip; the tip text comes from GetActiveObjectInfo
+    // handlers asked on mouse move over the controls it watches.
+    public class ToolTipController : Component
+    {
+        static ToolTipController defaultController;
+        readonly System.Windows.Forms.ToolTip tip = new System.Windows.Forms.ToolTip();
+        readonly HashSet<Control> watched = new HashSet<Control>();
+        readonly Dictionary<Control, string> texts = new Dictionary<Control, string>();
+        object lastObject;
+        public ToolTipController() { }
+        public ToolTipController(IContainer c) { c?.Add(this); }
+        public static ToolTipController DefaultController => defaultController ?? (defaultController = new ToolTipController());
+        public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
+        public event ToolTipControllerBeforeShowEventHandler BeforeShow;
+        public bool AllowHtmlText { get; set; }
+        public bool KeepWhileHovered { get; set; }
+        public bool Active { get => tip.Active; set => tip.Active = value; }
+        public int InitialDelay { get => tip.InitialDelay; set => tip.InitialDelay = value; }
+        public int AutoPopDelay { get => tip.AutoPopDelay; set => tip.AutoPopDelay = value; }
+        public int ReshowDelay { get => tip.ReshowDelay; set => tip.ReshowDelay = value; }
+        public bool Rounded { get; set; }
+        public bool ShowBeak { get; set; }
+        public ToolTipType ToolTipType { get; set; }
+        public ToolTipLocation ToolTipLocation { get; set; }
+        public ToolTipIconType IconType { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceTitle { get; } = new AppearanceObject();
+        public void SetToolTip(Control c, string text) { texts[c] = text; tip.SetToolTip(c, text); }
+        public string GetToolTip(Control c) => texts.TryGetValue(c, out var s) ? s : null;
+        public void SetTitle(Control c, string title) { }
+        public void SetSuperTip(Control c, SuperToolTip s) { if (s != null) SetToolTip(c, s.ToString()); }
+        public void SetAllowHtmlText(Control c, DefaultBoolean v) { }
+        public void SetToolTipIconType(Control c, ToolTipIconType t) { }
+        public void ShowHint(string text) => ShowHint(text, Control.MousePosition);
+        public void ShowHint(string text, Point screenPoint)
+        {
+            var f = Form.ActiveForm; if (f == null) return;
+            tip.Show(text, f, f.PointToClient(screenPoint), 3000);
+        }
+        public void ShowHint(ToolTipControlInfo info) => ShowHint(info.GetText());
+        public void HideHint() { var f = Form.ActiveForm; if (f != null) tip.Hide(f); }
+        // Controls that take part in GetActiveObjectInfo ask for their tip on mouse move.
+        public void AddClientControl(Control c)
+        {
+            if (c == null || !watched.Add(c)) return;
+            c.MouseMove += (s, e) => RequestTip(c, e.Location);
+            c.MouseLeave += (s, e) => { lastObject = null; tip.Hide(c); };
+            foreach (Control child in c.Controls) AddClientControl(child);
+            c.ControlAdded += (s, e) => AddClientControl(e.Control);
+        }
+        public void RemoveClientControl(Control c) => watched.Remove(c);
+        void RequestTip(Control c, Point p)
+        {
+            if (GetActiveObjectInfo == null) return;
+            var args = new ToolTipControllerGetActiveObjectInfoEventArgs(c, null, null, p);
+            GetActiveObjectInfo(this, args);
+            var info = args.Info;
+            if (info == null) { if (lastObject != null) { tip.Hide(c); lastObject = null; } return; }
+            if (Equals(info.Object, lastObject)) return;
+            lastObject = info.Object;
+            var show = new ToolTipControllerShowEventArgs { ToolTip = info.GetText(), SuperTip = info.SuperTip, SelectedControl = c, SelectedObject = info.Object };
+            BeforeShow?.Invoke(this, show);
+            if (show.Show && !string.IsNullOrEmpty(show.ToolTip)) tip.Show(show.ToolTip, c, p.X + 12, p.Y + 18, 5000);
+        }
+        protected override void Dispose(bool disposing) { if (disposing) tip.Dispose(); base.Dispose(disposing); }
+    }
+
+    // Puts one ToolTipController on the form it is sited on; every control of the form takes part.
+    public class DefaultToolTipController : Component, ISupportInitialize
+    {
+        readonly ToolTipController controller = new ToolTipController();
+        public DefaultToolTipController() { }
+        public DefaultToolTipController(IContainer c) { c?.Add(this); }
+        public ToolTipController DefaultController => controller;
+        public void SetAllowHtmlText(Control c, DefaultBoolean v) { if (c != null) controller.AddClientControl(c); }
+        public void SetToolTip(Control c, string text) => controller.SetToolTip(c, text);
+        public void SetTitle(Control c, string text) { }
+        public void SetSuperTip(Control c, SuperToolTip s) => controller.SetSuperTip(c, s);
+        public void SetToolTipIconType(Control c, ToolTipIconType t) { }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    // ----- context buttons (list box items) -----
+    public class ContextItemAlignmentOptions
+    {
+        public ContextItemPanel Panel { get; set; }
+        public ContextItemPosition Position { get; set; }
+    }
+    public class ContextItemImageOptions { public Image Image { get; set; } public Svg.SvgImage SvgImage { get; set; } }
+    public class ContextItemImageOptionsCollection
+    {
+        public ContextItemImageOptions ItemNormal { get; } = new ContextItemImageOptions();
+        public ContextItemImageOptions ItemHovered { get; } = new ContextItemImageOptions();
+        public ContextItemImageOptions ItemPressed { get; } = new ContextItemImageOptions();
+    }
+    public abstract class ContextItem
+    {
+        public ContextItemAlignmentOptions AlignmentOptions { get; } = new ContextItemAlignmentOptions();
+        public ContextItemImageOptionsCollection ImageOptionsCollection { get; } = new ContextItemImageOptionsCollection();
+        public Guid Id { get; set; } = Guid.NewGuid();
+        public string Name { get; set; }
+        public object Tag { get; set; }
+        public string ToolTip { get; set; }
+        public bool Enabled { get; set; } = true;
+        public ContextItemVisibility Visibility { get; set; }
+        public bool Visible { get; set; } = true;
+    }
+    public class SimpleContextButton : ContextItem { public string Caption { get; set; } }
+    public class CheckContextButton : ContextItem { public bool Checked { get; set; } }
+    public class ContextItemCollection : CollectionBase
+    {
+        public ContextItem this[int i] => (ContextItem)List[i];
+        public ContextItem this[string name] { get { foreach (ContextItem c in List) if (c.Name == name) return c; return null; } }
+        public int Add(ContextItem item) => List.Add(item);
+        public void AddRange(ContextItem[] items) { foreach (var i in items) Add(i); }
+    }
+    public class ContextItemClickEventArgs : EventArgs
+    {
+        public ContextItemClickEventArgs(ContextItem item, object dataItem) { Item = item; DataItem = dataItem; }
+        public ContextItem Item { get; }
+        public object DataItem { get; }
+        public Rectangle ItemBounds { get; set; }
+        public Rectangle ScreenBounds { get; set; }
+    }
+    public delegate void ContextItemClickEventHandler(object sender, ContextItemClickEventArgs e);
+
+    public class DXMouseEventArgs : MouseEventArgs
+    {
+        public DXMouseEventArgs(MouseButtons buttons, int clicks, int x, int y, int delta) : base(buttons, clicks, x, y, delta) { }
+        public DXMouseEventArgs(MouseButtons buttons, int clicks, int x, int y, int delta, bool handled) : this(buttons, clicks, x, y, delta) { Handled = handled; }
+        public bool Handled { get; set; }
+        public bool IsHMouseWheel { get; set; }
+        public static DXMouseEventArgs GetMouseArgs(MouseEventArgs e) => e as DXMouseEventArgs ?? new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
+        public static DXMouseEventArgs GetMouseArgs(Control c, EventArgs e)
+        {
+            if (e is MouseEventArgs m) return GetMouseArgs(m);
+            var p = c != null ? c.PointToClient(Control.MousePosition) : Control.MousePosition;
+            return new DXMouseEventArgs(Control.MouseButtons, 1, p.X, p.Y, 0);
+        }
+    }
+
+    public struct PointFloat
+    {
+        public PointFloat(float x, float y) { X = x; Y = y; }
+        public float X { get; set; }
+        public float Y { get; set; }
+    }
+
+    public class HorzAlignmentConverter { }
+    public static class ResourceImageHelper
+    {
+        public static Image CreateImageFromResources(string name, System.Reflection.Assembly asm)
+        {
+            using (var s = asm?.GetManifestResourceStream(name)) return s == null ? null : Image.FromStream(s);
+        }
+    }
+}
