@@ -4,7 +4,6 @@ using System.Security.Principal;
 using System.Threading;
 using CALVITO.Base;
 using System.Runtime.CompilerServices;
-using CALVITO.Commons;
 using System.Data.SqlClient;
 using System.Data;
 using System.Xml.Serialization;

@@ -43,6 +43,9 @@ namespace CALVITO.Base
         public const int E318GoValuationReturnedBadDataStruct = 318;
         public const int E319GoValuationNotResponding = 319;
 
+        public const int OK_0 = Done;
+        public const int Error_1 = Exception;
+
         public int _Value;
 
         public ResponseCode()
