@@ -1,0 +1,309 @@
+// Stand-in for DevExpress's WinForms suite, written from the callers in this repository.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors
+{
+    public class XtraForm : Form
+    {
+        public XtraForm() { }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public FormShowMode FormShowMode { get; set; }
+        public bool AllowFormSkin { get; set; } = true;
+        public DefaultBoolean AllowMdiBar { get; set; }
+        public bool AllowFormGlass { get; set; }
+        public bool ShowMdiChildCaptionInParentTitle { get; set; }
+        public DevExpress.XtraEditors.XtraFormIconOptions IconOptions { get; } = new XtraFormIconOptions();
+        public string HtmlText { get; set; }
+        public bool IsLoading { get; private set; }
+    }
+    public enum FormShowMode { Default, AfterInitialization }
+    public class XtraFormIconOptions { public Icon Icon { get; set; } public Image Image { get; set; } public object SvgImage { get; set; } public bool ShowIcon { get; set; } = true; }
+
+    public class XtraUserControl : UserControl
+    {
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    public class XtraScrollableControl : ScrollableControl
+    {
+        public XtraScrollableControl() { AutoScroll = true; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    public class SimpleButtonImageOptions
+    {
+        public Image Image { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public object ImageList { get; set; }
+        public object SvgImage { get; set; }
+        public Size SvgImageSize { get; set; }
+        public ImageLocation Location { get; set; }
+        public int ImageToTextIndent { get; set; }
+        public ImageAlignToText ImageToTextAlignment { get; set; }
+    }
+    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+
+    public class SimpleButton : Button, ISupportInitialize
+    {
+        public SimpleButton() { UseVisualStyleBackColor = true; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
+        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
+        public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
+        public new Image Image { get => ImageOptions.Image; set { ImageOptions.Image = value; base.Image = value; } }
+        public new int ImageIndex { get => ImageOptions.ImageIndex; set => ImageOptions.ImageIndex = value; }
+        public ImageLocation ImageLocation { get => ImageOptions.Location; set => ImageOptions.Location = value; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
+        public IStyleController StyleController { get; set; }
+        public BorderStyles ButtonStyle { get; set; }
+        public string ToolTip { get; set; } = "";
+        public string ToolTipTitle { get; set; } = "";
+        public SuperToolTip SuperTip { get; set; }
+        public ToolTipController ToolTipController { get; set; }
+        public bool AllowFocus { get; set; } = true;
+        public DefaultBoolean AllowGlyphSkinning { get; set; }
+        public PaintStyles PaintStyle { get; set; }
+        public bool AutoWidthInLayoutControl { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (Appearance.Options.UseFont && Appearance.Font != null) Font = Appearance.Font;
+            if (Appearance.Options.UseForeColor) ForeColor = Appearance.ForeColor;
+            if (Appearance.Options.UseBackColor) BackColor = Appearance.BackColor;
+            if (ImageOptions.Image != null) base.Image = ImageOptions.Image;
+        }
+    }
+    public enum PaintStyles { Default, Light }
+
+    public class LabelControlAppearanceObject : AppearanceObject { }
+
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public class LabelControl : Label, ISupportInitialize
+    {
+        public LabelControl() { AutoSize = true; }
+        public LabelControlAppearanceObject Appearance { get; } = new LabelControlAppearanceObject();
+        public LabelAutoSizeMode AutoSizeMode
+        {
+            get => autoSizeMode;
+            set { autoSizeMode = value; AutoSize = value != LabelAutoSizeMode.None && value != LabelAutoSizeMode.Vertical; }
+        }
+        LabelAutoSizeMode autoSizeMode;
+        public IStyleController StyleController { get; set; }
+        public bool AllowHtmlString { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
+        public LabelLineOrientation LineOrientation { get; set; }
+        public bool LineVisible { get; set; }
+        public string ToolTip { get; set; } = "";
+        public SuperToolTip SuperTip { get; set; }
+        public object ImageOptions { get; } = new SimpleButtonImageOptions();
+        public ImageAlignToText ImageAlignToText { get; set; }
+        public bool ShowLineShadow { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            ApplyAppearance();
+        }
+        void ApplyAppearance()
+        {
+            var a = Appearance;
+            var s = StyleController?.Appearance;
+            if (s != null && s.Options.UseForeColor) ForeColor = s.ForeColor;
+            if (a.Options.UseFont && a.Font != null) Font = a.Font;
+            if (a.Options.UseForeColor) ForeColor = a.ForeColor;
+            if (a.Options.UseBackColor) BackColor = a.BackColor;
+            if (a.Options.UseTextOptions)
+            {
+                bool far = a.TextOptions.HAlignment == HorzAlignment.Far, center = a.TextOptions.HAlignment == HorzAlignment.Center;
+                TextAlign = far ? ContentAlignment.MiddleRight : center ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft;
+            }
+        }
+    }
+    public enum LabelLineOrientation { Default, Horizontal, Vertical }
+    public enum LineStyle { Solid, Dash, Dot }
+
+    public class PanelControl : Panel, ISupportInitialize
+    {
+        public PanelControl() { }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public new BorderStyles BorderStyle { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
+        public Image ContentImage { get; set; }
+        public ContentAlignment ContentImageAlignment { get; set; }
+        public bool AllowTouchScroll { get; set; }
+        public bool FireScrollEventOnMouseWheel { get; set; }
+        public bool AutoSizeInLayoutControl { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { if (Appearance.Options.UseBackColor) BackColor = Appearance.BackColor; }
+    }
+
+    // A panel with a caption line at its top.
+    public class GroupControl : PanelControl
+    {
+        public GroupControl() { Padding = new Padding(2, 20, 2, 2); }
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        bool showCaption = true;
+        public bool ShowCaption { get => showCaption; set { showCaption = value; Padding = new Padding(2, value ? 20 : 2, 2, 2); Invalidate(); } }
+        public Image CaptionImage { get; set; }
+        public GroupElementLocation CaptionLocation { get; set; }
+        public GroupElementLocation HeaderButtonsLocation { get; set; }
+        public DevExpress.XtraEditors.ButtonsPanelControl.BaseButtonCollection CustomHeaderButtons { get; } = new DevExpress.XtraEditors.ButtonsPanelControl.BaseButtonCollection();
+        public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
+        public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonChecked;
+        public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonUnchecked;
+        public override string Text { get => base.Text; set { base.Text = value; Invalidate(); } }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var r = new Rectangle(0, 0, Width - 1, Height - 1);
+            e.Graphics.DrawRectangle(SystemPens.ControlDark, r);
+            if (!showCaption) return;
+            var cap = new Rectangle(0, 0, Width - 1, 18);
+            e.Graphics.FillRectangle(SystemBrushes.ControlLight, cap);
+            e.Graphics.DrawRectangle(SystemPens.ControlDark, cap);
+            var font = AppearanceCaption.Options.UseFont && AppearanceCaption.Font != null ? AppearanceCaption.Font : Font;
+            TextRenderer.DrawText(e.Graphics, Text, font, new Rectangle(4, 0, Width - 8, 18), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+        }
+        protected override void OnResize(EventArgs e) { base.OnResize(e); Invalidate(); }
+    }
+
+    public enum SplitFixedPanel { None, Panel1, Panel2 }
+    public enum SplitPanelVisibility { Both, Panel1, Panel2 }
+    public class SplitGroupPanel : PanelControl
+    {
+        public bool ShowCaption { get; set; }
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+    }
+
+    public class SplitContainerControl : Control, ISupportInitialize
+    {
+        readonly SplitContainer split = new SplitContainer { Dock = DockStyle.Fill };
+        public SplitContainerControl()
+        {
+            Panel1 = new SplitGroupPanel { Dock = DockStyle.Fill };
+            Panel2 = new SplitGroupPanel { Dock = DockStyle.Fill };
+            split.Panel1.Controls.Add(Panel1);
+            split.Panel2.Controls.Add(Panel2);
+            Controls.Add(split);
+            split.SplitterMoved += (s, e) => SplitterPositionChanged?.Invoke(this, EventArgs.Empty);
+        }
+        public SplitGroupPanel Panel1 { get; }
+        public SplitGroupPanel Panel2 { get; }
+        public bool Horizontal { get => split.Orientation == Orientation.Vertical; set => split.Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
+        public int SplitterPosition { get => split.SplitterDistance; set { try { split.SplitterDistance = Math.Max(0, value); } catch (InvalidOperationException) { } catch (ArgumentOutOfRangeException) { } } }
+        public SplitFixedPanel FixedPanel { get; set; }
+        public SplitPanelVisibility PanelVisibility
+        {
+            get => split.Panel1Collapsed ? SplitPanelVisibility.Panel2 : split.Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both;
+            set { split.Panel1Collapsed = value == SplitPanelVisibility.Panel2; split.Panel2Collapsed = value == SplitPanelVisibility.Panel1; }
+        }
+        public bool IsSplitterFixed { get => split.IsSplitterFixed; set => split.IsSplitterFixed = value; }
+        public bool Collapsed { get; set; }
+        public SplitCollapsePanel CollapsePanel { get; set; }
+        public DefaultBoolean ShowSplitGlyph { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public event EventHandler SplitterPositionChanged;
+        public event SplitterEventHandler SplitterMoved { add => split.SplitterMoved += value; remove => split.SplitterMoved -= value; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+    public enum SplitCollapsePanel { None, Panel1, Panel2 }
+
+    public class ListBoxItemCollection : CollectionBase
+    {
+        internal event EventHandler Changed;
+        public object this[int index] { get => List[index]; set => List[index] = value; }
+        public int Add(object item) => List.Add(item);
+        public void AddRange(object[] items) { foreach (var i in items) List.Add(i); }
+        public void Remove(object item) => List.Remove(item);
+        public int IndexOf(object item) => List.IndexOf(item);
+        public bool Contains(object item) => List.Contains(item);
+        public void Insert(int index, object item) => List.Insert(index, item);
+        public void BeginUpdate() { }
+        public void EndUpdate() { Changed?.Invoke(this, EventArgs.Empty); }
+        protected override void OnClearComplete() => Changed?.Invoke(this, EventArgs.Empty);
+        protected override void OnInsertComplete(int index, object value) => Changed?.Invoke(this, EventArgs.Empty);
+        protected override void OnRemoveComplete(int index, object value) => Changed?.Invoke(this, EventArgs.Empty);
+    }
+
+    // A list box over Items or a DataSource (shown by DisplayMember; SelectedValue is ValueMember).
+    public class ListBoxControl : ListBox, ISupportInitialize
+    {
+        public ListBoxControl()
+        {
+            Items = new ListBoxItemCollection();
+            Items.Changed += (s, e) => SyncItems();
+        }
+        public new ListBoxItemCollection Items { get; }
+        void SyncItems()
+        {
+            if (DataSource != null) return;
+            base.Items.Clear();
+            foreach (var o in Items) base.Items.Add(o);
+        }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public IStyleController StyleController { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
+        public bool HotTrackItems { get; set; }
+        public new BorderStyles BorderStyle { get; set; }
+        public int ItemCount => base.Items.Count;
+        public object GetItem(int index) => base.Items[index];
+        public string GetItemText(int index) => GetItemText(base.Items[index]);
+        public object GetItemValue(int index) => DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase.GetMemberValue(base.Items[index], ValueMember);
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class CheckedListBoxItem
+    {
+        public CheckedListBoxItem() { }
+        public CheckedListBoxItem(object value) { Value = value; }
+        public CheckedListBoxItem(object value, bool isChecked) { Value = value; CheckState = isChecked ? CheckState.Checked : CheckState.Unchecked; }
+        public CheckedListBoxItem(object value, string description) { Value = value; Description = description; }
+        public CheckedListBoxItem(object value, string description, CheckState state) : this(value, description) { CheckState = state; }
+        public object Value { get; set; }
+        public string Description { get; set; }
+        public CheckState CheckState { get; set; }
+        public bool Enabled { get; set; } = true;
+        public override string ToString() => Description ?? Convert.ToString(Value);
+    }
+    public class CheckedListBoxItemCollection : CollectionBase
+    {
+        public CheckedListBoxItem this[int index] => (CheckedListBoxItem)List[index];
+        public int Add(object value) => List.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
+        public int Add(object value, bool isChecked) => List.Add(new CheckedListBoxItem(value, isChecked));
+        public int Add(object value, string description) => List.Add(new CheckedListBoxItem(value, description));
+        public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) List.Add(i); }
+        public IEnumerable<object> GetCheckedValues() { foreach (CheckedListBoxItem i in List) if (i.CheckState == CheckState.Checked) yield return i.Value; }
+    }
+
+    public class RadioGroupItem
+    {
+        public RadioGroupItem() { }
+        public RadioGroupItem(object value, string description) { Value = value; Description = description; }
+        public object Value { get; set; }
+        public string Description { get; set; }
+        public bool Enabled { get; set; } = true;
+    }
+    public class RadioGroupItemCollection : CollectionBase
+    {
+        public RadioGroupItem this[int index] => (RadioGroupItem)List[index];
+        public int Add(RadioGroupItem item) => List.Add(item);
+        public void AddRange(RadioGroupItem[] items) { foreach (var i in items) List.Add(i); }
+    }
+}
