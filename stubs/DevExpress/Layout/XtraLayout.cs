@@ -306,8 +306,8 @@ namespace DevExpress.XtraLayout
         public Locations CaptionImageLocation { get; set; }
         public XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClickHandlers;
         public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick { add => CustomButtonClickHandlers += value; remove => CustomButtonClickHandlers -= value; }
-        public event XtraBars.Docking2010.BaseButtonCheckedEventHandler CustomButtonChecked;
-        public event XtraBars.Docking2010.BaseButtonCheckedEventHandler CustomButtonUnchecked;
+        public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonChecked;
+        public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonUnchecked;
         public int ItemCount => Items.Count;
         public void BeginUpdate() => Owner?.BeginUpdate();
         public void EndUpdate() => Owner?.EndUpdate();
