@@ -63,7 +63,7 @@ namespace CALVITO.Base.SID
 		/// Zaregistruje tento inspektor do klientského runtime
 		/// </summary>
 		public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime runtime) =>
-			runtime.ClientMessageInspectors.Add(this);
+			runtime.MessageInspectors.Add(this);
 
 		// nijak neimplementováno
 		public void AddBindingParameters(ServiceEndpoint e, BindingParameterCollection p)

@@ -5,6 +5,7 @@ namespace CALVITO.Base.SID
 	/// <summary>
 	/// Výjimka pro Session Management
 	/// </summary>
+	[Serializable]
 	public class SidException : Exception
 	{
 		/// <summary>
