@@ -12,7 +12,7 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraEditors
 {
     public enum ImageLocation { Default, MiddleCenter, MiddleLeft, MiddleRight, TopCenter, TopLeft, TopRight, BottomCenter, BottomLeft, BottomRight, Inherit }
-    public enum VistaCalendarViewStyle { Default = 0, MonthView = 1, YearView = 2, QuarterView = 4, YearsGroupView = 8, CenturyView = 16, All = 31 }
+    public enum VistaCalendarViewStyle { Default = 0, MonthView = 1, YearView = 2, QuarterView = 4, YearsGroupView = 8, CenturyView = 16, All = 31, YearsInTable = 32 }
     public enum ColumnFilterPopupMode { Default, Classic, Excel }
     public enum ErrorIconAlignment { TopLeft, TopRight, MiddleLeft, MiddleRight, BottomLeft, BottomRight }
     public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused, DoubleClick }
@@ -70,6 +70,7 @@ namespace DevExpress.XtraEditors
         public ToolTipController ToolTipController { get; set; }
         public bool AllowHtmlTextInToolTip { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
+        public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
     }

@@ -268,6 +268,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
         public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
         public override string EditorTypeName => "LookUpEdit";
+        public event DevExpress.XtraEditors.Popup.LookUpCustomDrawCellEventHandler CustomDrawCell { add => Properties.CustomDrawCell += value; remove => Properties.CustomDrawCell -= value; }
     }
 
     public class ComboBoxEdit : PopupBaseAutoSearchEdit
@@ -497,6 +498,7 @@ namespace DevExpress.XtraEditors
                 checkBox.CheckState = CheckState;
                 checkBox.Text = Properties.Caption;
                 checkBox.AutoCheck = !Properties.ReadOnly;
+                if (Properties.AutoWidth) Width = checkBox.PreferredSize.Width + 4;
                 checkBox.CheckAlign = Properties.GlyphAlignment == HorzAlignment.Far ? ContentAlignment.MiddleRight : Properties.GlyphAlignment == HorzAlignment.Center ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft;
             }
             finally { updatingDisplay = was; }
@@ -516,6 +518,8 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemPictureEdit Properties => (RepositoryItemPictureEdit)base.Properties;
         public override string EditorTypeName => "PictureEdit";
         public Image Image { get => EditValue as Image; set => EditValue = value; }
+        // Shows the current frame of an animated image as a still picture.
+        public void StopAnimation() { if (pictureBox.Image != null) pictureBox.Image = new Bitmap(pictureBox.Image); }
         public override void RefreshDisplay()
         {
             if (pictureBox == null) return;

@@ -185,6 +185,7 @@ namespace DevExpress.XtraEditors
     public enum SplitPanelVisibility { Both, Panel1, Panel2 }
     public class SplitGroupPanel : PanelControl
     {
+        public int MinSize { get; set; }
         public bool ShowCaption { get; set; }
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
     }
@@ -260,6 +261,26 @@ namespace DevExpress.XtraEditors
         public IStyleController StyleController { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
         public bool HotTrackItems { get; set; }
+        // Context buttons are offered on the item under the mouse through a right-click menu.
+        public ContextItemCollection ContextButtons { get; } = new ContextItemCollection();
+        public ContextButtonOptions ContextButtonOptions { get; } = new ContextButtonOptions();
+        public event ContextItemClickEventHandler ContextButtonClick;
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (e.Button != MouseButtons.Right || ContextButtons.Count == 0) return;
+            int index = IndexFromPoint(e.Location);
+            if (index < 0) return;
+            object item = base.Items[index];
+            var menu = new ContextMenuStrip();
+            foreach (ContextItem c in ContextButtons)
+            {
+                if (!c.Visible || !c.Enabled) continue;
+                var ci = c;
+                menu.Items.Add(string.IsNullOrEmpty(ci.ToolTip) ? ci.Name : ci.ToolTip, ci.ImageOptionsCollection.ItemNormal.Image, (s, a) => ContextButtonClick?.Invoke(this, new ContextItemClickEventArgs(ci, item)));
+            }
+            menu.Show(this, e.Location);
+        }
         public new BorderStyles BorderStyle { get; set; }
         public int ItemCount => base.Items.Count;
         public object GetItem(int index) => base.Items[index];
@@ -268,6 +289,8 @@ namespace DevExpress.XtraEditors
         public void BeginInit() { }
         public void EndInit() { }
     }
+
+    public class ContextButtonOptions { public bool AllowHtmlText { get; set; } public Color TopPanelColor { get; set; } public Color BottomPanelColor { get; set; } }
 
     public class CheckedListBoxItem
     {

@@ -211,6 +211,17 @@ namespace DevExpress.XtraEditors.Popup
             {
                 var item = new ListViewItem(Convert.ToString(DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase.GetMemberValue(row, cols[0])));
                 for (int i = 1; i < cols.Count; i++) item.SubItems.Add(Convert.ToString(DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase.GetMemberValue(row, cols[i])));
+                var draw = lookUp?.CustomDrawCellHandler;
+                if (draw != null)
+                {
+                    // Rows take the font style and colours that the caller's CustomDrawCell sets.
+                    var app = new AppearanceObject();
+                    var args = new LookUpCustomDrawCellArgs(null, Rectangle.Empty, row, cols[0], DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase.GetMemberValue(row, cols[0]), item.Text, app);
+                    draw(edit, args);
+                    if (app.FontStyleDelta != FontStyle.Regular) item.Font = new Font(list.Font, list.Font.Style | app.FontStyleDelta);
+                    if (app.Options.UseForeColor) item.ForeColor = app.ForeColor;
+                    if (app.Options.UseBackColor) item.BackColor = app.BackColor;
+                }
                 list.Items.Add(item);
             }
             int sel = props.GetDataSourceRowIndexByKeyValue(edit.EditValue);

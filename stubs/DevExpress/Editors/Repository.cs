@@ -42,6 +42,7 @@ namespace DevExpress.XtraEditors.Repository
         public string AccessibleName { get; set; }
         public string AccessibleDescription { get; set; }
         public AccessibleRole AccessibleRole { get; set; }
+        public string XlsxFormatString { get; set; } = "";
         public BorderStyles BorderStyle { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
         string nullText = "";
@@ -268,6 +269,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemPopupBaseAutoSearchEdit : RepositoryItemPopupBase
     {
+        public bool UseCtrlScroll { get; set; }
         public event ProcessNewValueEventHandler ProcessNewValue;
         internal bool RaiseProcessNewValue(object sender, object displayValue, out object value)
         {
@@ -371,6 +373,7 @@ namespace DevExpress.XtraEditors.Repository
         public PopupFilterMode PopupFilterMode { get; set; }
         public AppearanceObject AppearanceDropDownHeader { get; } = new AppearanceObject();
         public event DevExpress.XtraEditors.Popup.LookUpCustomDrawCellEventHandler CustomDrawCell;
+        internal DevExpress.XtraEditors.Popup.LookUpCustomDrawCellEventHandler CustomDrawCellHandler => CustomDrawCell;
         public void PopulateColumns()
         {
             Columns.Clear();
@@ -395,7 +398,6 @@ namespace DevExpress.XtraEditors.Repository
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
         public int DropDownRows { get; set; } = 7;
         public bool Sorted { get; set; }
-        public bool UseCtrlScroll { get; set; }
         public bool CycleOnDblClick { get; set; } = true;
         public override void Assign(RepositoryItem item)
         {
@@ -488,6 +490,16 @@ namespace DevExpress.XtraEditors.Repository
     }
 
     public class CheckBoxOptions { public CheckBoxStyle Style { get; set; } public Size SvgImageSize { get; set; } }
+    public class CheckEditImageOptions
+    {
+        public Image ImageChecked { get; set; }
+        public Image ImageUnchecked { get; set; }
+        public Image ImageGrayed { get; set; }
+        public object SvgImageChecked { get; set; }
+        public object SvgImageUnchecked { get; set; }
+        public object SvgImageGrayed { get; set; }
+        public Size SvgImageSize { get; set; }
+    }
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {
@@ -495,6 +507,9 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get; set; } = "";
         public CheckBoxStyle CheckStyle { get => CheckBoxOptions.Style; set => CheckBoxOptions.Style = value; }
         public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
+        public CheckEditImageOptions ImageOptions { get; } = new CheckEditImageOptions();
+        bool autoWidth;
+        public bool AutoWidth { get => autoWidth; set { autoWidth = value; OnPropertiesChanged(); } }
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
@@ -603,6 +618,10 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemCollection : CollectionBase
     {
+        public event CollectionChangeEventHandler CollectionChanged;
+        protected override void OnInsertComplete(int index, object value) => CollectionChanged?.Invoke(this, new CollectionChangeEventArgs(CollectionChangeAction.Add, value));
+        protected override void OnRemoveComplete(int index, object value) => CollectionChanged?.Invoke(this, new CollectionChangeEventArgs(CollectionChangeAction.Remove, value));
+        protected override void OnClearComplete() => CollectionChanged?.Invoke(this, new CollectionChangeEventArgs(CollectionChangeAction.Refresh, null));
         public RepositoryItem this[int index] => (RepositoryItem)List[index];
         public RepositoryItem this[string name] { get { foreach (RepositoryItem r in List) if (r.Name == name) return r; return null; } }
         public int Add(RepositoryItem item) => List.Contains(item) ? List.IndexOf(item) : List.Add(item);
