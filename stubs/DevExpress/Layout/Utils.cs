@@ -27,6 +27,15 @@ namespace DevExpress.Utils
     public enum ContextItemPosition { Near, Center, Far }
     public enum ContextItemVisibility { Auto, Visible, Hidden }
 
+    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused, DoubleClick }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public class ToolboxTabNameAttribute : Attribute
+    {
+        public ToolboxTabNameAttribute(string tabName) { TabName = tabName; }
+        public string TabName { get; }
+    }
+
     public class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }

@@ -428,6 +428,8 @@ namespace DevExpress.XtraLayout
             DoLayout();
         }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); RequestLayout(); }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); if (updateCount == 0 && root != null) DoLayout(); }
+        protected override void OnVisibleChanged(EventArgs e) { base.OnVisibleChanged(e); if (Visible && updateCount == 0 && root != null) DoLayout(); }
 
         // ---- layout ----
         static bool Hidden(BaseLayoutItem i) => i.Visibility == LayoutVisibility.Never || i.Visibility == LayoutVisibility.OnlyInCustomization;
