@@ -816,12 +816,12 @@ namespace FacadeDeaClient.ServiceReference_FacadeDea {
             return base.Channel.CheckCustomerBraraVanAsync(checkCustomerRequest);
         }
         
-        public FacadeDeaClient.ServiceReference_FacadeDea.CheckCustomerResponseMbTr CheckCustomerMbTr(FacadeDeaClient.ServiceReference_FacadeDea.CheckCustomerRequestMbTr checkCustomerRequest) {
-            return base.Channel.CheckCustomerMbTr(checkCustomerRequest);
+        public FacadeDeaClient.ServiceReference_FacadeDea.CheckCustomerResponseQuameVan CheckCustomerQuameVan(FacadeDeaClient.ServiceReference_FacadeDea.CheckCustomerRequestQuameVan checkCustomerRequest) {
+            return base.Channel.CheckCustomerQuameVan(checkCustomerRequest);
         }
         
-        public System.Threading.Tasks.Task<FacadeDeaClient.ServiceReference_FacadeDea.CheckCustomerResponseMbTr> CheckCustomerMbTrAsync(FacadeDeaClient.ServiceReference_FacadeDea.CheckCustomerRequestMbTr checkCustomerRequest) {
-            return base.Channel.CheckCustomerMbTrAsync(checkCustomerRequest);
+        public System.Threading.Tasks.Task<FacadeDeaClient.ServiceReference_FacadeDea.CheckCustomerResponseQuameVan> CheckCustomerQuameVanAsync(FacadeDeaClient.ServiceReference_FacadeDea.CheckCustomerRequestQuameVan checkCustomerRequest) {
+            return base.Channel.CheckCustomerQuameVanAsync(checkCustomerRequest);
         }
         
         public FacadeDeaClient.ServiceReference_FacadeDea.GetMmesClassesResponse GetMmesClasses(FacadeDeaClient.ServiceReference_FacadeDea.GetMmesClassesRequest getMmesClassesRequest) {

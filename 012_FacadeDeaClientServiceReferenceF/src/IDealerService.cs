@@ -3,7 +3,7 @@ using System.ServiceModel;
 namespace FacadeDeaClient.ServiceReference_FacadeDea {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="https://CALVITO.BRARAVAN/DealerService", ConfigurationName="ServiceReference_FacadeDea.IDealerService")]
-    public interface IDealerService {
+    public partial interface IDealerService {
 
         [System.ServiceModel.OperationContractAttribute(Action="https://CALVITO.BRARAVAN/DealerService/GetUserAppDataDetail", ReplyAction="https://CALVITO.BRARAVAN/DealerService/IDealerService/GetUserAppDataDetailResponse")]
         [System.ServiceModel.FaultContractAttribute(typeof(FaultMessage), Action="https://CALVITO.BRARAVAN/DealerService/IDealerService/GetUserAppDataDetailFaultMessageFaul" +
