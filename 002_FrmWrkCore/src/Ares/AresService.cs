@@ -25,6 +25,13 @@ namespace FrmWrkCore.Ares
                 PropertyNameCaseInsensitive = true
             };
 
+        /// <summary>
+        /// Base address of the ARES REST service; the appSettings key "AresBaseAddress" overrides
+        /// the public register's address.
+        /// </summary>
+        public static string BaseAddress { get; set; } =
+            System.Configuration.ConfigurationManager.AppSettings["AresBaseAddress"] ?? "https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty";
+
         public AresService()
         {
             httpClient = new HttpClient();
@@ -41,7 +48,7 @@ namespace FrmWrkCore.Ares
                 throw new ArgumentException(Localization.GetString(StringId.CompIdNo8Chars));
             }
             // https://ares.gov.cz/swagger-ui/?urls.primaryName=ARES%20ReST%20ekonomick%C3%BDch%20subjekt%C5%AF%20ve%20%C5%BDivotn%C3%ADm%20re%C5%BEimu
-            string url = $@"https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty/{compIdNo}";
+            string url = $@"{BaseAddress}/{compIdNo}";
             using (var response = await httpClient.GetAsync(url).ConfigureAwait(false))
             {
                 // A non-success status, for example when no subject has this number, ends in an
@@ -83,7 +90,7 @@ namespace FrmWrkCore.Ares
             // The anonymous property name is sent as-is and must match the field name the API
             // expects.
             var payload = new { obchodniJmeno = name }; // minimalni validni dotaz
-            string url = $@"https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty/vyhledat";
+            string url = $@"{BaseAddress}/vyhledat";
             using (var response = await httpClient.PostAsync(url,
                         new StringContent(JsonSerializer.Serialize(payload, jsonOptions), System.Text.Encoding.UTF8, STR_Json)).ConfigureAwait(false))
             {
