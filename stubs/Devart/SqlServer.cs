@@ -97,7 +97,8 @@ namespace Devart.Data.SqlServer
             {
                 fConnectionString = value ?? "";
                 var src = new DbConnectionStringBuilder { ConnectionString = fConnectionString };
-                var dst = new NpgsqlConnectionStringBuilder();
+                // No enlisting in System.Transactions: the callers use explicit transactions only.
+                var dst = new NpgsqlConnectionStringBuilder { Enlist = false };
                 foreach (string key in src.Keys)
                 {
                     string v = Convert.ToString(src[key]);
