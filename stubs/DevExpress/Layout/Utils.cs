@@ -258,6 +258,11 @@ namespace DevExpress.Utils
             set { if (value == null) return; Images.Clear(); foreach (var i in value.Images) Images.Add(i); }
         }
         public void AddImage(Image image) => Images.Add(image);
+        public void InsertImage(Image image, string key, Type resourceType, int index)
+        {
+            if (index < Images.Count) { Images[index] = image ?? Images[index]; Images.SetKeyName(index, key); }
+            else { Images.SetKeyName(index, key); if (image != null) Images[index] = image; }
+        }
         public void AddImage(Image image, string key) => Images.Add(image, key);
         public void BeginInit() { }
         public void EndInit() { }

@@ -177,8 +177,12 @@ namespace DevExpress.XtraLayout
 
     // An item of the layout: its Location/Size are in its group's content area, as the designer writes them.
     [DesignTimeVisible(false), ToolboxItem(false)]
-    public abstract class BaseLayoutItem : Component, ISupportInitialize
+    public abstract class BaseLayoutItem : Component, ISupportInitialize, IBindableComponent
     {
+        ControlBindingsCollection dataBindings;
+        BindingContext bindingContext;
+        public ControlBindingsCollection DataBindings => dataBindings ?? (dataBindings = new ControlBindingsCollection(this));
+        public BindingContext BindingContext { get => bindingContext ?? Owner?.BindingContext; set => bindingContext = value; }
         string text;
         Size size;
         LayoutVisibility visibility;
@@ -205,6 +209,7 @@ namespace DevExpress.XtraLayout
         public bool TextVisible { get => textVisible; set { textVisible = value; RequestLayout(); } }
         public Locations TextLocation { get; set; }
         public int TextToControlDistance { get; set; } = 5;
+        public TextAlignModeItem TextAlignMode { get; set; }
         public bool AllowHotTrack { get; set; }
         public bool AllowHtmlStringInCaption { get; set; }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
@@ -247,7 +252,6 @@ namespace DevExpress.XtraLayout
             set { control = value; if (control != null && Owner != null && !Owner.Controls.Contains(control)) Owner.Controls.Add(control); RequestLayout(); }
         }
         public ContentAlignment ControlAlignment { get; set; } = ContentAlignment.MiddleCenter;
-        public TextAlignModeItem TextAlignMode { get; set; }
         public bool ContentVisible { get => contentVisible; set { contentVisible = value; ApplyState(); } }
         public Size ControlMaxSize { get; set; }
         public Size ControlMinSize { get; set; }
@@ -300,7 +304,7 @@ namespace DevExpress.XtraLayout
         public new OptionsPrintGroup OptionsPrint { get; } = new OptionsPrintGroup();
         public LayoutMode LayoutMode { get; set; }
         public GroupElementLocation HeaderButtonsLocation { get; set; }
-        public IList CustomHeaderButtons { get; } = new ArrayList();
+        public XtraEditors.ButtonsPanelControl.BaseButtonCollection CustomHeaderButtons { get; } = new XtraEditors.ButtonsPanelControl.BaseButtonCollection();
         public bool ExpandButtonVisible { get; set; }
         public bool Expanded { get; set; } = true;
         public Locations CaptionImageLocation { get; set; }
@@ -333,9 +337,9 @@ namespace DevExpress.XtraLayout
             }
         }
         // Raised by the header buttons the stand-in draws.
-        internal void RaiseCustomButtonClick(object button)
+        internal void RaiseCustomButtonClick(XtraEditors.ButtonPanel.IBaseButton button)
         {
-            CustomButtonClickHandlers?.Invoke(this, new XtraBars.Docking2010.BaseButtonEventArgs((XtraEditors.ButtonPanel.IBaseButton)button));
+            CustomButtonClickHandlers?.Invoke(this, new XtraBars.Docking2010.BaseButtonEventArgs(button));
         }
     }
 
@@ -365,6 +369,7 @@ namespace DevExpress.XtraLayout
         readonly List<BaseLayoutItem> hiddenItems = new List<BaseLayoutItem>();
         readonly Dictionary<BaseLayoutItem, Rectangle> placed = new Dictionary<BaseLayoutItem, Rectangle>();
         readonly Dictionary<BaseLayoutItem, Rectangle> textRects = new Dictionary<BaseLayoutItem, Rectangle>();
+        readonly List<(Rectangle r, LayoutGroup g, XtraEditors.ButtonPanel.IBaseButton b)> headerButtons = new List<(Rectangle, LayoutGroup, XtraEditors.ButtonPanel.IBaseButton)>();
         readonly System.Windows.Forms.ToolTip captionTip = new System.Windows.Forms.ToolTip();
         BaseLayoutItem tipItem;
         public LayoutControl()
@@ -571,6 +576,7 @@ namespace DevExpress.XtraLayout
         {
             base.OnPaint(e);
             if (root == null) return;
+            headerButtons.Clear();
             PaintGroup(e.Graphics, root);
         }
         void PaintGroup(Graphics gr, LayoutGroup g)
@@ -586,9 +592,21 @@ namespace DevExpress.XtraLayout
                 {
                     var cap = new Rectangle(frame.X, frame.Y, frame.Width, ch);
                     using (var b = new SolidBrush(SystemColors.ControlLight)) gr.FillRectangle(b, cap);
-                    TextRenderer.DrawText(gr, g.Text, g.AppearanceGroup.Font ?? Font, new Rectangle(cap.X + 6, cap.Y, cap.Width - 8, cap.Height),
+                    var capFont = g.AppearanceGroup.Font ?? Font;
+                    TextRenderer.DrawText(gr, g.Text, capFont, new Rectangle(cap.X + 6, cap.Y, cap.Width - 8, cap.Height),
                         g.IsEnabled ? (g.AppearanceGroup.ForeColor.IsEmpty ? ForeColor : g.AppearanceGroup.ForeColor) : SystemColors.GrayText,
                         TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+                    int bx = g.HeaderButtonsLocation == GroupElementLocation.AfterText ? cap.X + 12 + TextRenderer.MeasureText(g.Text ?? "", capFont).Width : cap.Right;
+                    foreach (XtraEditors.ButtonPanel.IBaseButton hb in g.CustomHeaderButtons)
+                    {
+                        if (!hb.Visible) continue;
+                        int bw = TextRenderer.MeasureText(hb.Caption ?? "", Font).Width + 12;
+                        if (g.HeaderButtonsLocation != GroupElementLocation.AfterText) bx -= bw + 4;
+                        var br = new Rectangle(bx, cap.Y + 2, bw, cap.Height - 4);
+                        ButtonRenderer.DrawButton(gr, br, hb.Caption, Font, false, hb.Enabled && g.IsEnabled ? System.Windows.Forms.VisualStyles.PushButtonState.Normal : System.Windows.Forms.VisualStyles.PushButtonState.Disabled);
+                        headerButtons.Add((br, g, hb));
+                        if (g.HeaderButtonsLocation == GroupElementLocation.AfterText) bx += bw + 4;
+                    }
                 }
             }
             foreach (var i in g.Items)
@@ -625,6 +643,8 @@ namespace DevExpress.XtraLayout
         protected override void OnMouseClick(MouseEventArgs e)
         {
             base.OnMouseClick(e);
+            var button = headerButtons.FirstOrDefault(x => x.r.Contains(e.Location));
+            if (button.b != null) { if (button.b.Enabled && button.g.IsEnabled) button.g.RaiseCustomButtonClick(button.b); return; }
             var hit = textRects.FirstOrDefault(x => x.Value.Contains(e.Location)).Key as LayoutControlItem;
             if (hit?.Control != null && hit.Control.CanFocus) hit.Control.Focus();
         }
