@@ -249,7 +249,7 @@ namespace DevExpress.XtraLayout
         public Control Control
         {
             get => control;
-            set { control = value; if (control != null && Owner != null && !Owner.Controls.Contains(control)) Owner.Controls.Add(control); RequestLayout(); }
+            set { control = value; shownApplied = enabledApplied = null; if (control != null && Owner != null && !Owner.Controls.Contains(control)) Owner.Controls.Add(control); RequestLayout(); }
         }
         public ContentAlignment ControlAlignment { get; set; } = ContentAlignment.MiddleCenter;
         public bool ContentVisible { get => contentVisible; set { contentVisible = value; ApplyState(); } }
@@ -257,11 +257,15 @@ namespace DevExpress.XtraLayout
         public Size ControlMinSize { get; set; }
         public bool FillControlToClientArea { get; set; } = true;
         public bool AllowAutoAlignment { get; set; } = true;
+        bool? shownApplied, enabledApplied;
+        // The item's state is pushed to its control only when it changes, so the callers' own
+        // settings of the control's Visible/Enabled stay in force.
         internal override void ApplyState()
         {
             if (control == null) return;
-            control.Visible = IsShown && contentVisible;
-            control.Enabled = IsEnabled;
+            bool shown = IsShown && contentVisible, en = IsEnabled;
+            if (shownApplied != shown) { if (shownApplied.HasValue || !shown) control.Visible = shown; shownApplied = shown; }
+            if (enabledApplied != en) { if (enabledApplied.HasValue || !en) control.Enabled = en; enabledApplied = en; }
         }
     }
     public class SimpleLabelItem : LayoutControlItem
@@ -503,6 +507,7 @@ namespace DevExpress.XtraLayout
             LayoutGroupAt(root, new Rectangle(pos.X, pos.Y, eff.Width + dw, eff.Height + dh));
             AutoScrollMinSize = eff;
             foreach (var i in root.Flatten()) i.ApplyState();
+            foreach (var h in HiddenItems.OfType<LayoutControlItem>()) if (h.Parent == null && h.Control != null) h.Control.Visible = false;
         }
         void LayoutGroupAt(LayoutGroup g, Rectangle r)
         {
