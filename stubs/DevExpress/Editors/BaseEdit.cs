@@ -57,7 +57,8 @@ namespace DevExpress.XtraEditors
     }
 
     // Base of the suite's controls: a plain Control with look-only properties.
-    public class BaseControl : Control, ISupportInitialize
+    // A ScrollableControl, because Mono lays out docked children of a plain Control only once.
+    public class BaseControl : ScrollableControl, ISupportInitialize
     {
         IStyleController styleController;
         public BaseControl() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
@@ -178,8 +179,9 @@ namespace DevExpress.XtraEditors
             if (app.Options.UseBackColor) back = app.BackColor;
             if (f != null) Font = f;
             if (!fore.IsEmpty) ForeColor = fore;
-            if (!back.IsEmpty) BackColor = back;
+            if (!back.IsEmpty && back.A == 255 && !(this is TextEdit)) BackColor = back;
         }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); OnPropertiesChanged(); }
 
         public virtual bool DoValidate()
         {

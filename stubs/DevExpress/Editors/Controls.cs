@@ -86,6 +86,7 @@ namespace DevExpress.XtraEditors.Controls
     {
         public EditorButton() : this(ButtonPredefines.Ellipsis) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        internal bool IsAutoDefault;
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, DevExpress.XtraEditors.ImageLocation imageLocation, Image image, object shortcut, object appearance, string toolTip, object tag, object superTip, object toolTipAnchor)
         {
             Kind = kind; Caption = caption; Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft;
@@ -117,8 +118,18 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButtonCollection : CollectionBase
     {
+        internal event EventHandler Changed;
+        protected override void OnInsertComplete(int index, object value) => Changed?.Invoke(this, EventArgs.Empty);
+        protected override void OnRemoveComplete(int index, object value) => Changed?.Invoke(this, EventArgs.Empty);
+        protected override void OnClearComplete() => Changed?.Invoke(this, EventArgs.Empty);
         public EditorButton this[int index] => (EditorButton)List[index];
-        public int Add(EditorButton button) { button.Collection = this; return List.Add(button); }
+        // The button an editor starts with gives way to the first buttons the caller adds.
+        public int Add(EditorButton button)
+        {
+            for (int i = List.Count - 1; i >= 0; i--) if (((EditorButton)List[i]).IsAutoDefault) List.RemoveAt(i);
+            button.Collection = this; return List.Add(button);
+        }
+        internal void AddDefault(EditorButton button) { button.IsAutoDefault = true; button.Collection = this; List.Add(button); }
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
         public void Insert(int index, EditorButton button) { button.Collection = this; List.Insert(index, button); }
         public void Remove(EditorButton button) { List.Remove(button); }

@@ -18,7 +18,7 @@ namespace DevExpress.XtraEditors
         protected readonly TextBox textBox;
         public TextEdit()
         {
-            textBox = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+            textBox = CreateTextBox();
             SetInner(textBox);
             textBox.TextChanged += (s, e) => OnInnerTextChanged();
             textBox.Leave += (s, e) => CommitText();
@@ -26,6 +26,7 @@ namespace DevExpress.XtraEditors
             Size = new Size(100, 20);
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
+        protected virtual TextBox CreateTextBox() => new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
         public override string EditorTypeName => "TextEdit";
         public TextBox MaskBox => textBox;
@@ -73,16 +74,24 @@ namespace DevExpress.XtraEditors
             finally { updatingDisplay = was; }
         }
         protected virtual bool TextEditable => true;
+        // The text box takes the edit's (or its style controller's) back colour, else the window colour.
         protected override void ApplyAppearance()
         {
             base.ApplyAppearance();
             if (textBox == null) return;
             textBox.Font = Font;
             textBox.ForeColor = ForeColor;
-            var back = Properties.ReadOnly && Properties.AppearanceReadOnly.Options.UseBackColor ? Properties.AppearanceReadOnly.BackColor : BackColor;
-            if (back != Color.Transparent) textBox.BackColor = back;
+            var app = Properties.Appearance; var style = StyleController;
+            Color back = SystemColors.Window;
+            if (style != null && style.Appearance.Options.UseBackColor) back = style.Appearance.BackColor;
+            if (app.Options.UseBackColor) back = app.BackColor;
+            if (Properties.ReadOnly)
+            {
+                if (style != null && style.AppearanceReadOnly.Options.UseBackColor) back = style.AppearanceReadOnly.BackColor;
+                if (Properties.AppearanceReadOnly.Options.UseBackColor) back = Properties.AppearanceReadOnly.BackColor;
+            }
+            if (back.A == 255) textBox.BackColor = back;
         }
-        protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); if (textBox != null && BackColor != Color.Transparent) textBox.BackColor = BackColor; }
         protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); if (textBox != null) textBox.ForeColor = ForeColor; }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); if (textBox != null) textBox.Font = Font; }
 
@@ -129,28 +138,12 @@ namespace DevExpress.XtraEditors
             foreach (EditorButton eb in Properties.Buttons)
             {
                 if (!eb.Visible) continue;
-                var b = new Button { Text = ButtonText(eb), Width = eb.Width > 0 ? eb.Width : 18, Height = Math.Max(Height, 16), Margin = Padding.Empty, FlatStyle = FlatStyle.Flat, Enabled = eb.Enabled && Enabled, TabStop = false, Tag = eb, Image = eb.Image };
+                var b = new EditorButtonControl { Text = eb.Caption ?? "", Kind = eb.Kind, Width = eb.Width > 0 ? eb.Width : 18, Height = Math.Max(Height, 16), Margin = Padding.Empty, FlatStyle = FlatStyle.Flat, Enabled = eb.Enabled && Enabled, TabStop = false, Tag = eb, Image = eb.Image };
                 b.FlatAppearance.BorderSize = 1;
                 b.Click += (s, e) => PerformClick((EditorButton)((Button)s).Tag);
                 buttonPanel.Controls.Add(b);
             }
             buttonPanel.ResumeLayout();
-        }
-        static string ButtonText(EditorButton b)
-        {
-            if (!string.IsNullOrEmpty(b.Caption)) return b.Caption;
-            if (b.Image != null) return "";
-            switch (b.Kind)
-            {
-                case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: return "▾";
-                case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear: return "×";
-                case ButtonPredefines.Plus: return "+";
-                case ButtonPredefines.Minus: return "-";
-                case ButtonPredefines.OK: return "✓";
-                case ButtonPredefines.Search: return "?";
-                case ButtonPredefines.Ellipsis: return "…";
-                default: return "";
-            }
         }
         public virtual void PerformClick(EditorButton button)
         {
@@ -159,6 +152,47 @@ namespace DevExpress.XtraEditors
             OnButtonClicked(button);
         }
         protected virtual void OnButtonClicked(EditorButton button) { }
+    }
+
+    // A button of a ButtonEdit: draws the glyph of its kind when it has no caption or image.
+    internal class EditorButtonControl : Button
+    {
+        public ButtonPredefines Kind;
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!string.IsNullOrEmpty(Text) || Image != null) return;
+            var g = e.Graphics;
+            int cx = Width / 2, cy = Height / 2;
+            var color = Enabled ? SystemColors.ControlText : SystemColors.GrayText;
+            using (var pen = new Pen(color, 1.6f))
+            using (var brush = new SolidBrush(color))
+            {
+                switch (Kind)
+                {
+                    case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: case ButtonPredefines.SpinDown:
+                        g.FillPolygon(brush, new[] { new Point(cx - 4, cy - 2), new Point(cx + 4, cy - 2), new Point(cx, cy + 3) }); break;
+                    case ButtonPredefines.Up: case ButtonPredefines.SpinUp:
+                        g.FillPolygon(brush, new[] { new Point(cx - 4, cy + 2), new Point(cx + 4, cy + 2), new Point(cx, cy - 3) }); break;
+                    case ButtonPredefines.Left: case ButtonPredefines.SpinLeft:
+                        g.FillPolygon(brush, new[] { new Point(cx + 2, cy - 4), new Point(cx + 2, cy + 4), new Point(cx - 3, cy) }); break;
+                    case ButtonPredefines.Right: case ButtonPredefines.SpinRight:
+                        g.FillPolygon(brush, new[] { new Point(cx - 2, cy - 4), new Point(cx - 2, cy + 4), new Point(cx + 3, cy) }); break;
+                    case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear:
+                        g.DrawLine(pen, cx - 3, cy - 3, cx + 3, cy + 3); g.DrawLine(pen, cx - 3, cy + 3, cx + 3, cy - 3); break;
+                    case ButtonPredefines.Plus:
+                        g.DrawLine(pen, cx - 4, cy, cx + 4, cy); g.DrawLine(pen, cx, cy - 4, cx, cy + 4); break;
+                    case ButtonPredefines.Minus:
+                        g.DrawLine(pen, cx - 4, cy, cx + 4, cy); break;
+                    case ButtonPredefines.OK:
+                        g.DrawLines(pen, new[] { new Point(cx - 4, cy), new Point(cx - 1, cy + 3), new Point(cx + 4, cy - 3) }); break;
+                    case ButtonPredefines.Search:
+                        g.DrawEllipse(pen, cx - 4, cy - 4, 6, 6); g.DrawLine(pen, cx + 1, cy + 1, cx + 4, cy + 4); break;
+                    case ButtonPredefines.Ellipsis:
+                        for (int i = -1; i <= 1; i++) g.FillRectangle(brush, cx + i * 4 - 1, cy + 1, 2, 2); break;
+                }
+            }
+        }
     }
 
     // Base of the editors with a drop-down window.
@@ -397,6 +431,7 @@ namespace DevExpress.XtraEditors
 
     public class SpinEdit : ButtonEdit
     {
+        public SpinEdit() { SetEditValue(0m, false); }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
         public override string EditorTypeName => "SpinEdit";
@@ -428,7 +463,8 @@ namespace DevExpress.XtraEditors
 
     public class MemoEdit : TextEdit
     {
-        public MemoEdit() { textBox.Multiline = true; textBox.AcceptsReturn = true; textBox.ScrollBars = ScrollBars.Vertical; Size = new Size(100, 96); }
+        public MemoEdit() { Size = new Size(100, 96); }
+        protected override TextBox CreateTextBox() => new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical };
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMemoEdit();
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
         public override string EditorTypeName => "MemoEdit";

@@ -214,7 +214,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
-        public RepositoryItemButtonEdit() { Buttons.Add(new EditorButton()); }
+        public RepositoryItemButtonEdit() { Buttons.AddDefault(new EditorButton()); Buttons.Changed += (s, e) => OnPropertiesChanged(); }
         protected override BaseEdit CreateEditorInstance() => new ButtonEdit();
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         TextEditStyles textEditStyle;
@@ -241,7 +241,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
-        public RepositoryItemPopupBase() { Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.Combo)); }
+        public RepositoryItemPopupBase() { Buttons.Clear(); Buttons.AddDefault(new EditorButton(ButtonPredefines.Combo)); }
         public DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
         public bool PopupSizeable { get; set; } = true;
         public bool ShowPopupShadow { get; set; } = true;
@@ -481,7 +481,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
-        public RepositoryItemSpinEdit() { Buttons.Clear(); Buttons.Add(new EditorButton(ButtonPredefines.SpinUp)); }
+        public RepositoryItemSpinEdit() { Buttons.Clear(); Buttons.AddDefault(new EditorButton(ButtonPredefines.SpinDown)); Buttons.AddDefault(new EditorButton(ButtonPredefines.SpinUp)); }
         protected override BaseEdit CreateEditorInstance() => new SpinEdit();
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
