@@ -15,7 +15,6 @@ namespace DevExpress.XtraEditors
     public enum VistaCalendarViewStyle { Default = 0, MonthView = 1, YearView = 2, QuarterView = 4, YearsGroupView = 8, CenturyView = 16, All = 31, YearsInTable = 32 }
     public enum ColumnFilterPopupMode { Default, Classic, Excel }
     public enum ErrorIconAlignment { TopLeft, TopRight, MiddleLeft, MiddleRight, BottomLeft, BottomRight }
-    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused, DoubleClick }
     public enum CalendarView { Default, Classic, Vista, TouchUI }
     public enum HyperlinkClickMode { Default, Click, CtrlClick }
 

@@ -11,8 +11,6 @@ namespace DevExpress.Data
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
     public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
     public enum CustomSummaryProcess { Start, Calculate, Finalize }
-    public enum SummaryMode { AllRows, Selection, Mixed }
-    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
 
     public class CustomSummaryEventArgs : EventArgs
     {

@@ -131,7 +131,10 @@ namespace DevExpress.XtraEditors
                     if (args.DefaultButtonIndex >= 0 && args.DefaultButtonIndex < list.Count) { form.AcceptButton = list[args.DefaultButtonIndex]; form.Shown += (s, e) => list[args.DefaultButtonIndex].Focus(); }
                 }
                 args.RaiseShowing(new XtraMessageShowingArgs(form, map));
-                var result = args.Owner != null ? form.ShowDialog(args.Owner) : form.ShowDialog();
+                // An owner known only by its window handle is used when it is one of this program's windows.
+                var owner = args.Owner as Control ?? (args.Owner != null ? Control.FromHandle(args.Owner.Handle) : null);
+                if (owner == null) form.StartPosition = FormStartPosition.CenterScreen;
+                var result = owner != null ? form.ShowDialog(owner) : form.ShowDialog();
                 return result;
             }
         }
