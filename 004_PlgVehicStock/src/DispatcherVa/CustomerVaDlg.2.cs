@@ -5,20 +5,13 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using MelsaZo.Comp;
 using MelsaZo;
-using Plg_VehicStock.Classes;
 using Plg_VehicStock.Enums;
 using DevExpress.XtraLayout;
-using Plg_VehicStock.Languages;
-using Malta;
-using Malta.Forms;
-using Malta.Comp.Grid;
 using FacadeDea = FacadeDeaClient.ServiceReference_FacadeDea;
 using FacadeSaga = FacadeSagaClient.ServiceReference_FacadeSaga;
 using MelsaZo.baseplus;
 using FacadeSagaClient.ServiceReference_FacadeSaga;
-using static Plg_VehicStock.Languages.CustomMsgBox;
 
 namespace Plg_VehicStock.DispatcherVa
 {

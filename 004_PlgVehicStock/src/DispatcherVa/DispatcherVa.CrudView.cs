@@ -10,24 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using FacadeSagaClient;
 using FrmWrkCore;
-using FrmWrkCore.Dictionary;
-using FrmWrkCore.Security.Models;
-using FrmWrkCore.Utils;
-using FrmWrkCore.XtraUserControls.FormControls;
-using FrmWrkCore.XtraUserControls.GridControls;
-using FrmWrkCore.XtraUserControls.UIControls;
-using GridCheckMarksSelection;
-using Notification42;
-using Plg_VehicStock.Container;
-using Plg_VehicStock.DispatcherVa.MatchCode;
-using Plg_VehicStock.DispatcherVa.Mmes;
-using Plg_VehicStock.DispatcherVa.MobileSales;
-using Plg_VehicStock.DispatcherVa.Reservation;
-using Preloader;
 using MelsaZo;
-using MelsaZo.MatchCodeHandler;
-using MelsaZo.Structures.MobileSales;
-using MelsaZo.Utils.Models;
 
 namespace Plg_VehicStock.DispatcherVa
 {

@@ -1,7 +1,6 @@
 #region Using directives
 
 using CgDfeContext;
-using CgDsiContext;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
@@ -10,13 +9,8 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraRichEdit.Model;
-using FacadeClient;
 using FacadeDeaClient;
 using FacadeDeaClient.ServiceReference_FacadeDea;
-using FacadeDfeClient;
-using FacadeDfeClient.ServiceReference_FacadeDfe;
-using FacadeDsiClient;
-using FacadeDsiClient.ServiceReference_FacadeDsi;
 using FacadeSagaClient;
 using FacadeSagaClient.ServiceReference_FacadeSaga;
 using FrmWrkCore;

@@ -20,7 +20,6 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.Mask;
 using FrmWrkCore;
-using FrmWrkCore.EditorControls;
 using CgDfeContext;
 
 namespace Plg_VehicStock.DispatcherVa

@@ -27,7 +27,6 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using PELLAREL.Common;
 using Plg_VehicStock.DispatcherPc;
-using Plg_VehicStock.DispatcherPc.Services;
 using static Plg_VehicStock.DispatcherPc.VehicStockStatics;
 using static FacadeSagaClient.SagaJobsStatics;
 using FrmWrkCore;
@@ -77,7 +76,7 @@ namespace Plg_VehicStock.DispatcherVa
                     // An empty response means the vehicle no longer matches the query. The throw
                     // is reported through the call result, so this method returns false and
                     // callers open no dialog.
-                    throw new Exception(Localization.GetString(StringId.ValidationNoRecord));
+                    throw new Exception(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.ValidationNoRecord));
                 }
             }, MethodBase.GetCurrentMethod(), this);
             return (cr.Code == CallResultCode.OK);
@@ -258,7 +257,7 @@ namespace Plg_VehicStock.DispatcherVa
             // At least one of Auftrag or VIN must be filled. Whitespace alone counts as empty.
             if (string.IsNullOrWhiteSpace((string)beAuftrag.EditValue) && string.IsNullOrWhiteSpace((string)beVIN.EditValue))
             {
-                MsgDialogs.ShowError(Localization.GetString(StringId.NeedFilterCriteria));
+                MsgDialogs.ShowError(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.NeedFilterCriteria));
             }
             else
             {
@@ -339,7 +338,7 @@ namespace Plg_VehicStock.DispatcherVa
                 }
                 else
                 {
-                    throw new Exception(Localization.GetString(StringId.ValidationNoRecord));
+                    throw new Exception(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.ValidationNoRecord));
                 }
             }, MethodBase.GetCurrentMethod(), this);
             return (cr.Code == CallResultCode.OK);
@@ -360,7 +359,7 @@ namespace Plg_VehicStock.DispatcherVa
                         {
                             // The second dialog starts from the detail entered in the first one.
                             // It is reached only when the first dialog ends with OK.
-                            if (dlg2.DialogPrepared(recordDetail: dlg1.RecordDetail, viewStyle: DialogViewStyle.Maximized))
+                            if (dlg2.DialogPrepared(null, dlg1.RecordDetail, DialogViewStyle.Maximized))
                             {
                                 DialogResult dr = dlg2.ShowDialog();
                                 if (dr == DialogResult.OK)

@@ -21,20 +21,12 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
 using DevExpress.XtraPrinting;
 
-using AmbEntityCommon;
 
 using ChekTable = System.Collections.Generic.Dictionary<
         Ng.Client.VehicStock.ServicesVehStock.SimpleCheckByFilterRequest.CheckingType,
         System.Collections.Hashtable
     >;
-using Ng.Client.VehicStock.ServicesVehStock;
 using FrmWrkCore;
-using FrmWrkCore.Bars;
-using Ng.Client.StockTrade.ServicesVehStock.GetVehicles;
-using Ng.Client.Servis.Portal.Shares;
-using Ng.Client.Servis.Poh.ServisShare.SearchVINs;
-using Ng.Client.VehicStock.ServicesVehStock.AvailableVins;
-using Ng.Client.Saga.ServicesDCS.AccessoryCodes;
 
 using AccCodeTable = System.Collections.Generic.Dictionary<string, FacadeSagaClient.ServicesDCS.AccessoryCodes.AccessoryCode>;
 

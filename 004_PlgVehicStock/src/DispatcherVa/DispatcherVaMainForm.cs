@@ -29,7 +29,6 @@ using DevExpress.XtraEditors.Controls;
 using FrmWrkCore;
 using DafCoreUI = FrmWrkCore;
 using FacadeDeaClient;
-using MelsaZo.BasePlus;
 using FacadeSagaClient;
 using CgDfeContext;
 using DevExpress.XtraPrinting;

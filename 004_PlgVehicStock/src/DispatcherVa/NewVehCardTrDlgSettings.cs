@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using FrmWrkCore;
-using MelsaZo.Components;
 
 namespace Plg_VehicStock.DispatcherVa
 {

@@ -5,29 +5,14 @@ using DevExpress.XtraEditors;
 using FrmWrkCore;
 using PELLAREL.Common;
 using DevExpress.XtraLayout;
-using Plg_VehicStock.Dispatcher;
 using MelsaZo.@base.Formatting;
 using System.Diagnostics;
 using FacadeDeaClient;
 using FacadeDeaClient.ServiceReference_FacadeDea;
-using Plg_VehicStock.Intf;
 using MelsaZo.@base;
-using Plg_VehicStock.WfProcesses;
 using Plg_VehicStock.Enums;
-using Plg_VehicStock.WfViews;
-using Plg_VehicStock.Constants;
-using Plg_VehicStock.ItemConfigMd;
-using Plg_VehicStock.WfActivities.Md.InfoCards;
-using Plg_VehicStock.Types;
-using Plg_VehicStock.Messaging.UartUploadMessaging.HardcodedData;
-using Plg_VehicStock.Messaging.UartUploadMessaging;
-using Plg_VehicStock.Messaging.MessagingCommon;
-using Plg_VehicStock.Searching;
-using Plg_VehicStock.Searching.SearchFilters;
 using FormItem = MelsaZo.@base.Formatting.FormItem;
 using CgDfeContext;
-using Plg_VehicStock.DataSources;
-using Plg_VehicStock.Converters;
 using ServiceReference_FacadeDea = FacadeDeaClient.ServiceReference_FacadeDea;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
@@ -88,12 +73,12 @@ namespace Plg_VehicStock.DispatcherVa
                     // A null SalesMode counts as not being in customer mode, so the extra warning
                     // is not appended and SalesMode is left untouched.
                     bool hasSalesMode = RecordDetail.SalesMode?.Equals(SalesMode.Customer.ToString()) ?? false;
-                    string message = Localization.GetString(Strings.msgDlgQuestConfirmClearVehiclesCustomerEntryInfo);
+                    string message = Localization.GetStringWC(StringId.msgDlgQuestConfirmClearVehiclesCustomerEntryInfo);
                     if (hasSalesMode)
                     {
-                        message += $"{Environment.NewLine}{Environment.NewLine}{Localization.GetString(Strings.msgDlgQuestConfirmClearVehiclesCustomerEntryInfo4SalesMode)}";
+                        message += $"{Environment.NewLine}{Environment.NewLine}{Localization.GetStringWC(StringId.msgDlgQuestConfirmClearVehiclesCustomerEntryInfo4SalesMode)}";
                     }
-                    if (MsgDialogs.ShowConfirmYesNo(message, Localization.GetString(Strings.msgDlgQuestConfirmAdviseTitle)) == DialogResult.Yes)
+                    if (MsgDialogs.ShowConfirmYesNo(message, Localization.GetStringWC(StringId.msgDlgQuestConfirmAdviseTitle)) == DialogResult.Yes)
                     {
                         // Clear customer data
                         RecordDetail.CallatecCustNo = null;

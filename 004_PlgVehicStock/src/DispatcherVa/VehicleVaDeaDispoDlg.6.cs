@@ -2,32 +2,19 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using CBaseDataLib;
 using DevExpress.Data;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraLayout;
-using CFrmWrk.DevXpressAux;
-using CDeaContext;
-using CDeaContext.Misc;
 
-using FValsLib;
 
 using UtilsRTVcz = CUtilLib.WinUtils;
-using DbsBase;
-using CBaseDataLib.Sqlm;
-using CDfeContext.Docs;
-using CDeaContext.Logs;
-using CSagaContext.Docs;
-using DbFramework;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ButtonsPanelControl;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
-using CBaseDataLib.Sqlm.BExp;
-using CDeaContext.Forms;
 
 namespace Plg_VehicStock.DispatcherVa {
 	public partial class VehicleVaDeaDispoDlg : DispatcherVaDialogBase {

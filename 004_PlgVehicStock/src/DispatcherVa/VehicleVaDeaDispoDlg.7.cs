@@ -8,12 +8,7 @@ using FacadeDeaClient;
 using FacadeDeaClient.ServiceReference_FacadeDea;
 using FacadeSagaClient;
 using FacadeSagaClient.ServiceReference_FacadeSaga;
-using Plg_VehicStock.Codes;
-using Plg_VehicStock.Codes.OLD;
-using Plg_VehicStock.DispatcherVa.Classes;
-using Plg_VehicStock.DispatcherVa.DataModules;
 using Plg_VehicStock.Enums;
-using Plg_VehicStock.Helpers;
 using PELLAREL.Common;
 using System;
 using System.Security.Principal;
@@ -24,7 +19,6 @@ namespace Plg_VehicStock.DispatcherVa
 {
     public partial class VehicleVaDeaDispoDlg : DispatcherVaDialogBase
     {
-        public VehicleVaDeaDispoDetail RecordDetail { get; set; } = null;
 
         private void CallService_InsertVehicle(object sender, FacadeDeaCallArgs e)
         {
@@ -127,10 +121,6 @@ namespace Plg_VehicStock.DispatcherVa
             NewRecordUID = response.Vehicle_UID.Value;
         }
 
-        /// <summary>
-        /// A nullable flag that is null counts as not leased.
-        /// </summary>
-        private bool IsLeased { get { return RecordDetail.IsLeased == true; } }
 
         /// <summary>
         /// Values derived from a detail record for display; they are recalculated on every read and

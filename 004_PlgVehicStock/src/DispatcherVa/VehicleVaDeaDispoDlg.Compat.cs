@@ -12,6 +12,8 @@ using FacadeSagaClient;
 using FacadeSagaClient.ServiceReference_FacadeSaga;
 using FrmWrkCore;
 using PELLAREL.Common;
+using VehicleVaDeaDispoIu = FacadeDeaClient.ServiceReference_FacadeDea.VehicleVaDeaDispoDetail;
+using ObjectWithVehicleVaDeaDispoIu = Plg_VehicStock.DispatcherVa.VehicleVaDeaDispoDlg.CalcFields;
 
 namespace Plg_VehicStock.DispatcherVa
 {
@@ -142,7 +144,7 @@ namespace Plg_VehicStock.DispatcherVa
             // SupposedDealerDiscount comes from bsCalcFields. The property name is taken from
             // VehicleVaDeaDispoIu with nameof, so both sources must expose a property with this
             // exact name or binding fails at run time.
-            ceSupposedDealerDiscount.DataBindings.Add(nameof(ceSupposedDealerDiscount.Value), bsCalcFields, nameof(VehicleVaDeaDispoIu.SupposedDealerDiscount), true, DataSourceUpdateMode.OnPropertyChanged);
+            ceSupposedDealerDiscount.DataBindings.Add(nameof(ceSupposedDealerDiscount.Value), bsCalcFields, nameof(ObjectWithVehicleVaDeaDispoIu.SupposedDealerDiscount), true, DataSourceUpdateMode.OnPropertyChanged);
             cePriceConsidered.DataBindings.Add(nameof(cePriceConsidered.Value), bsRecordDetail, nameof(VehicleVaDeaDispoIu.PriceConsidered), true, DataSourceUpdateMode.OnPropertyChanged); 
 
             edSalesInvDocNumber.DataBindings.Add(nameof(edSalesInvDocNumber.EditValue), bsRecordDetail, nameof(VehicleVaDeaDispoIu.SalesInvDocNumber), true, DataSourceUpdateMode.OnPropertyChanged);
@@ -238,7 +240,7 @@ namespace Plg_VehicStock.DispatcherVa
                     RecordDetail.LRTS = DateTime.Now;
                 }
                 else
-                    throw new Exception(Localization.GetString(StringId.ExReadEntityFailed));
+                    throw new Exception(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.ExReadEntityFailed));
             }, MethodInfo.GetCurrentMethod(), this).Code == CallResultCode.Success;
         }
     }

@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CgDfeClasses;
-using CgDfeClasses.CommandLink;
-using CgDfeClasses.StartAppClasses;
 using CgDfeContext;
-using Common.Classes;
-using Common.Enums;
 using DevExpress.XtraEditors.Controls;
 
 
