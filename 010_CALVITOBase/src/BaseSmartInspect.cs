@@ -214,7 +214,7 @@ namespace CALVITO.Base
 
                     // Cleanup runs after configuration so the protocol list already holds the
                     // configured file names.
-                    Task.Run(() => BaseSmartInspect.deleteOldLogs(siSiInstance));
+                    Task.Run(() => BaseSmartInspect.deleteOldLogs((object)siSiInstance));
                 }
                 catch (Exception e)
                 {

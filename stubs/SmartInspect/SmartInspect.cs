@@ -75,7 +75,8 @@ namespace Gurock.SmartInspect
 
         internal FileProtocol(string fileName, bool append)
         {
-            fFileName = fileName;
+            // Configurations are written for Windows; other platforms get their own separator.
+            fFileName = fileName.Replace('\\', Path.DirectorySeparatorChar);
             fAppend = append;
             string dir = Path.GetDirectoryName(Path.GetFullPath(fFileName));
             Directory.CreateDirectory(dir);

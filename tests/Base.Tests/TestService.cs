@@ -6,6 +6,7 @@ using System.ServiceModel.Channels;
 using System.Threading;
 using System.Xml.Serialization;
 using CALVITO.Base;
+using CALVITO.Base.Subscriptions;
 
 namespace Base.Tests
 {
@@ -30,6 +31,8 @@ namespace Base.Tests
         /// <summary>Returns "name=value" of the given HTTP request header.</summary>
         [OperationContract] string Header(string name);
         [OperationContract] void Sleep(int ms);
+        [OperationContract] SubscriptionsEvent_Response Event(SubscriptionsEvent_Request rq);
+        [OperationContract] SubscriptionsSubscribe_Response Subscribe(SubscriptionsSubscribe_Request rq);
     }
 
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
@@ -43,6 +46,33 @@ namespace Base.Tests
             return name + "=" + p.Headers[name];
         }
         public void Sleep(int ms) => Thread.Sleep(ms);
+
+        private readonly System.Collections.Generic.Dictionary<string, DateTime> events = new System.Collections.Generic.Dictionary<string, DateTime>();
+        private static readonly BaseModuleInfo self = new VehicStockSettings().SelfModuleInfo;
+
+        public SubscriptionsEvent_Response Event(SubscriptionsEvent_Request rq)
+        {
+            lock (events) events[rq.SubscriptionsEventRequest.EventName + "/" + rq.MessageUserData.UserName] = DateTime.Now;
+            return new SubscriptionsEvent_Response(rq, self);
+        }
+
+        /// <summary>Waits up to TimeOutMsec for an event newer than CurrentTimestamp.</summary>
+        public SubscriptionsSubscribe_Response Subscribe(SubscriptionsSubscribe_Request rq)
+        {
+            var r = new SubscriptionsSubscribe_Response(rq, self);
+            var q = rq.SubscriptionsSubscribeRequest;
+            for (var end = DateTime.Now.AddMilliseconds(q.TimeOutMsec); DateTime.Now < end; Thread.Sleep(20))
+                lock (events)
+                    if (events.TryGetValue(q.EventName, out var t) && t > (q.CurrentTimestamp ?? DateTime.MinValue))
+                    {
+                        r.SubscriptionsSubscribeResponse.ReplyCode = SubscribeReplyCode.EventFired;
+                        r.SubscriptionsSubscribeResponse.NewTimestamp = t;
+                        return r;
+                    }
+            r.SubscriptionsSubscribeResponse.ReplyCode = SubscribeReplyCode.TimeOut;
+            r.SubscriptionsSubscribeResponse.NewTimestamp = q.CurrentTimestamp;
+            return r;
+        }
 
         public static string FreeUrl(string path = "Test")
         {
