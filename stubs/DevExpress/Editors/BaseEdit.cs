@@ -86,6 +86,8 @@ namespace DevExpress.XtraEditors
         {
             properties = CreateRepositoryItem();
             properties.SetOwnerEdit(this);
+            properties.Appearance.Changed += (s, e) => ApplyAppearance();
+            properties.AppearanceReadOnly.Changed += (s, e) => ApplyAppearance();
             Size = new Size(100, 20);
         }
 

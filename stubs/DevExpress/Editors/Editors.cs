@@ -138,8 +138,7 @@ namespace DevExpress.XtraEditors
             foreach (EditorButton eb in Properties.Buttons)
             {
                 if (!eb.Visible) continue;
-                var b = new EditorButtonControl { Text = eb.Caption ?? "", Kind = eb.Kind, Width = eb.Width > 0 ? eb.Width : 18, Height = Math.Max(Height, 16), Margin = Padding.Empty, FlatStyle = FlatStyle.Flat, Enabled = eb.Enabled && Enabled, TabStop = false, Tag = eb, Image = eb.Image };
-                b.FlatAppearance.BorderSize = 1;
+                var b = new EditorButtonControl { Text = eb.Caption ?? "", Kind = eb.Kind, Width = eb.Width > 0 ? eb.Width : 18, Height = Math.Max(Height, 16), Margin = Padding.Empty, Enabled = eb.Enabled && Enabled, TabStop = false, Tag = eb, Image = eb.Image };
                 b.Click += (s, e) => PerformClick((EditorButton)((Button)s).Tag);
                 buttonPanel.Controls.Add(b);
             }
@@ -224,6 +223,7 @@ namespace DevExpress.XtraEditors
             if (!e.Handled && (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down))) { ShowPopup(); e.Handled = true; }
         }
 
+        protected override void OnLeave(EventArgs e) { base.OnLeave(e); if (IsPopupOpen) CancelPopup(); }
         protected virtual Form CreatePopupForm() => null;
         protected virtual object GetPopupValue() => EditValue;
 
@@ -234,15 +234,21 @@ namespace DevExpress.XtraEditors
             if (!Properties.RaiseQueryPopUp(this)) return;
             popupForm = CreatePopupForm();
             if (popupForm == null) return;
-            popupForm.FormBorderStyle = FormBorderStyle.SizableToolWindow;
-            popupForm.ControlBox = false; popupForm.Text = "";
+            popupForm.FormBorderStyle = FormBorderStyle.None;
+            popupForm.Padding = new Padding(1);
+            popupForm.BackColor = SystemColors.ControlDark;
             popupForm.ShowInTaskbar = false;
             popupForm.StartPosition = FormStartPosition.Manual;
             var p = PointToScreen(new Point(0, Height));
             popupForm.Location = p;
             if (popupForm.Width < Width) popupForm.Width = Width;
             var owner = FindForm();
-            popupForm.Deactivate += (s, e) => { if (IsPopupOpen) ClosePopup(); };
+            var shown = popupForm;
+            EventHandler close = null;
+            close = (s, e) => { if (IsHandleCreated) BeginInvoke((Action)(() => { if (popupForm == shown) ClosePopup(); })); };
+            popupForm.Deactivate += close;
+            // Going back to the edit's own window (a click there) also closes the list.
+            if (owner != null) { owner.Activated += close; popupForm.Disposed += (s, e) => owner.Activated -= close; }
             popupForm.Show(owner);
             Properties.RaisePopup(this);
         }
@@ -255,7 +261,8 @@ namespace DevExpress.XtraEditors
             var f = popupForm; popupForm = null;
             object value = GetPopupValue();
             f.Hide();
-            f.Dispose();
+            // The popup may be closing from one of its own events: it is disposed afterwards.
+            if (IsHandleCreated) BeginInvoke((Action)f.Dispose); else f.Dispose();
             var e = Properties.RaiseCloseUp(this, value, accept);
             if (e.AcceptValue && accept) EditValue = e.Value;
             if (!IsDisposed) Focus();
@@ -276,6 +283,8 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemLookUpEditBase Properties => (RepositoryItemLookUpEditBase)base.Properties;
         protected override bool TextEditable => false;
         public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
+        // The text cannot be typed into, so a click on it opens the list.
+        protected override void OnClick(EventArgs e) { base.OnClick(e); if (!Properties.ReadOnly && !IsPopupOpen) ShowPopup(); }
         public int ItemIndex
         {
             get => Properties.GetDataSourceRowIndexByKeyValue(EditValue);
@@ -388,13 +397,58 @@ namespace DevExpress.XtraEditors
         protected override Form CreatePopupForm()
         {
             picked = EditValue;
-            var f = new Form { ClientSize = new Size(230, 170) };
-            var cal = new MonthCalendar { MaxSelectionCount = 1, Dock = DockStyle.Fill };
-            if (EditValue is DateTime d && d >= cal.MinDate && d <= cal.MaxDate) cal.SetDate(d);
-            cal.DateSelected += (s, e) => { picked = EditValue is DateTime old ? e.Start.Date + old.TimeOfDay : e.Start.Date; ClosePopup(); };
+            var f = new Form();
+            var cal = new CalendarPanel(EditValue is DateTime d ? d : DateTime.Today) { Location = new Point(1, 1) };
+            cal.DatePicked += day => { picked = EditValue is DateTime old ? day.Date + old.TimeOfDay : day.Date; ClosePopup(); };
             f.Controls.Add(cal);
-            f.ClientSize = cal.Size;
+            f.ClientSize = new Size(cal.Width + 2, cal.Height + 2);
             return f;
+        }
+    }
+
+    // Month grid of the date drop-down: a header with the month and arrows, then one button per day.
+    internal class CalendarPanel : Panel
+    {
+        DateTime month;
+        readonly DateTime selected;
+        readonly Label title = new Label { TextAlign = ContentAlignment.MiddleCenter, Location = new Point(24, 2), Size = new Size(164, 20) };
+        readonly Panel days = new Panel { Location = new Point(0, 24), Size = new Size(212, 150) };
+        public event Action<DateTime> DatePicked;
+        public CalendarPanel(DateTime value)
+        {
+            selected = value.Date;
+            month = new DateTime(value.Year, value.Month, 1);
+            BackColor = SystemColors.Window;
+            Size = new Size(212, 176);
+            var prev = new EditorButtonControl { Kind = ButtonPredefines.Left, Location = new Point(2, 2), Size = new Size(22, 20) };
+            var next = new EditorButtonControl { Kind = ButtonPredefines.Right, Location = new Point(188, 2), Size = new Size(22, 20) };
+            prev.Click += (s, e) => { month = month.AddMonths(-1); Fill(); };
+            next.Click += (s, e) => { month = month.AddMonths(1); Fill(); };
+            Controls.AddRange(new Control[] { prev, title, next, days });
+            Fill();
+        }
+        void Fill()
+        {
+            days.SuspendLayout();
+            days.Controls.Clear();
+            var culture = CultureInfo.CurrentCulture;
+            title.Text = month.ToString("MMMM yyyy", culture);
+            var first = culture.DateTimeFormat.FirstDayOfWeek;
+            for (int c = 0; c < 7; c++)
+                days.Controls.Add(new Label { Text = culture.DateTimeFormat.AbbreviatedDayNames[((int)first + c) % 7], Location = new Point(2 + c * 30, 0), Size = new Size(30, 18), TextAlign = ContentAlignment.MiddleCenter });
+            int offset = ((int)month.DayOfWeek - (int)first + 7) % 7;
+            var start = month.AddDays(-offset);
+            for (int i = 0; i < 42; i++)
+            {
+                var day = start.AddDays(i);
+                var b = new Label { Text = day.Day.ToString(culture), Location = new Point(2 + (i % 7) * 30, 20 + (i / 7) * 21), Size = new Size(30, 21), TextAlign = ContentAlignment.MiddleCenter, Tag = day, Cursor = Cursors.Hand };
+                if (day == selected) b.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+                if (day.Month != month.Month) b.ForeColor = SystemColors.GrayText;
+                if (day == DateTime.Today) b.Font = new Font(b.Font, FontStyle.Bold);
+                b.Click += (s, e) => DatePicked?.Invoke((DateTime)((Label)s).Tag);
+                days.Controls.Add(b);
+            }
+            days.ResumeLayout();
         }
     }
 

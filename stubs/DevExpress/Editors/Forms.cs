@@ -55,7 +55,7 @@ namespace DevExpress.XtraEditors
 
     public class SimpleButton : Button, ISupportInitialize
     {
-        public SimpleButton() { UseVisualStyleBackColor = true; }
+        public SimpleButton() { UseVisualStyleBackColor = true; Appearance.Changed += (s, e) => { if (IsHandleCreated) ApplyAppearance(); }; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
@@ -80,6 +80,10 @@ namespace DevExpress.XtraEditors
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
+            ApplyAppearance();
+        }
+        void ApplyAppearance()
+        {
             if (Appearance.Options.UseFont && Appearance.Font != null) Font = Appearance.Font;
             if (Appearance.Options.UseForeColor) ForeColor = Appearance.ForeColor;
             if (Appearance.Options.UseBackColor) BackColor = Appearance.BackColor;
@@ -93,7 +97,7 @@ namespace DevExpress.XtraEditors
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
     public class LabelControl : Label, ISupportInitialize
     {
-        public LabelControl() { AutoSize = true; }
+        public LabelControl() { AutoSize = true; Appearance.Changed += (s, e) => { if (IsHandleCreated) ApplyAppearance(); }; }
         public LabelControlAppearanceObject Appearance { get; } = new LabelControlAppearanceObject();
         public LabelAutoSizeMode AutoSizeMode
         {
@@ -149,6 +153,12 @@ namespace DevExpress.XtraEditors
         public bool AutoSizeInLayoutControl { get; set; }
         public void BeginInit() { }
         public void EndInit() { if (Appearance.Options.UseBackColor) BackColor = Appearance.BackColor; }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (BorderStyle != BorderStyles.NoBorder && !(this is GroupControl)) ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+        }
+        protected override void OnResize(EventArgs e) { base.OnResize(e); Invalidate(); }
     }
 
     // A panel with a caption line at its top.
@@ -178,7 +188,6 @@ namespace DevExpress.XtraEditors
             var font = AppearanceCaption.Options.UseFont && AppearanceCaption.Font != null ? AppearanceCaption.Font : Font;
             TextRenderer.DrawText(e.Graphics, Text, font, new Rectangle(4, 0, Width - 8, 18), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
         }
-        protected override void OnResize(EventArgs e) { base.OnResize(e); Invalidate(); }
     }
 
     public enum SplitFixedPanel { None, Panel1, Panel2 }
