@@ -159,6 +159,7 @@ namespace Base.Tests
             Assert.Throws<ArgumentException>(() => PellarelFunctionsBase.GenerateStrongPassword(14));
             var pwd = PellarelFunctionsBase.GenerateStrongPassword(15);
             Assert.Equal(15, pwd.Length);
+            Assert.NotNull(PellarelFunctions.InstalledDotNetVersions());
             Assert.Matches("[A-Z]", pwd); Assert.Matches("[a-z]", pwd); Assert.Matches("[0-9]", pwd); Assert.Matches("[^A-Za-z0-9]", pwd);
         }
 
@@ -197,6 +198,32 @@ namespace Base.Tests
             Assert.Contains("\tError\tbad thing", text);
             for (int i = 0; i < 50 && File.Exists(old); i++) System.Threading.Thread.Sleep(100);
             Assert.False(File.Exists(old));
+        }
+
+        [Fact]
+        public void SqlParamsLog_HidesPasswordsAndConsoleSinkPrints()
+        {
+            var entries = new System.Collections.Generic.List<LogEntry>();
+            SiAuto.Si.LogEntry += (s, e) => entries.Add(e.LogEntry);
+            var cmd = new Devart.Data.SqlServer.SqlCommand("us_Login");
+            cmd.Parameters.Add("@Login", "jnovak");
+            cmd.Parameters.Add("@NewPwd", "tajne");
+            cmd.Parameters.Add("@Note", DBNull.Value);
+            var old = Console.Out;
+            var sw = new StringWriter();
+            Console.SetOut(sw);
+            try
+            {
+                PellarelFunctions.InitSmartInspectConsole();
+                PellarelFunctions.WriteSqlParamsToConsole2(cmd, null);
+            }
+            finally { Console.SetOut(old); }
+            var title = entries.Last().Title;
+            Assert.Contains("SQL: Text [us_Login]", title);
+            Assert.Contains("@Login: jnovak", title);
+            Assert.Contains("@NewPwd: <hidden>", title);
+            Assert.Contains("@Note: <null>", title);
+            Assert.Contains("Main: Debug SQL: Text [us_Login]", sw.ToString());
         }
     }
 }

@@ -324,7 +324,7 @@ namespace PELLAREL.Common
             // The 32-bit registry view is read even in a 64-bit process.
             using (RegistryKey ndpKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32).OpenSubKey("SOFTWARE\\Microsoft\\NET Framework Setup\\NDP\\"))
             {
-                foreach (string versionKeyName in ndpKey.GetSubKeyNames())
+                foreach (string versionKeyName in ndpKey?.GetSubKeyNames() ?? new string[0])
                 {
                     if (versionKeyName.StartsWith("v"))
                     {
