@@ -47,7 +47,7 @@ namespace Plg_VehicStock
         /// <summary>
         /// Get results
         /// </summary>
-        public Object CustomerDetailFromIncadea
+        public CustomerDetailFromIncadea CustomerDetailFromIncadea
         {
             get;
             set;

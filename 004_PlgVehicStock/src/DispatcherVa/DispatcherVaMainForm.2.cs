@@ -145,7 +145,7 @@ namespace Plg_VehicStock.DispatcherVa
             {
                 if (facadeDeaCaller == null)
                 {
-                    facadeDeaCaller = GetFacadeDeaCaller();
+                    facadeDeaCaller = (FacadeDeaCallHelper)GetFacadeDeaCaller();
                 }
 
                 return facadeDeaCaller;
@@ -158,7 +158,7 @@ namespace Plg_VehicStock.DispatcherVa
             {
                 if (facadeSagaCaller == null)
                 {
-                    facadeSagaCaller = GetFacadeSagaCaller();
+                    facadeSagaCaller = (FacadeSagaCallHelper)GetFacadeSagaCaller();
                 }
 
                 return facadeSagaCaller;
@@ -193,7 +193,7 @@ namespace Plg_VehicStock.DispatcherVa
             bool bIsDataRow = false;
 
             bool bHasWriteRight = UserContext.HasRight(RightCodes.WriteAgenda_VehicStockDispoVaDlr.ToString());
-            GridViewAndTabPage gridViewAndTabPage = this.getGridViewAndTabSheet((AgendaVehicStock)CurrentSubAgendID);
+            AgendaGridViewAndTabSheet gridViewAndTabPage = this.getGridViewAndTabSheet((AgendaVehicStock)CurrentSubAgendID);
 
             if (gridViewAndTabPage.GridView != null)
             {

@@ -27,8 +27,6 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using PELLAREL.Common;
 using Plg_VehicStock.DispatcherPc;
-using static Plg_VehicStock.DispatcherPc.VehicStockStatics;
-using static FacadeSagaClient.SagaJobsStatics;
 using FrmWrkCore;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -512,6 +512,8 @@ namespace Plg_VehicStock.DispatcherVa
 
         #endregion Ribbon menu Events
 
+        private System.ComponentModel.IContainer components = null;
+
         /// <summary>
         /// The designer components are disposed only on an explicit dispose, not when called from a
         /// finalizer.

@@ -22,13 +22,8 @@ using DevExpress.Data;
 using DevExpress.XtraPrinting;
 
 
-using ChekTable = System.Collections.Generic.Dictionary<
-        Ng.Client.VehicStock.ServicesVehStock.SimpleCheckByFilterRequest.CheckingType,
-        System.Collections.Hashtable
-    >;
 using FrmWrkCore;
 
-using AccCodeTable = System.Collections.Generic.Dictionary<string, FacadeSagaClient.ServicesDCS.AccessoryCodes.AccessoryCode>;
 
 #endregion Imports
 

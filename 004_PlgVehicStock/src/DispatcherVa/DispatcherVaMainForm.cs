@@ -540,6 +540,7 @@ namespace Plg_VehicStock.DispatcherVa
 		private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit riDateEditYYYYMMDD;
 		#endregion
 
+#if DISPATCHERVA_OLD_VERSION // an older version of the agenda (DataTable loaders, GridViewRowDataLoader.LoadData, FormStarter/CurrSession), left out: the live version is in the other parts
 		#region Konstruktory
 
 		/// <summary>
@@ -982,5 +983,6 @@ namespace Plg_VehicStock.DispatcherVa
 			table.TableName = "SrvVehicleForVehicleOverview01";
 		}
         #endregion Databinding section
+#endif
     }
 }

@@ -40,6 +40,7 @@ namespace Plg_VehicStock.DispatcherVa
                 maximizeWnd();
 
                 this.trackedClassByBaumuster = trackedClassByBaumuster;
+                this.vehCardDlgStyle = vehCardDlgStyle;
                 switch(vehCardDlgStyle)
                     {
                     case DialogViewStyle.View:
@@ -215,10 +216,10 @@ namespace Plg_VehicStock.DispatcherVa
             {
             switch(this.ShowStyle)
                 {
-                // For a new record the call carries no request, so success depends only on the
-                // call wrapper itself.
+                // For a new record the card is sent as an insert (CallService_InsertVehicle), which
+                // sets NewRecordUID to the UID of the new vehicle.
                 case DialogShowStyle.NewRecord:
-                    return FacadeDeaCaller.Call((sender, e) => {
+                    return FacadeDeaCaller.Call((sender, e) => { CallService_InsertVehicle(sender, e);
                         }, MethodBase.GetCurrentMethod(), this).Code == CallResultCode.OK;
 
                 default:

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using System.Collections.Generic;
-using System.IO.Packaging;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 

@@ -10,7 +10,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraLayout;
 
 
-using UtilsRTVcz = CUtilLib.WinUtils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ButtonsPanelControl;
 using DevExpress.XtraGrid.Views.Grid;
