@@ -354,17 +354,18 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
         public bool UseCaption { get; set; } = true;
         public int GroupIndex { get; set; } = -1;
         public bool IsLeft { get; set; }
+        public int Width { get; set; } = -1;
+        public bool UseImage { get; set; } = true;
         public DevExpress.XtraBars.Docking2010.ButtonStyle Style { get; set; }
     }
     public class GroupBoxButton : BaseButton
     {
         public GroupBoxButton() { }
-        public GroupBoxButton(string caption) { Caption = caption; }
-        public GroupBoxButton(string caption, Image image) : this(caption) { ImageOptions.Image = image; }
-        public GroupBoxButton(string caption, Image image, int imageIndex, DevExpress.XtraBars.Docking2010.ButtonStyle style, string toolTip, bool useCaption, bool visible, bool enabled, object tag, int groupIndex, bool isChecked, SuperToolTip superTip)
-        { Caption = caption; ImageOptions.Image = image; ImageOptions.ImageIndex = imageIndex; Style = style; ToolTip = toolTip; UseCaption = useCaption; Visible = visible; Enabled = enabled; Tag = tag; GroupIndex = groupIndex; Checked = isChecked; SuperTip = superTip; }
-        public GroupBoxButton(string caption, ButtonImageOptions imageOptions, DevExpress.XtraBars.Docking2010.ButtonStyle style, string toolTip, int width, bool useCaption, bool visible, bool enabled, object tag, int groupIndex, bool isChecked, SuperToolTip superTip, bool useImage, object imageUri)
-        { Caption = caption; Style = style; ToolTip = toolTip; UseCaption = useCaption; Visible = visible; Enabled = enabled; Tag = tag; GroupIndex = groupIndex; Checked = isChecked; SuperTip = superTip; if (imageOptions != null) { ImageOptions.Image = imageOptions.Image; ImageOptions.ImageIndex = imageOptions.ImageIndex; } }
+        public GroupBoxButton(string caption, bool useCaption, ButtonImageOptions imageOptions, DevExpress.XtraBars.Docking2010.ButtonStyle style, string toolTip, int width, bool enabled, object tag, bool visible, bool isChecked, bool useImage, SuperToolTip superTip, int groupIndex)
+        {
+            Caption = caption; UseCaption = useCaption; Style = style; ToolTip = toolTip; Width = width; Enabled = enabled; Tag = tag; Visible = visible; Checked = isChecked; UseImage = useImage; SuperTip = superTip; GroupIndex = groupIndex;
+            if (imageOptions != null) { ImageOptions.Image = imageOptions.Image; ImageOptions.ImageIndex = imageOptions.ImageIndex; }
+        }
     }
     public class BaseButtonCollection : CollectionBase
     {
