@@ -98,12 +98,15 @@ namespace DevExpress.XtraEditors.Controls
             if (imageOptions != null) ImageOptions = imageOptions; ToolTip = toolTip; Tag = tag;
         }
         public EditorButton(object tag, ButtonPredefines kind) : this(kind) { Tag = tag; }
-        public ButtonPredefines Kind { get; set; }
-        public string Caption { get; set; } = "";
-        public int Width { get; set; } = -1;
-        public bool Enabled { get; set; } = true;
-        public bool Visible { get; set; } = true;
-        public bool IsLeft { get; set; }
+        // Changes to what a button shows reach the edit that shows it.
+        ButtonPredefines kind; string caption = ""; int width = -1; bool enabled = true, visible = true, isLeft;
+        public ButtonPredefines Kind { get => kind; set { kind = value; Changed(); } }
+        public string Caption { get => caption; set { caption = value ?? ""; Changed(); } }
+        public int Width { get => width; set { width = value; Changed(); } }
+        public bool Enabled { get => enabled; set { enabled = value; Changed(); } }
+        public bool Visible { get => visible; set { visible = value; Changed(); } }
+        public bool IsLeft { get => isLeft; set { isLeft = value; Changed(); } }
+        void Changed() => Collection?.RaiseChanged();
         public bool IsDefaultButton { get; set; }
         public string ToolTip { get; set; } = "";
         public object Tag { get; set; }
@@ -116,9 +119,11 @@ namespace DevExpress.XtraEditors.Controls
         internal EditorButtonCollection Collection;
     }
 
-    public class EditorButtonCollection : CollectionBase
+    public class EditorButtonCollection : CollectionBase, IEnumerable<EditorButton>
     {
         internal event EventHandler Changed;
+        internal void RaiseChanged() => Changed?.Invoke(this, EventArgs.Empty);
+        IEnumerator<EditorButton> IEnumerable<EditorButton>.GetEnumerator() { foreach (EditorButton b in List) yield return b; }
         protected override void OnInsertComplete(int index, object value) => Changed?.Invoke(this, EventArgs.Empty);
         protected override void OnRemoveComplete(int index, object value) => Changed?.Invoke(this, EventArgs.Empty);
         protected override void OnClearComplete() => Changed?.Invoke(this, EventArgs.Empty);

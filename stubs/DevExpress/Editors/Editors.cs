@@ -129,9 +129,10 @@ namespace DevExpress.XtraEditors
         protected override bool TextEditable => Properties.TextEditStyle == TextEditStyles.Standard;
         public DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo GetViewInfo() => new DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo(this);
 
-        public override void RefreshDisplay()
+        protected internal override void OnPropertiesChanged() { base.OnPropertiesChanged(); RebuildButtons(); }
+        protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); RebuildButtons(); }
+        void RebuildButtons()
         {
-            base.RefreshDisplay();
             if (buttonPanel == null) return;
             buttonPanel.SuspendLayout();
             buttonPanel.Controls.Clear();
