@@ -62,7 +62,16 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public new Image Image { get => ImageOptions.Image; set { ImageOptions.Image = value; base.Image = value; } }
-        public new int ImageIndex { get => ImageOptions.ImageIndex; set => ImageOptions.ImageIndex = value; }
+        public new int ImageIndex { get => ImageOptions.ImageIndex; set { ImageOptions.ImageIndex = value; if (IsHandleCreated) ApplyAppearance(); } }
+        // An ImageCollection or an ImageList; the button shows its image at ImageIndex.
+        public new object ImageList { get => ImageOptions.ImageList; set { ImageOptions.ImageList = value; if (IsHandleCreated) ApplyAppearance(); } }
+        internal static Image ImageAt(object list, int index)
+        {
+            if (index < 0 || list == null) return null;
+            if (list is System.Windows.Forms.ImageList il) return index < il.Images.Count ? il.Images[index] : null;
+            if (list is ImageCollection ic) return ic.Images[index];
+            return null;
+        }
         public ImageLocation ImageLocation { get => ImageOptions.Location; set => ImageOptions.Location = value; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
         public IStyleController StyleController { get; set; }
@@ -87,7 +96,8 @@ namespace DevExpress.XtraEditors
             if (Appearance.Options.UseFont && Appearance.Font != null) Font = Appearance.Font;
             if (Appearance.Options.UseForeColor) ForeColor = Appearance.ForeColor;
             if (Appearance.Options.UseBackColor) BackColor = Appearance.BackColor;
-            if (ImageOptions.Image != null) base.Image = ImageOptions.Image;
+            var image = ImageOptions.Image ?? ImageAt(ImageOptions.ImageList, ImageOptions.ImageIndex);
+            if (image != null) { base.Image = image; if (!string.IsNullOrEmpty(Text)) { ImageAlign = ContentAlignment.MiddleLeft; TextImageRelation = TextImageRelation.ImageBeforeText; } }
         }
     }
     public enum PaintStyles { Default, Light }
@@ -183,10 +193,13 @@ namespace DevExpress.XtraEditors
             e.Graphics.DrawRectangle(SystemPens.ControlDark, r);
             if (!showCaption) return;
             var cap = new Rectangle(0, 0, Width - 1, 18);
-            e.Graphics.FillRectangle(SystemBrushes.ControlLight, cap);
+            var ac = AppearanceCaption;
+            using (var back = new SolidBrush(ac.Options.UseBackColor ? ac.BackColor : SystemColors.ControlLight)) e.Graphics.FillRectangle(back, cap);
             e.Graphics.DrawRectangle(SystemPens.ControlDark, cap);
-            var font = AppearanceCaption.Options.UseFont && AppearanceCaption.Font != null ? AppearanceCaption.Font : Font;
-            TextRenderer.DrawText(e.Graphics, Text, font, new Rectangle(4, 0, Width - 8, 18), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
+            var font = ac.Options.UseFont && ac.Font != null ? ac.Font : Font;
+            int x = 4;
+            if (CaptionImage != null) { e.Graphics.DrawImage(CaptionImage, new Rectangle(x, 1, 16, 16)); x += 20; }
+            TextRenderer.DrawText(e.Graphics, Text, font, new Rectangle(x, 0, Width - x - 4, 18), ac.Options.UseForeColor ? ac.ForeColor : ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
         }
     }
 
