@@ -413,7 +413,7 @@ namespace Plg_VehicStock
             }
             catch (Exception ex) {
                 /// Prerus operaci v pripade zaznamenane chyby
-                MsgDialogs.ShowError(String.Format(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.UnknownErrorLabel), ex.Message));
+                MsgDialogs.ShowError(String.Format(Localization.GetString(StringId.UnknownErrorLabel), ex.Message));
                 Gurock.SmartInspect.SiAuto.Main.LogException(
                     String.Format("{0}.{1}", this.GetType().Name, MethodBase.GetCurrentMethod().Name),
                     ex
@@ -476,7 +476,7 @@ namespace Plg_VehicStock
 
 
                     } else {
-                        throw new Exception(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.LblVehiclePurchaseCaseDlgRecordMissing));
+                        throw new Exception(Localization.GetString(StringId.LblVehiclePurchaseCaseDlgRecordMissing));
                     }
                 }, MethodInfo.GetCurrentMethod(), AgendaMainForm 
             );

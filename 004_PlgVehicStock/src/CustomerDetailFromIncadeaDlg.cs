@@ -228,7 +228,7 @@ namespace Plg_VehicStock
             {
                 // Any failure to start is shown to the user in a localized message with the
                 // exception text, and the dialog stays open.
-                MsgDialogs.ShowError(string.Format(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.MsgErrorOpenUrlInWebBrowser),
+                MsgDialogs.ShowError(string.Format(Localization.GetString(StringId.MsgErrorOpenUrlInWebBrowser),
                     ex.Message));
                 // Logged under "ClassName.MethodName" so the entry can be traced to this handler.
                 SiAuto.Main.LogException($"{GetType().Name}.{MethodBase.GetCurrentMethod()?.Name}", ex);

@@ -58,7 +58,45 @@ namespace Plg_VehicStock
     VehicStockPcFiveStar,
     VehicStockVaFiveStar,
     WriteCustQ,
-    YesWriteCust
+    YesWriteCust,
+    BLR_VehicleVaOverview_Dxpm_PopOverAll_View,
+    BLR_VehicleVaOverview_Dxpm_PopUnmarked_View,
+    BLR_VehicleVaOverview_Dxpm_PopMarked_View,
+    BLR_VehicleVaOverview_Dxpm_PopMarkSelected_Mark,
+    BLR_VehicleVaOverview_Dxpm_PopMarkInvert_Mark,
+    BLR_VehicleVaOverview_Dxpm_PopMarkUnmarksAll_Mark,
+    BLR_VehicleVaOverview_Dxpm_PopMarkAll_Mark,
+    CallFailed,
+    CannotExecuteOperation,
+    DlgCannotIdentifyForm,
+    DlgVehicleDoesntExist,
+    ErrorInFunction,
+    ErrorLoadingOfFormData,
+    ErrorOpeningAttachment,
+    ErrorValueMustBeEntered,
+    exdErrInitOfDialogCtrls,
+    ExReadEntityFailed,
+    FdsErrGeneral,
+    GeneralExceptionOccurred,
+    LblVehiclePurchaseCaseDlgRecordMissing,
+    MsgErrNoParam,
+    MsgErrorInFunction,
+    MsgErrorOpenUrlInWebBrowser,
+    MsgExceptionOtherIn,
+    MsgOpenAttachInFolder,
+    NeedFilterCriteria,
+    PleaseEnterValueMessage,
+    RecordNotFound,
+    ReqNotFilled,
+    RequiredItemsExitMessage,
+    TraceSelectedRecordNoLongerExist,
+    UnexpectedErrorFmt,
+    UnexpectedErrorMsg2,
+    UnforeseenError,
+    UnknownClass,
+    UnknownErrorLabel,
+    Unspecified,
+    ValidationNoRecord
   }
 
   /// <summary>
@@ -92,6 +130,14 @@ namespace Plg_VehicStock
       // GetString returns null for an unknown key rather than throwing.
       string result = resourceWC.GetString(stringId.ToString());
       return checkEmptyString(result);
+    }
+
+    /// <summary>
+    /// Same lookup as GetStringWC, under the name the dialogs call it by.
+    /// </summary>
+    public static string GetString(StringId stringId)
+    {
+      return GetStringWC(stringId);
     }
 
     #endregion Localization

@@ -164,7 +164,7 @@ namespace Plg_VehicStock
             }
             catch (Exception x)
             {
-                MsgDialogs.ShowError(string.Format(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.CannotExecuteOperation), x.Message));
+                MsgDialogs.ShowError(string.Format(Localization.GetString(StringId.CannotExecuteOperation), x.Message));
                 //
                 SiAuto.Main.LogException(string.Format("{0}.{1}", this.GetType().Name, MethodBase.GetCurrentMethod().Name), x);
             }

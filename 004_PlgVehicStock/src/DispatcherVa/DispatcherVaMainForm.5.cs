@@ -198,36 +198,36 @@ namespace Plg_VehicStock.DispatcherVa
                 // Each item is inserted at index 0, so the final menu order is the reverse of the
                 // code order: mark all, unmark all, invert, mark selected, then the three view
                 // filters.
-                DXMenuItem menuItem = new DXMenuItem(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.BLR_VehicleVaOverview_Dxpm_PopOverAll_View), mrShowAll);
+                DXMenuItem menuItem = new DXMenuItem(Localization.GetString(StringId.BLR_VehicleVaOverview_Dxpm_PopOverAll_View), mrShowAll);
                 gridViewMenu.Items.Insert(0, menuItem);
                 menuItem.Enabled = tmp != null;
 
-                menuItem = new DXMenuItem(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.BLR_VehicleVaOverview_Dxpm_PopUnmarked_View), mrShowUnmarked);
+                menuItem = new DXMenuItem(Localization.GetString(StringId.BLR_VehicleVaOverview_Dxpm_PopUnmarked_View), mrShowUnmarked);
                 // A row with a null MarkedRow counts as neither marked nor unmarked here, because
                 // !null stays null and GetValueOrDefault gives false.
                 menuItem.Enabled = tmp != null ? tmp.Any(x => (!x.MarkedRow).GetValueOrDefault()) : false;
                 gridViewMenu.Items.Insert(0, menuItem);
 
 
-                menuItem = new DXMenuItem(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.BLR_VehicleVaOverview_Dxpm_PopMarked_View), mrShowMarked);
+                menuItem = new DXMenuItem(Localization.GetString(StringId.BLR_VehicleVaOverview_Dxpm_PopMarked_View), mrShowMarked);
                 menuItem.Enabled = tmp != null ? tmp.Any(x => x.MarkedRow.GetValueOrDefault()) : false;
                 menuItem.BeginGroup = true;
                 gridViewMenu.Items.Insert(0, menuItem);
 
-                menuItem = new DXMenuItem(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.BLR_VehicleVaOverview_Dxpm_PopMarkSelected_Mark), mrMarkSelected);
+                menuItem = new DXMenuItem(Localization.GetString(StringId.BLR_VehicleVaOverview_Dxpm_PopMarkSelected_Mark), mrMarkSelected);
                 menuItem.Enabled = gvDispoOverviewVa.SelectedRowsCount > 0;
                 menuItem.BeginGroup = true;
                 gridViewMenu.Items.Insert(0, menuItem);
 
-                menuItem = new DXMenuItem(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.BLR_VehicleVaOverview_Dxpm_PopMarkInvert_Mark), mrInvertMark);
+                menuItem = new DXMenuItem(Localization.GetString(StringId.BLR_VehicleVaOverview_Dxpm_PopMarkInvert_Mark), mrInvertMark);
                 menuItem.Enabled = tmp != null;
                 gridViewMenu.Items.Insert(0, menuItem);
 
-                menuItem = new DXMenuItem(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.BLR_VehicleVaOverview_Dxpm_PopMarkUnmarksAll_Mark), mrUnmarkAll);
+                menuItem = new DXMenuItem(Localization.GetString(StringId.BLR_VehicleVaOverview_Dxpm_PopMarkUnmarksAll_Mark), mrUnmarkAll);
                 menuItem.Enabled = tmp != null ? tmp.Any(x => x.MarkedRow.GetValueOrDefault()) : false;
                 gridViewMenu.Items.Insert(0, menuItem);
 
-                menuItem = new DXMenuItem(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.BLR_VehicleVaOverview_Dxpm_PopMarkAll_Mark), mrMarkAll);
+                menuItem = new DXMenuItem(Localization.GetString(StringId.BLR_VehicleVaOverview_Dxpm_PopMarkAll_Mark), mrMarkAll);
                 menuItem.Enabled = tmp != null ? tmp.Any(x => (!x.MarkedRow).GetValueOrDefault()) : false;
                 gridViewMenu.Items.Insert(0, menuItem);
             }

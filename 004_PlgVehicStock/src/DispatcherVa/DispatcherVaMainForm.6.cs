@@ -331,7 +331,7 @@ namespace Plg_VehicStock.DispatcherVa {
 			// At least one of order number or VIN must be given. The two fields clear each other
 			// when edited, so normally only one is sent.
 			if (String.IsNullOrWhiteSpace((String)beAuftrag.EditValue) && String.IsNullOrWhiteSpace((String)beVIN.EditValue)) {
-				MsgDialogs.ShowError(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.MsgErrNoParam));
+				MsgDialogs.ShowError(Localization.GetString(StringId.MsgErrNoParam));
 				return;
 			}
 			AgendaVehicStock subAgendID = (AgendaVehicStock)CurrentSubAgendID;
@@ -520,7 +520,7 @@ namespace Plg_VehicStock.DispatcherVa {
 				else {
 					// A vehicle the server no longer returns is raised as an error, so the call
 					// result is not NoErr and the method returns false.
-					throw new Exception(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.TraceSelectedRecordNoLongerExist));
+					throw new Exception(Localization.GetString(StringId.TraceSelectedRecordNoLongerExist));
 				}
 			},
 			MethodBase.GetCurrentMethod(),

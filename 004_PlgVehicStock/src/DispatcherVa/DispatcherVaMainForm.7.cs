@@ -74,7 +74,7 @@ namespace Plg_VehicStock.DispatcherVa
                     // An empty response means the vehicle no longer matches the query. The throw
                     // is reported through the call result, so this method returns false and
                     // callers open no dialog.
-                    throw new Exception(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.ValidationNoRecord));
+                    throw new Exception(Localization.GetString(StringId.ValidationNoRecord));
                 }
             }, MethodBase.GetCurrentMethod(), this);
             return (cr.Code == CallResultCode.OK);
@@ -255,7 +255,7 @@ namespace Plg_VehicStock.DispatcherVa
             // At least one of Auftrag or VIN must be filled. Whitespace alone counts as empty.
             if (string.IsNullOrWhiteSpace((string)beAuftrag.EditValue) && string.IsNullOrWhiteSpace((string)beVIN.EditValue))
             {
-                MsgDialogs.ShowError(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.NeedFilterCriteria));
+                MsgDialogs.ShowError(Localization.GetString(StringId.NeedFilterCriteria));
             }
             else
             {
@@ -336,7 +336,7 @@ namespace Plg_VehicStock.DispatcherVa
                 }
                 else
                 {
-                    throw new Exception(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.ValidationNoRecord));
+                    throw new Exception(Localization.GetString(StringId.ValidationNoRecord));
                 }
             }, MethodBase.GetCurrentMethod(), this);
             return (cr.Code == CallResultCode.OK);

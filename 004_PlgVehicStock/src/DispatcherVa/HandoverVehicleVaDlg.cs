@@ -75,7 +75,7 @@ namespace Plg_VehicStock.DispatcherVa
 			}
 			catch (Exception e)
 			{
-				MsgDialogs.ShowError(string.Format(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.UnexpectedErrorFmt), e.Message));
+				MsgDialogs.ShowError(string.Format(Localization.GetString(StringId.UnexpectedErrorFmt), e.Message));
 				SiAuto.Main.LogException(string.Format("{0}.{1}", this.GetType().Name, MethodBase.GetCurrentMethod().Name), e);
 			}
 			finally { PellarelUtils.RestoreScreenCursor(); }
@@ -110,7 +110,7 @@ namespace Plg_VehicStock.DispatcherVa
 			if (DialogResult == DialogResult.OK)
 			{
 				if (RequiredItemsDlg.ShowErrorsList(
-					new RequiredItem(deHandoverVehicle == null, lciHandoverVehicle.Text, FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.ErrorValueMustBeEntered))))
+					new RequiredItem(deHandoverVehicle == null, lciHandoverVehicle.Text, Localization.GetString(StringId.ErrorValueMustBeEntered))))
 				{
 					e.Cancel = true;
 					return;

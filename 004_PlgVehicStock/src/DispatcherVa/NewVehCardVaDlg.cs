@@ -132,7 +132,7 @@ namespace Plg_VehicStock.DispatcherVa
             }
             catch (Exception e)
             {
-                MsgDialogs.ShowError(string.Format(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.ErrorInFunction), e.Message));
+                MsgDialogs.ShowError(string.Format(Localization.GetString(StringId.ErrorInFunction), e.Message));
                 Gurock.SmartInspect.SiAuto.Main.LogException($"{GetType().Name}.{MethodBase.GetCurrentMethod().Name}", e);
             }
             finally
@@ -170,7 +170,7 @@ namespace Plg_VehicStock.DispatcherVa
             // than 3 characters. Closing with Cancel is never blocked.
             e.Cancel = DialogResult == DialogResult.OK && RequiredItemsDlg.ShowErrorsList(new RequiredItem[]
             {
-                 new RequiredItem(string.IsNullOrWhiteSpace(RecordDetail.Baumuster)          , lciBaumuster.Text        , FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.PleaseEnterValueMessage))
+                 new RequiredItem(string.IsNullOrWhiteSpace(RecordDetail.Baumuster)          , lciBaumuster.Text        , Localization.GetString(StringId.PleaseEnterValueMessage))
                 ,new RequiredItem(string.IsNullOrWhiteSpace(RecordDetail.TypeName)     || RecordDetail.TypeName.Length < 3, lciTypeName.Text        , Localization.GetStringWC(StringId.TypeMinLenght3))
             });
         }
@@ -221,7 +221,7 @@ namespace Plg_VehicStock.DispatcherVa
             RecordDetail.MakeDivision_Code = null;
             RecordDetail.Class_Code = null;
 
-            RecordDetail.Class_Text = FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.UnknownClass);
+            RecordDetail.Class_Text = Localization.GetString(StringId.UnknownClass);
 
             if (RecordDetail != null && RecordDetail.Baumuster != null)
             {
@@ -243,7 +243,7 @@ namespace Plg_VehicStock.DispatcherVa
                         // division, class code and class name.
                         RecordDetail.MakeDivision_Code = RecordDetail.ClassIsTracked ? detailTrackedClassByBaumusterInfo[0].MakeDivision_Code : null;
                         RecordDetail.Class_Code = RecordDetail.ClassIsTracked ? detailTrackedClassByBaumusterInfo[0].Class_Code : null;
-                        RecordDetail.Class_Text = RecordDetail.ClassIsTracked ? detailTrackedClassByBaumusterInfo[0].Class_Name : FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.UnknownClass);
+                        RecordDetail.Class_Text = RecordDetail.ClassIsTracked ? detailTrackedClassByBaumusterInfo[0].Class_Name : Localization.GetString(StringId.UnknownClass);
 
                     }
                 }

@@ -17,7 +17,7 @@ namespace Plg_VehicStock.DispatcherVa
         /// Read from Localization when each instance is created, so it follows the current
         /// language.
         /// </summary>
-        public String Class_Text { get; set; } = FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.Unspecified);
+        public String Class_Text { get; set; } = Localization.GetString(StringId.Unspecified);
         public String MakeDivision_Code { get; set; }
     }
 }

@@ -98,7 +98,7 @@ namespace Plg_VehicStock.DispatcherVa
             catch (Exception exc)
             {
                 // Detailní chyba se zaloguje
-                MsgDialogs.ShowError(string.Format(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.ErrorLoadingOfFormData), exc.Message));
+                MsgDialogs.ShowError(string.Format(Localization.GetString(StringId.ErrorLoadingOfFormData), exc.Message));
                 // The user sees only the message text; the full exception is logged under
                 // "Type.Method".
                 SiAuto.Main.LogException(string.Format("{0}.{1}", GetType().Name, MethodBase.GetCurrentMethod().Name), exc);
@@ -270,7 +270,7 @@ namespace Plg_VehicStock.DispatcherVa
                         // user.
                         File.WriteAllBytes(sdAttach.FileName, currRow.ContentBin);
 
-                        if (MsgDialogs.ShowQuestion(string.Format(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.MsgOpenAttachInFolder), Path.GetFileName(sdAttach.FileName)), MessageBoxButtons.YesNo, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
+                        if (MsgDialogs.ShowQuestion(string.Format(Localization.GetString(StringId.MsgOpenAttachInFolder), Path.GetFileName(sdAttach.FileName)), MessageBoxButtons.YesNo, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
                         {
                             // Explorer's /select opens the folder with the file highlighted; the
                             // path is quoted so spaces survive, and the trailing backslash keeps
@@ -282,7 +282,7 @@ namespace Plg_VehicStock.DispatcherVa
                 }
                 catch (Exception exc)
                 {
-                    MsgDialogs.ShowError(string.Format(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.ErrorOpeningAttachment), exc.Message));
+                    MsgDialogs.ShowError(string.Format(Localization.GetString(StringId.ErrorOpeningAttachment), exc.Message));
                     // Covers the dialog, the disk write and the Explorer start; any failure is
                     // shown and logged, and the cursor is restored in finally.
                     SiAuto.Main.LogException(string.Format("{0}.{1}", GetType().Name, MethodBase.GetCurrentMethod().Name), exc);

@@ -70,12 +70,12 @@ namespace Plg_VehicStock.DispatcherVa
                     // A null SalesMode counts as not being in customer mode, so the extra warning
                     // is not appended and SalesMode is left untouched.
                     bool hasSalesMode = RecordDetail.SalesMode?.Equals(SalesMode.Customer.ToString()) ?? false;
-                    string message = Localization.GetStringWC(StringId.msgDlgQuestConfirmClearVehiclesCustomerEntryInfo);
+                    string message = Localization.GetString(StringId.msgDlgQuestConfirmClearVehiclesCustomerEntryInfo);
                     if (hasSalesMode)
                     {
-                        message += $"{Environment.NewLine}{Environment.NewLine}{Localization.GetStringWC(StringId.msgDlgQuestConfirmClearVehiclesCustomerEntryInfo4SalesMode)}";
+                        message += $"{Environment.NewLine}{Environment.NewLine}{Localization.GetString(StringId.msgDlgQuestConfirmClearVehiclesCustomerEntryInfo4SalesMode)}";
                     }
-                    if (MsgDialogs.ShowConfirmYesNo(message, Localization.GetStringWC(StringId.msgDlgQuestConfirmAdviseTitle)) == DialogResult.Yes)
+                    if (MsgDialogs.ShowConfirmYesNo(message, Localization.GetString(StringId.msgDlgQuestConfirmAdviseTitle)) == DialogResult.Yes)
                     {
                         // Clear customer data
                         RecordDetail.CallatecCustNo = null;

@@ -240,7 +240,7 @@ namespace Plg_VehicStock.DispatcherVa
                     RecordDetail.LRTS = DateTime.Now;
                 }
                 else
-                    throw new Exception(FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.ExReadEntityFailed));
+                    throw new Exception(Localization.GetString(StringId.ExReadEntityFailed));
             }, MethodInfo.GetCurrentMethod(), this).Code == CallResultCode.Success;
         }
     }
