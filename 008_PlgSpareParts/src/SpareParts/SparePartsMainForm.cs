@@ -279,7 +279,7 @@ namespace Plg_SpareParts.SpareParts {
                 // The facade caller is created lazily on first use and then reused for the life of
                 // the form.
                 if (facadeDeaCaller == null) {
-                    facadeDeaCaller = GetFacadeDeaCaller();
+                    facadeDeaCaller = (FacadeDeaCallHelper)GetFacadeDeaCaller();
                 }
                 return facadeDeaCaller;
             }
