@@ -177,7 +177,7 @@ namespace Plg_VehicStock.DispatcherVa
                 tcTopFiltersVa.Tag = true;
                 // The service order is kept: each item is inserted at index 0 while walking the
                 // list backwards. For example, A,B,C is walked as C,B,A and ends up as A,B,C.
-                foreach (ViewKeyItem treeListItem in response.UpperViewKeyValues.Reverse())
+                foreach (ViewKeyItem treeListItem in Enumerable.Reverse(response.UpperViewKeyValues))
                 {
                     tcTopFiltersVa.TabPages.Insert(0);
                     tcTopFiltersVa.TabPages[0].Text = treeListItem.DisplayText;
@@ -187,7 +187,7 @@ namespace Plg_VehicStock.DispatcherVa
 
                 tcBottomFiltersVa.TabPages.Clear();
                 tcBottomFiltersVa.Tag = true;
-                foreach (ViewKeyItem treeListItem in response.BottomViewKeyValues.Reverse())
+                foreach (ViewKeyItem treeListItem in Enumerable.Reverse(response.BottomViewKeyValues))
                 {
                     tcBottomFiltersVa.TabPages.Insert(0);
                     tcBottomFiltersVa.TabPages[0].Text = treeListItem.DisplayText;
@@ -244,7 +244,7 @@ namespace Plg_VehicStock.DispatcherVa
 
                 tcTopFiltersVehicleVaOffered.TabPages.Clear();
                 tcTopFiltersVehicleVaOffered.Tag = true;
-                foreach (ViewKeyItem treeListItem in response.UpperViewKeyValues.Reverse())
+                foreach (ViewKeyItem treeListItem in Enumerable.Reverse(response.UpperViewKeyValues))
                 {
                     tcTopFiltersVehicleVaOffered.TabPages.Insert(0);
                     tcTopFiltersVehicleVaOffered.TabPages[0].Text = treeListItem.DisplayText;
@@ -254,7 +254,7 @@ namespace Plg_VehicStock.DispatcherVa
 
                 tcBottomFilterVehicleVaOffered.TabPages.Clear();
                 tcBottomFilterVehicleVaOffered.Tag = true;
-                foreach (ViewKeyItem treeListItem in response.BottomViewKeyValues.Reverse())
+                foreach (ViewKeyItem treeListItem in Enumerable.Reverse(response.BottomViewKeyValues))
                 {
                     tcBottomFilterVehicleVaOffered.TabPages.Insert(0);
                     tcBottomFilterVehicleVaOffered.TabPages[0].Text = treeListItem.DisplayText;

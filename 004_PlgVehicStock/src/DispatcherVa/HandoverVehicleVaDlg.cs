@@ -90,7 +90,7 @@ namespace Plg_VehicStock.DispatcherVa
 			var facadeDeaCallHandler = AgendaMainForm.FacadeDeaCaller.Call(
 				new FacadeDeaCallHelper.FacadeDeaCallHandler((sender, e) =>
 			{
-				e.ServiceClient.HandoverVehicleVaDea(new ServiceReference_FacadeDea.HandoverVehicleVaDeaRequest()
+				e.ServiceClient.HandoverVehicleVaDea(new FacadeDeaClient.ServiceReference_FacadeDea.HandoverVehicleVaDeaRequest()
 				{
 					Vehicle_UID = vehicle_UID,
 					HandoverDate = (DateTime?)deHandoverVehicle.EditValue

@@ -199,7 +199,7 @@ namespace Plg_VehicStock.DispatcherVa
             string auftrag = RecordDetail.Auftrag;
             string vin = RecordDetail.VIN;
 
-            using (PriceOfferDlg dlg = new PriceOfferDlg(FacadeDeaCaller))
+            using (PriceOfferDlg dlg = new PriceOfferDlg(FacadeDeaCaller, DialogShowStyle.Standard))
             {
                 if (dlg.DialogPrepared(vehicleUid, auftrag, vin))
                 {
@@ -262,7 +262,7 @@ namespace Plg_VehicStock.DispatcherVa
 
         private void buHistory_Click(object sender, EventArgs e)
         {
-            using (VehicleHistoryDlg dlg = new VehicleHistoryDlg(FacadeDeaCaller))
+            using (VehicleHistoryDlg dlg = new VehicleHistoryDlg(FacadeDeaCaller, DialogShowStyle.Standard))
             {
                 if (dlg.DialogPrepared(RecordDetail.Vehicle_UID, RecordDetail.Auftrag, RecordDetail.VIN))
                 {
