@@ -45,19 +45,13 @@ namespace Base.Tests
 
         /// <summary>
         /// Full session: client P1, server key agreement, Init, then a Bearer token per request that the
-        /// server side can decrypt. ECDiffieHellmanCng is Windows CNG only; Mono has no such type,
-        /// so there P1 fails to load it and the test checks that instead.
+        /// server side can decrypt.
         /// </summary>
         [Fact]
-        public void SidSession_TokenPerRequest_OrNoCngOnMono()
+        public void SidSession_TokenPerRequest()
         {
             var sender = new SidSender();
-            if (Type.GetType("System.Security.Cryptography.ECDiffieHellmanCng, System.Core") == null)
-            {
-                Assert.ThrowsAny<TypeLoadException>(() => sender.P1());
-                return;
-            }
-            using (var server = new EcdhSession())
+            var server = new EcdhP256();
             {
                 var keys = AesCbcHmacHelper.DeriveKeys(server.DeriveSharedKey(sender.P1()));
                 var cid = Guid.NewGuid();

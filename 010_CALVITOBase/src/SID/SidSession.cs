@@ -60,14 +60,14 @@ namespace CALVITO.Base.SID
 	/// </summary>
 	public class SidSender
 	{
-		private EcdhSession ecdh;
+		private EcdhP256 ecdh;
 		private readonly InitSessionData data = new InitSessionData();
 		private int counter;
 
 		public byte[] P1()
 		{
 			if (ecdh == null)
-				ecdh = new EcdhSession();
+				ecdh = new EcdhP256();
 			return ecdh.PublicKeyBlob;
 		}
 
@@ -79,7 +79,6 @@ namespace CALVITO.Base.SID
 				throw new SidException(SidExceptionClass.ServerPublicKeyIsEmpty);
 			P1();
 			(data.encKey, data.macKey) = AesCbcHmacHelper.DeriveKeys(ecdh.DeriveSharedKey(reply.PublicKey));
-			ecdh.Dispose();
 			ecdh = null;
 			data.CID = reply.CID;
 			data.SID = reply.SID;
