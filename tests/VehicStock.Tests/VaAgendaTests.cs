@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Views.Grid;
+using FacadeDeaClient.ServiceReference_FacadeDea;
+using FrmWrkCore;
+using Plg_VehicStock;
+using Plg_VehicStock.DispatcherVa;
+using Xunit;
+
+namespace VehicStock.Tests
+{
+    public class VaAgendaTests
+    {
+        static readonly Guid uid1 = Guid.NewGuid(), uid2 = Guid.NewGuid();
+
+        static List<VehicleVaDeaDispoToGrid> rows() => new List<VehicleVaDeaDispoToGrid>
+        {
+            new VehicleVaDeaDispoToGrid { Vehicle_UID = uid1, Auftrag = "1234567890", VIN = "WDB11111111111111" },
+            new VehicleVaDeaDispoToGrid { Vehicle_UID = uid2, Auftrag = "1234567891", VIN = "WDB22222222222222" },
+        };
+
+        /// <summary>
+        /// Opens the VA agenda as the main window does (the form type of SelfInfo's VA group,
+        /// created with its identity) and shows it.
+        /// </summary>
+        static DispatcherVaMainForm openAgenda(VaMainForm main)
+        {
+            AgendaIdentity identity = SelfInfo.Agendy[(int)AgendaVehicStock.VehicStockDispoVaDlr];
+            identity.MainFormInstance = main;
+            Activator.CreateInstance(identity.FormType, new object[] { identity });
+            var agenda = (DispatcherVaMainForm)identity.Instance;
+            agenda.Show();
+            Application.DoEvents();
+            return agenda;
+        }
+
+        [Fact]
+        public void AgendaOpensAndListsVehiclesOfTheSelectedViewsFromTheDealerService()
+        {
+            using (var server = new VaDealerServer())
+            using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoVaDlr", "WriteAgenda_VehicStockDispoVaDlr"))
+            {
+                Va.ServeListSuppData(server);
+                Va.ServeDispoList(server, rows());
+                using (DispatcherVaMainForm agenda = openAgenda(main))
+                {
+                    List<string> messages = Va.WithDialogs<Form>(() => Va.Field<BarButtonItem>(agenda, "bbAktualizovat").PerformClick(), f => { });
+
+                    Assert.Empty(messages);
+                    GridView grid = Va.Field<GridView>(agenda, "gvDispoOverviewVa");
+                    Assert.Equal(new[] { "1234567890", "1234567891" }, Enumerable.Range(0, grid.RowCount).Select(i => ((VehicleVaDeaDispoToGrid)grid.GetRow(i)).Auftrag));
+                    GetVehicleVaDeaDispoListRequest request = server.RequestsOf<GetVehicleVaDeaDispoListRequest>().Last();
+                    Assert.Equal("ALL", request.UpperViewKey);
+                    Assert.Equal("STOCK", request.BottomViewKey);
+                }
+            }
+        }
+    }
+}

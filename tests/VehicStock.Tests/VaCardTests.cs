@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using FacadeDeaClient.ServiceReference_FacadeDea;
+using FrmWrkCore;
+using Plg_VehicStock;
+using Plg_VehicStock.DispatcherVa;
+using Xunit;
+
+namespace VehicStock.Tests
+{
+    public class VaCardTests
+    {
+        static readonly Guid uid1 = Guid.NewGuid(), uid2 = Guid.NewGuid();
+
+        static DispatcherVaMainForm openListedAgenda(VaDealerServer server, VaMainForm main)
+        {
+            Va.ServeListSuppData(server);
+            Va.ServeDispoList(server, new List<VehicleVaDeaDispoToGrid>
+            {
+                new VehicleVaDeaDispoToGrid { Vehicle_UID = uid1, Auftrag = "1234567890", EditingEnabled = true },
+                new VehicleVaDeaDispoToGrid { Vehicle_UID = uid2, Auftrag = "1234567891", EditingEnabled = true },
+            });
+            server.Handlers["GetSuppDataForVehicleVaDeaDispoDialog"] = r => Va.Filled<GetSuppDataForVehicleVaDeaDispoDialogResponse>();
+            AgendaIdentity identity = SelfInfo.Agendy[(int)AgendaVehicStock.VehicStockDispoVaDlr];
+            identity.MainFormInstance = main;
+            Activator.CreateInstance(identity.FormType, new object[] { identity });
+            var agenda = (DispatcherVaMainForm)identity.Instance;
+            agenda.Show();
+            Assert.Empty(Va.WithDialogs<Form>(() => Va.Field<BarButtonItem>(agenda, "bbAktualizovat").PerformClick(), f => { }));
+            return agenda;
+        }
+
+        [Fact]
+        public void EditCardOpensOnTheFocusedVehicleAndSavesTheEditToTheDealerService()
+        {
+            using (var server = new VaDealerServer())
+            using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoVaDlr", "WriteAgenda_VehicStockDispoVaDlr"))
+            using (DispatcherVaMainForm agenda = openListedAgenda(server, main))
+            {
+                server.Handlers["GetVehicleVaDeaDispoDetail"] = r => new GetVehicleVaDeaDispoDetailResponse
+                {
+                    VehicleVaDeaDispoDetail = new VehicleVaDeaDispoDetail
+                    {
+                        Vehicle_UID = ((GetVehicleVaDeaDispoDetailRequest)r).Vehicle_UID,
+                        Auftrag = "1234567891",
+                        SalesManLastName = "Novak",
+                        TechCertWanted = true,
+                    }
+                };
+                Va.Field<GridView>(agenda, "gvDispoOverviewVa").FocusedRowHandle = 1;
+
+                VehicleVaDeaDispoDlg card = null;
+                List<string> messages = Va.WithDialogs<VehicleVaDeaDispoDlg>(
+                    () => Va.Field<BarButtonItem>(agenda, "bbEditVehicleCard").PerformClick(),
+                    dlg =>
+                    {
+                        card = dlg;
+                        Va.Field<MemoEdit>(dlg, "meRemarkDealer").EditValue = "checked by the dealer";
+                        Va.Field<SimpleButton>(dlg, "buOK").PerformClick();
+                    });
+
+                Assert.Empty(messages);
+                Assert.NotNull(card);
+                UpdateVehicleVaDeaRequest saved = server.RequestsOf<UpdateVehicleVaDeaRequest>().Single();
+                Assert.Equal(uid2, saved.Vehicle_UID);
+                Assert.Equal("checked by the dealer", saved.RemarkDealer);
+                Assert.Equal("Novak", saved.SalesManLastName);
+            }
+        }
+    }
+}

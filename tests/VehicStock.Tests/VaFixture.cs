@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CgDfeContext;
+using FacadeDeaClient.ServiceReference_FacadeDea;
+using FrmWrkCore;
+
+namespace VehicStock.Tests
+{
+    /// <summary>
+    /// The main window as the VA agenda sees it: it hands out the dealer service caller of the test
+    /// server and the user context.
+    /// </summary>
+    class VaMainForm : Form, IFacadeProvider, IUserContext
+    {
+        readonly VaDealerServer server;
+        public readonly UserContextInternal Internal = new UserContextInternal
+        {
+            ActivePersonInternal = new ActivePersonInternal(),
+            UserNameRights = new List<UserNameRight>()
+        };
+
+        public VaMainForm(VaDealerServer server, params string[] rights)
+        {
+            this.server = server;
+            Internal.UserNameRights.AddRange(rights.Select(r => new UserNameRight { Right_Code = r }));
+        }
+
+        public UserContext UserContext => Internal.UserContext;
+        public object GetFacadeDeaCaller(AgendaForm agendaForm) => server.NewCaller();
+        public object GetFacadeDeaClient() => null;
+        public object GetFacadeImpClient() => null;
+        public object GetFacadeImpCaller(AgendaForm agendaForm) => null;
+        public object GetCgDmsDataServiceClient() => null;
+        public object GetCgDmsDataServiceCaller(AgendaForm agendaForm) => null;
+        public object GetFacadeSagaCaller(AgendaForm agendaForm) => null;
+        public object GetCgTorDataServiceClient() => null;
+        public object GetCgTorDataServiceCaller(AgendaForm agendaForm) => null;
+    }
+
+    static class Va
+    {
+        public static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+
+        public static EnumValue[] Enums(params string[] keys) => keys.Select(k => new EnumValue { Key = k, Caption = k }).ToArray();
+
+        public static YesNoPairList StdBool() => new YesNoPairList
+        {
+            PairList = new[] { new BoolStringPair { Key = true, Value = "Yes" }, new BoolStringPair { Key = false, Value = "No" } }
+        };
+
+        /// <summary>
+        /// A response of type T whose lists each hold one item (string members named after the
+        /// member, flags false) and whose StdBool is yes/no, as the dialogs' lookups need.
+        /// </summary>
+        public static T Filled<T>() where T : new()
+        {
+            T response = new T();
+            foreach (PropertyInfo p in typeof(T).GetProperties().Where(x => x.CanWrite))
+            {
+                if (p.PropertyType == typeof(YesNoPairList)) p.SetValue(response, StdBool());
+                else if (p.PropertyType.IsArray && p.PropertyType.GetElementType().IsClass && p.PropertyType.GetElementType() != typeof(string))
+                {
+                    Type itemType = p.PropertyType.GetElementType();
+                    object item = Activator.CreateInstance(itemType);
+                    foreach (PropertyInfo ip in itemType.GetProperties().Where(x => x.CanWrite && x.PropertyType == typeof(string)))
+                        ip.SetValue(item, ip.Name);
+                    Array array = Array.CreateInstance(itemType, 1);
+                    array.SetValue(item, 0);
+                    p.SetValue(response, array);
+                }
+            }
+            return response;
+        }
+
+        /// <summary>
+        /// The supporting data of the dispo list as the dealer service gives it: one view key in
+        /// each filter strip, one column group and one searchable field.
+        /// </summary>
+        public static void ServeListSuppData(VaDealerServer server)
+        {
+            server.Handlers["GetSuppDataForVehicleVaDeaDispoList"] = r => new GetSuppDataForVehicleVaDeaDispoListResponse
+            {
+                UpperViewKeyValues = new[] { new ViewKeyItem { DisplayText = "All", ViewKey = "ALL" } },
+                BottomViewKeyValues = new[] { new ViewKeyItem { DisplayText = "Stock", ViewKey = "STOCK" } },
+                ColumnGroupValues = new[] { new ColumnGroupItem { DisplayText = "Basic", ColumnGroup = "BASIC" } },
+                SalesModeVa = Enums("Stock", "Demo"),
+                StdBool = StdBool(),
+                LimitedDateFieldNameLookupValues = new[] { new LimitedDateFieldNameLookupItem { LimitedDateFieldName = "OrderEntryDate", FieldCaption = "Order entry" } },
+                SearchedFieldNameLookupValues = new[] { new SearchedFieldNameLookupItem { SearchedFieldName = "VIN", FieldCaption = "VIN" } },
+            };
+            server.Handlers["GetSuppDataForVehicleVaOfferedList"] = r => new GetSuppDataForVehicleVaOfferedListResponse
+            {
+                UpperViewKeyValues = new[] { new ViewKeyItem { DisplayText = "All", ViewKey = "ALL" } },
+                BottomViewKeyValues = new[] { new ViewKeyItem { DisplayText = "Offered", ViewKey = "OFFERED" } },
+                ColumnGroupValues = new[] { new ColumnGroupItem { DisplayText = "Basic", ColumnGroup = "BASIC" } },
+                SalesModeVa = Enums("Stock", "Demo"),
+                StdBool = StdBool(),
+                LimitedDateFieldNameLookupValues = new[] { new LimitedDateFieldNameLookupItem { LimitedDateFieldName = "OrderEntryDate", FieldCaption = "Order entry" } },
+            };
+        }
+
+        /// <summary>
+        /// Serves the dispo list from the given rows; a request for one vehicle gets that vehicle.
+        /// </summary>
+        public static void ServeDispoList(VaDealerServer server, List<VehicleVaDeaDispoToGrid> rows)
+        {
+            server.Handlers["GetVehicleVaDeaDispoList"] = r =>
+            {
+                var request = (GetVehicleVaDeaDispoListRequest)r;
+                return new GetVehicleVaDeaDispoListResponse
+                {
+                    VehicleVaDeaDispoToGrids = rows.Where(x => request.Vehicle_UID == null || x.Vehicle_UID == request.Vehicle_UID).ToArray()
+                };
+            };
+        }
+
+        /// <summary>
+        /// Runs trigger (which opens modal dialogs) and hands each dialog of type TDialog, once
+        /// shown, to onDialog. Any other window that opens (an error message) is closed and its
+        /// text returned, so a failure ends the test instead of waiting for a click.
+        /// </summary>
+        public static List<string> WithDialogs<TDialog>(Action trigger, Action<TDialog> onDialog) where TDialog : Form
+        {
+            var unexpected = new List<string>();
+            var handled = new HashSet<Form>();
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!form.Visible || !form.Modal || handled.Contains(form)) continue;
+                        handled.Add(form);
+                        if (form is TDialog dialog) onDialog(dialog);
+                        else { unexpected.Add(form.GetType().Name + ": " + form.Text + " " + string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text))); form.DialogResult = DialogResult.Cancel; form.Close(); }
+                    }
+                };
+                timer.Start();
+                trigger();
+            }
+            return unexpected;
+        }
+    }
+}
