@@ -14,9 +14,6 @@ namespace DevExpress.XtraEditors
     public enum ImageLocation { Default, MiddleCenter, MiddleLeft, MiddleRight, TopCenter, TopLeft, TopRight, BottomCenter, BottomLeft, BottomRight, Inherit }
     public enum VistaCalendarViewStyle { Default = 0, MonthView = 1, YearView = 2, QuarterView = 4, YearsGroupView = 8, CenturyView = 16, All = 31, YearsInTable = 32 }
     public enum ColumnFilterPopupMode { Default, Classic, Excel }
-    public enum ErrorIconAlignment { TopLeft, TopRight, MiddleLeft, MiddleRight, BottomLeft, BottomRight }
-    public enum CalendarView { Default, Classic, Vista, TouchUI }
-    public enum HyperlinkClickMode { Default, Click, CtrlClick }
 
     public interface IStyleController
     {
@@ -68,7 +65,6 @@ namespace DevExpress.XtraEditors
         public ToolTipIconType ToolTipIconType { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public ToolTipController ToolTipController { get; set; }
-        public bool AllowHtmlTextInToolTip { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
         public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
         public virtual void BeginInit() { }
@@ -111,15 +107,7 @@ namespace DevExpress.XtraEditors
 
         public object OldEditValue { get; private set; }
         public bool IsModified { get; set; }
-        public bool EnterMoveNextControl { get; set; }
-        public bool InplaceType => false;
-        public bool IsEditorActive => Focused;
-        public virtual bool EditorContainsFocus => ContainsFocus;
         public bool IsLoading => initCount > 0;
-        public string ErrorText { get; set; } = "";
-        public ErrorIconAlignment ErrorIconAlignment { get; set; }
-        public Image ErrorIcon { get; set; }
-        public object ErrorImageOptions { get; } = new object();
         public new BorderStyles BorderStyle { get => properties.BorderStyle; set => properties.BorderStyle = value; }
         public bool ReadOnly { get => properties.ReadOnly; set => properties.ReadOnly = value; }
 
@@ -193,12 +181,9 @@ namespace DevExpress.XtraEditors
             IsModified = false;
             return true;
         }
-        public bool DoValidate(PopupCloseMode mode) => DoValidate();
         public virtual void Reset() { EditValue = null; IsModified = false; }
         public virtual void SelectAll() { }
         public virtual void DeselectAll() { }
-        public virtual void SendKey(object message, KeyEventArgs e) { }
-        public void ShowToolTip() { }
         public void CancelUpdate() { }
         public void ForceInitialize() { }
         public override void BeginInit() { initCount++; properties.BeginInit(); }
@@ -231,5 +216,4 @@ namespace DevExpress.XtraEditors
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); RefreshDisplay(); }
     }
 
-    public enum PopupCloseMode { Normal, Cancel, Immediate, ButtonClick, CloseUpKey }
 }

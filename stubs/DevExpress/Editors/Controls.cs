@@ -17,10 +17,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum CameraMenuItemVisibility { Auto, Always, Never }
     public enum BestFitMode { None, BestFit, BestFitResizePopup }
     public enum ShowDropDown { SingleClick, DoubleClick, Never }
-    public enum SearchMode { None, OnlyInPopup, AutoComplete, AutoFilter, AutoSearch }
-    public enum ResizeMode { Default, FrameResize, LiveResize }
-    public enum EditValueChangedFiringMode { Default, Buffered }
-    public enum PopupFilterMode { Default, StartsWith, Contains }
 
     public class ChangingEventArgs : CancelEventArgs
     {
@@ -107,7 +103,6 @@ namespace DevExpress.XtraEditors.Controls
         public bool Visible { get => visible; set { visible = value; Changed(); } }
         public bool IsLeft { get => isLeft; set { isLeft = value; Changed(); } }
         void Changed() => Collection?.RaiseChanged();
-        public bool IsDefaultButton { get; set; }
         public string ToolTip { get; set; } = "";
         public object Tag { get; set; }
         public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
@@ -145,17 +140,6 @@ namespace DevExpress.XtraEditors.Controls
         public IEnumerable<T> OfType<T>() { foreach (var o in List) if (o is T t) yield return t; }
     }
 
-    public class ImageComboBoxItem
-    {
-        public ImageComboBoxItem() { }
-        public ImageComboBoxItem(object value) { Value = value; Description = value?.ToString(); }
-        public ImageComboBoxItem(string description, object value) { Description = description; Value = value; }
-        public ImageComboBoxItem(string description, object value, int imageIndex) : this(description, value) { ImageIndex = imageIndex; }
-        public string Description { get; set; }
-        public object Value { get; set; }
-        public int ImageIndex { get; set; } = -1;
-        public override string ToString() => Description;
-    }
 
     public class ComboBoxItemCollection : CollectionBase
     {

@@ -24,11 +24,9 @@ namespace DevExpress.Data
         public object Item { get; set; }
         public CustomSummaryProcess SummaryProcess { get; set; }
         public bool IsTotalSummary { get; set; }
-        public bool IsGroupSummary => !IsTotalSummary;
         public int GroupRowHandle { get; set; }
         public int GroupLevel { get; set; }
         public object TotalValue { get; set; }
-        public bool TotalValueReady { get; set; }
         public object Row { get; set; }
     }
     public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
@@ -44,14 +42,6 @@ namespace DevExpress.Data
 
 }
 
-namespace DevExpress.Data.Filtering
-{
-    public abstract class CriteriaOperator
-    {
-        public static CriteriaOperator Parse(string criteria, params object[] parameters) => new OperandText(criteria);
-        public static string ToString(CriteriaOperator op) => op?.ToString() ?? "";
-        sealed class OperandText : CriteriaOperator { readonly string text; public OperandText(string t) { text = t; } public override string ToString() => text; }
-    }
-}
+namespace DevExpress.Data.Filtering { internal static class NamespaceAnchor { } }
 
-namespace DevExpress.Data.Helpers { public static class HelpersMarker { } }
+namespace DevExpress.Data.Helpers { internal static class NamespaceAnchor { } }

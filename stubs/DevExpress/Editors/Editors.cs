@@ -29,7 +29,6 @@ namespace DevExpress.XtraEditors
         protected virtual TextBox CreateTextBox() => new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
         public override string EditorTypeName => "TextEdit";
-        public TextBox MaskBox => textBox;
 
         // Editors that parse their text (dates, numbers) take the value when the text is committed.
         protected virtual bool CommitWhileTyping => true;
@@ -209,7 +208,6 @@ namespace DevExpress.XtraEditors
         public event EventHandler Closed { add => Properties.Closed += value; remove => Properties.Closed -= value; }
         public bool IsPopupOpen => popupForm != null && popupForm.Visible;
         public Form PopupWindow => popupForm;
-        public Form PopupForm => popupForm;
 
         protected override void OnButtonClicked(EditorButton button)
         {
@@ -268,7 +266,6 @@ namespace DevExpress.XtraEditors
             if (e.AcceptValue && accept) EditValue = e.Value;
             if (!IsDisposed) Focus();
         }
-        public void RefreshEditValue() => RefreshDisplay();
     }
 
     public class PopupBaseAutoSearchEdit : PopupBaseEdit
@@ -291,7 +288,6 @@ namespace DevExpress.XtraEditors
             get => Properties.GetDataSourceRowIndexByKeyValue(EditValue);
             set => EditValue = value < 0 ? null : Properties.GetKeyValue(value);
         }
-        public object GetColumnValue(string fieldName) => RepositoryItemLookUpEditBase.GetMemberValue(GetSelectedDataRow(), fieldName);
         // Up and Down step through the rows of the data source.
         protected override void OnKeyDown(KeyEventArgs e)
         {
@@ -350,20 +346,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class ImageComboBoxEdit : ComboBoxEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemImageComboBox();
-        public new RepositoryItemImageComboBox Properties => (RepositoryItemImageComboBox)base.Properties;
-        protected override object ItemValue(object item) => item is ImageComboBoxItem i ? i.Value : item;
-        protected override bool TextEditable => false;
-    }
 
-    public class CheckedComboBoxEdit : PopupBaseEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCheckedComboBoxEdit();
-        public new RepositoryItemCheckedComboBoxEdit Properties => (RepositoryItemCheckedComboBoxEdit)base.Properties;
-        public void SetEditValue(object value) => EditValue = value;
-    }
 
     // Holds a DateTime (or null); text is parsed when committed.
     public class DateEdit : PopupBaseEdit
@@ -453,14 +436,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class TimeEdit : ButtonEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTimeEdit();
-        public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)base.Properties;
-        protected override bool CommitWhileTyping => false;
-        public DateTime Time { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
-        protected override object ParseText(string text) => DateTime.TryParse(text, out var d) ? (object)d : null;
-    }
 
     // Holds a decimal; text is parsed when committed.
     public class CalcEdit : PopupBaseEdit

@@ -15,16 +15,11 @@ namespace DevExpress.XtraEditors
         public XtraForm() { }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public FormShowMode FormShowMode { get; set; }
-        public bool AllowFormSkin { get; set; } = true;
         public DefaultBoolean AllowMdiBar { get; set; }
         public bool AllowFormGlass { get; set; }
-        public bool ShowMdiChildCaptionInParentTitle { get; set; }
         public DevExpress.XtraEditors.XtraFormIconOptions IconOptions { get; } = new XtraFormIconOptions();
-        public string HtmlText { get; set; }
         public bool IsLoading { get; private set; }
     }
-    public enum FormShowMode { Default, AfterInitialization }
     public class XtraFormIconOptions { public Icon Icon { get; set; } public Image Image { get; set; } public object SvgImage { get; set; } public bool ShowIcon { get; set; } = true; }
 
     public class XtraUserControl : UserControl
@@ -33,12 +28,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
-    public class XtraScrollableControl : ScrollableControl
-    {
-        public XtraScrollableControl() { AutoScroll = true; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-    }
 
     public class SimpleButtonImageOptions
     {
@@ -48,17 +37,12 @@ namespace DevExpress.XtraEditors
         public object SvgImage { get; set; }
         public Size SvgImageSize { get; set; }
         public ImageLocation Location { get; set; }
-        public int ImageToTextIndent { get; set; }
-        public ImageAlignToText ImageToTextAlignment { get; set; }
     }
-    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
 
     public class SimpleButton : Button, ISupportInitialize
     {
         public SimpleButton() { UseVisualStyleBackColor = true; Appearance.Changed += (s, e) => { if (IsHandleCreated) ApplyAppearance(); }; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public new Image Image { get => ImageOptions.Image; set { ImageOptions.Image = value; base.Image = value; } }
@@ -82,8 +66,6 @@ namespace DevExpress.XtraEditors
         public ToolTipController ToolTipController { get; set; }
         public bool AllowFocus { get; set; } = true;
         public DefaultBoolean AllowGlyphSkinning { get; set; }
-        public PaintStyles PaintStyle { get; set; }
-        public bool AutoWidthInLayoutControl { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
         protected override void OnHandleCreated(EventArgs e)
@@ -100,7 +82,6 @@ namespace DevExpress.XtraEditors
             if (image != null) { base.Image = image; if (!string.IsNullOrEmpty(Text)) { ImageAlign = ContentAlignment.MiddleLeft; TextImageRelation = TextImageRelation.ImageBeforeText; } }
         }
     }
-    public enum PaintStyles { Default, Light }
 
     public class LabelControlAppearanceObject : AppearanceObject { }
 
@@ -118,13 +99,9 @@ namespace DevExpress.XtraEditors
         public IStyleController StyleController { get; set; }
         public bool AllowHtmlString { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
-        public LabelLineOrientation LineOrientation { get; set; }
-        public bool LineVisible { get; set; }
         public string ToolTip { get; set; } = "";
         public SuperToolTip SuperTip { get; set; }
         public object ImageOptions { get; } = new SimpleButtonImageOptions();
-        public ImageAlignToText ImageAlignToText { get; set; }
-        public bool ShowLineShadow { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
         protected override void OnHandleCreated(EventArgs e)
@@ -147,8 +124,6 @@ namespace DevExpress.XtraEditors
             }
         }
     }
-    public enum LabelLineOrientation { Default, Horizontal, Vertical }
-    public enum LineStyle { Solid, Dash, Dot }
 
     public class PanelControl : Panel, ISupportInitialize
     {
@@ -156,10 +131,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public new BorderStyles BorderStyle { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
-        public Image ContentImage { get; set; }
-        public ContentAlignment ContentImageAlignment { get; set; }
-        public bool AllowTouchScroll { get; set; }
-        public bool FireScrollEventOnMouseWheel { get; set; }
         public bool AutoSizeInLayoutControl { get; set; }
         public void BeginInit() { }
         public void EndInit() { if (Appearance.Options.UseBackColor) BackColor = Appearance.BackColor; }
@@ -179,7 +150,6 @@ namespace DevExpress.XtraEditors
         bool showCaption = true;
         public bool ShowCaption { get => showCaption; set { showCaption = value; Padding = new Padding(2, value ? 20 : 2, 2, 2); Invalidate(); } }
         public Image CaptionImage { get; set; }
-        public GroupElementLocation CaptionLocation { get; set; }
         public GroupElementLocation HeaderButtonsLocation { get; set; }
         public DevExpress.XtraEditors.ButtonsPanelControl.BaseButtonCollection CustomHeaderButtons { get; } = new DevExpress.XtraEditors.ButtonsPanelControl.BaseButtonCollection();
         public event DevExpress.XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
@@ -236,7 +206,6 @@ namespace DevExpress.XtraEditors
         }
         public bool IsSplitterFixed { get => split.IsSplitterFixed; set => split.IsSplitterFixed = value; }
         public bool Collapsed { get; set; }
-        public SplitCollapsePanel CollapsePanel { get; set; }
         public DefaultBoolean ShowSplitGlyph { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -245,7 +214,6 @@ namespace DevExpress.XtraEditors
         public void BeginInit() { }
         public void EndInit() { }
     }
-    public enum SplitCollapsePanel { None, Panel1, Panel2 }
 
     public class ListBoxItemCollection : CollectionBase
     {
@@ -282,10 +250,8 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public IStyleController StyleController { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
-        public bool HotTrackItems { get; set; }
         // Context buttons are offered on the item under the mouse through a right-click menu.
         public ContextItemCollection ContextButtons { get; } = new ContextItemCollection();
-        public ContextButtonOptions ContextButtonOptions { get; } = new ContextButtonOptions();
         public event ContextItemClickEventHandler ContextButtonClick;
         protected override void OnMouseUp(MouseEventArgs e)
         {
@@ -305,50 +271,11 @@ namespace DevExpress.XtraEditors
         }
         public new BorderStyles BorderStyle { get; set; }
         public int ItemCount => base.Items.Count;
-        public object GetItem(int index) => base.Items[index];
         public string GetItemText(int index) => GetItemText(base.Items[index]);
-        public object GetItemValue(int index) => DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase.GetMemberValue(base.Items[index], ValueMember);
         public void BeginInit() { }
         public void EndInit() { }
     }
 
-    public class ContextButtonOptions { public bool AllowHtmlText { get; set; } public Color TopPanelColor { get; set; } public Color BottomPanelColor { get; set; } }
 
-    public class CheckedListBoxItem
-    {
-        public CheckedListBoxItem() { }
-        public CheckedListBoxItem(object value) { Value = value; }
-        public CheckedListBoxItem(object value, bool isChecked) { Value = value; CheckState = isChecked ? CheckState.Checked : CheckState.Unchecked; }
-        public CheckedListBoxItem(object value, string description) { Value = value; Description = description; }
-        public CheckedListBoxItem(object value, string description, CheckState state) : this(value, description) { CheckState = state; }
-        public object Value { get; set; }
-        public string Description { get; set; }
-        public CheckState CheckState { get; set; }
-        public bool Enabled { get; set; } = true;
-        public override string ToString() => Description ?? Convert.ToString(Value);
-    }
-    public class CheckedListBoxItemCollection : CollectionBase
-    {
-        public CheckedListBoxItem this[int index] => (CheckedListBoxItem)List[index];
-        public int Add(object value) => List.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
-        public int Add(object value, bool isChecked) => List.Add(new CheckedListBoxItem(value, isChecked));
-        public int Add(object value, string description) => List.Add(new CheckedListBoxItem(value, description));
-        public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) List.Add(i); }
-        public IEnumerable<object> GetCheckedValues() { foreach (CheckedListBoxItem i in List) if (i.CheckState == CheckState.Checked) yield return i.Value; }
-    }
 
-    public class RadioGroupItem
-    {
-        public RadioGroupItem() { }
-        public RadioGroupItem(object value, string description) { Value = value; Description = description; }
-        public object Value { get; set; }
-        public string Description { get; set; }
-        public bool Enabled { get; set; } = true;
-    }
-    public class RadioGroupItemCollection : CollectionBase
-    {
-        public RadioGroupItem this[int index] => (RadioGroupItem)List[index];
-        public int Add(RadioGroupItem item) => List.Add(item);
-        public void AddRange(RadioGroupItem[] items) { foreach (var i in items) List.Add(i); }
-    }
 }

@@ -21,14 +21,10 @@ namespace DevExpress.LookAndFeel
         public string ActiveSkinName => UseDefaultLookAndFeel && this != Default ? Default.ActiveSkinName : SkinName;
         public LookAndFeelStyle ActiveStyle => UseDefaultLookAndFeel && this != Default ? Default.ActiveStyle : Style;
         public UserLookAndFeel ActiveLookAndFeel => UseDefaultLookAndFeel && this != Default ? Default : this;
-        public UserLookAndFeel ParentLookAndFeel { get; set; }
         public event EventHandler StyleChanged;
         public void SetSkinStyle(string skinName) { SkinName = skinName; Style = LookAndFeelStyle.Skin; UseDefaultLookAndFeel = this == Default; StyleChanged?.Invoke(this, EventArgs.Empty); }
         public void SetSkinStyle(string skinName, string paletteName) => SetSkinStyle(skinName);
         public void SetStyle(LookAndFeelStyle style, bool useWindowsXPTheme, bool useDefaultLookAndFeel) { Style = style; UseWindowsXPTheme = useWindowsXPTheme; UseDefaultLookAndFeel = useDefaultLookAndFeel; StyleChanged?.Invoke(this, EventArgs.Empty); }
-        public void SetDefaultStyle() { UseDefaultLookAndFeel = true; StyleChanged?.Invoke(this, EventArgs.Empty); }
-        public void SetFlatStyle() => SetStyle(LookAndFeelStyle.Flat, false, false);
-        public void SetOffice2003Style() => SetStyle(LookAndFeelStyle.Office2003, false, false);
         public void Assign(UserLookAndFeel other) { if (other == null) return; UseDefaultLookAndFeel = other.UseDefaultLookAndFeel; Style = other.Style; SkinName = other.SkinName; }
         string DevExpress.Skins.ISkinProvider.SkinName => ActiveSkinName;
     }
@@ -89,23 +85,6 @@ namespace DevExpress.Skins
             return s;
         }
     }
-    public class CommonSkins : SkinSet
-    {
-        public const string SkinForm = "Form", SkinLabel = "Label", SkinButton = "Button", SkinTextBox = "TextBox", SkinGroupPanel = "GroupPanel";
-        public static Skin GetSkin(ISkinProvider provider) => GetSkin("Common", provider);
-    }
-    public class EditorsSkins : SkinSet
-    {
-        public const string SkinEditorButton = "EditorButton", SkinCheckBox = "CheckBox";
-        public static Skin GetSkin(ISkinProvider provider) => GetSkin("Editors", provider);
-    }
-    public class SkinManager
-    {
-        public static SkinManager Default { get; } = new SkinManager();
-        public static void EnableFormSkins() { }
-        public static void EnableMdiFormSkins() { }
-        public void RegisterAssembly(System.Reflection.Assembly assembly) { }
-    }
 }
 
 namespace DevExpress.Drawing
@@ -118,5 +97,5 @@ namespace DevExpress.Drawing.Printing
     public enum DXPaperKind { Custom = 0, Letter = 1, Legal = 5, A3 = 8, A4 = 9, A5 = 11, B4 = 12, B5 = 13 }
 }
 
-namespace DevExpress.Internal { public static class InternalMarker { } }
-namespace DevExpress.Partner.Microsoft.Win32 { public static class PartnerMarker { } }
+namespace DevExpress.Internal { internal static class NamespaceAnchor { } }
+namespace DevExpress.Partner.Microsoft.Win32 { internal static class NamespaceAnchor { } }

@@ -94,9 +94,6 @@ namespace DevExpress.XtraEditors.Mask
         public bool UseMaskAsDisplayFormat { get => settings.UseMaskAsDisplayFormat; set => settings.UseMaskAsDisplayFormat = value; }
         public bool ShowPlaceHolders { get => settings.ShowPlaceholders; set => settings.ShowPlaceholders = value; }
         public char PlaceHolder { get => settings.Placeholder; set => settings.Placeholder = value; }
-        public bool SaveLiteral { get => settings.SaveLiterals; set => settings.SaveLiterals = value; }
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool BeepOnError { get; set; }
         public AutoCompleteType AutoComplete { get; set; }
         public System.Globalization.CultureInfo Culture { get; set; }
     }

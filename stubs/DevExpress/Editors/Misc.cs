@@ -15,18 +15,7 @@ namespace DevExpress.XtraEditors
         public static DevExpress.LookAndFeel.UserLookAndFeel DefaultLookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
         public static ColumnFilterPopupMode ColumnFilterPopupMode { get; set; }
         public static Font DefaultFont { get; set; } = Control.DefaultFont;
-        public static Font DefaultMenuFont { get; set; } = Control.DefaultFont;
-        public static DefaultBoolean AllowDpiScale { get; set; }
-        public static bool AllowAutoScale { get; set; }
-        public static DefaultBoolean AllowDefaultSvgImages { get; set; }
-        public static DefaultBoolean AllowHoverAnimation { get; set; }
-        public static DefaultBoolean SmartMouseWheelProcessing { get; set; }
-        public static DefaultBoolean ShowTouchScrollBarOnMouseMove { get; set; }
         public static void EnableFormSkins() { }
-        public static void ForceDirectXPaint() { }
-        public static void SetDPIAware() { }
-        public static void SetPerMonitorDpiAware() { }
-        public static void ApplyDemoSettings() { }
     }
 
     public class XtraMessageBoxArgs
@@ -58,7 +47,6 @@ namespace DevExpress.XtraEditors
     {
         public static bool UseSkinPaddings { get; set; } = true;
         public static bool AllowHtmlText { get; set; }
-        public static bool SmartTextWrap { get; set; }
 
         public static DialogResult Show(string text) => Show(null, text, "", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
         public static DialogResult Show(string text, string caption) => Show(null, text, caption, MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
@@ -174,11 +162,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             if (string.IsNullOrEmpty(errorText)) errors.Remove(control); else errors[control] = new KeyValuePair<string, ErrorType>(errorText, errorType);
             provider.SetError(control, errorText ?? "");
         }
-        public string GetError(Control control) => errors.TryGetValue(control, out var e) ? e.Key : "";
-        public ErrorType GetErrorType(Control control) => errors.TryGetValue(control, out var e) ? e.Value : ErrorType.None;
-        public bool HasErrors => errors.Count > 0;
-        public void ClearErrors() { foreach (var c in new List<Control>(errors.Keys)) provider.SetError(c, ""); errors.Clear(); }
-        public void SetIconAlignment(Control control, ErrorIconAlignment alignment) { }
         protected override void Dispose(bool disposing) { if (disposing) provider.Dispose(); base.Dispose(disposing); }
     }
 }
@@ -377,20 +360,6 @@ namespace DevExpress.XtraEditors.ButtonsPanelControl
     }
 }
 
-namespace DevExpress.XtraEditors.Registrator
-{
-    public class EditorClassInfo
-    {
-        public EditorClassInfo(string name, Type editorType, Type propertiesType) { Name = name; EditorType = editorType; PropertiesType = propertiesType; }
-        public string Name { get; }
-        public Type EditorType { get; }
-        public Type PropertiesType { get; }
-    }
-    public class EditorRegistrationInfo
-    {
-        public static EditorRegistrationInfo Default { get; } = new EditorRegistrationInfo();
-        public List<EditorClassInfo> Editors { get; } = new List<EditorClassInfo>();
-    }
-}
+namespace DevExpress.XtraEditors.Registrator { internal static class NamespaceAnchor { } }
 
-namespace DevExpress.XtraEditors.Native { public static class NativeMarker { } }
+namespace DevExpress.XtraEditors.Native { internal static class NamespaceAnchor { } }

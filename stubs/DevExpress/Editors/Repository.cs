@@ -182,14 +182,10 @@ namespace DevExpress.XtraEditors.Repository
         public int MaxLength { get => maxLength; set { maxLength = value; OnPropertiesChanged(); } }
         public string NullValuePrompt { get; set; } = "";
         public bool NullValuePromptShowForEmptyValue { get; set; }
-        public bool ShowNullValuePromptWhenFocused { get; set; }
         public bool UseSystemPasswordChar { get; set; }
         public char PasswordChar { get; set; }
-        public bool ValidateOnEnterKey { get; set; }
         public bool HideSelection { get; set; } = true;
         public DefaultBoolean AllowNullInput { get; set; }
-        public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
-        public int EditValueChangedDelay { get; set; }
 
         protected override string FormatValue(FormatInfo format, object value)
         {
@@ -244,12 +240,8 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemPopupBase() { Buttons.Clear(); Buttons.AddDefault(new EditorButton(ButtonPredefines.Combo)); }
         public DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
         public bool PopupSizeable { get; set; } = true;
-        public bool ShowPopupShadow { get; set; } = true;
-        public Size PopupFormSize { get; set; }
         public Size PopupFormMinSize { get; set; }
         public ShowDropDown ShowDropDown { get; set; }
-        public bool CloseOnOuterMouseClick { get; set; } = true;
-        public ResizeMode PopupResizeMode { get; set; }
         public PopupBorderStyles PopupBorderStyle { get; set; }
         public event CancelEventHandler QueryPopUp;
         public event CancelEventHandler QueryCloseUp;
@@ -290,9 +282,7 @@ namespace DevExpress.XtraEditors.Repository
         public string ValueMember { get => valueMember; set { valueMember = value ?? ""; OnPropertiesChanged(); } }
         public BestFitMode BestFitMode { get; set; }
         public int DropDownRows { get; set; } = 7;
-        public int PopupWidth { get; set; }
         public DefaultBoolean AcceptEditorTextAsNewValue { get; set; }
-        public bool ThrowExceptionOnInvalidLookUpEditValueType { get; set; }
 
         // Rows of the data source, as objects the binding machinery can read.
         public IList GetRows()
@@ -341,8 +331,6 @@ namespace DevExpress.XtraEditors.Repository
         public object GetDataSourceValue(object column, int rowIndex) => GetDataSourceValue(column is LookUpColumnInfo c ? c.FieldName : Convert.ToString(column), rowIndex);
         public object GetKeyValue(int rowIndex) => GetDataSourceValue(valueMember, rowIndex);
         public object GetKeyValueByDisplayValue(object displayValue) => GetMemberValue(GetDataSourceRowByDisplayValue(displayValue), valueMember);
-        public object GetKeyValueByDisplayText(string displayText) => GetKeyValueByDisplayValue(displayText);
-        public object GetDisplayValueByKeyValue(object keyValue) => GetMemberValue(GetDataSourceRowByKeyValue(keyValue), displayMember);
         public int GetDataSourceRowCount() => GetRows().Count;
 
         protected override string FormatValue(FormatInfo format, object value)
@@ -366,11 +354,6 @@ namespace DevExpress.XtraEditors.Repository
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
         public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
-        public bool ShowLines { get; set; } = true;
-        public SearchMode SearchMode { get; set; }
-        public int AutoSearchColumnIndex { get; set; }
-        public bool CaseSensitiveSearch { get; set; }
-        public PopupFilterMode PopupFilterMode { get; set; }
         public AppearanceObject AppearanceDropDownHeader { get; } = new AppearanceObject();
         public event DevExpress.XtraEditors.Popup.LookUpCustomDrawCellEventHandler CustomDrawCell;
         internal DevExpress.XtraEditors.Popup.LookUpCustomDrawCellEventHandler CustomDrawCellHandler => CustomDrawCell;
@@ -390,15 +373,12 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase { }
 
     public class RepositoryItemComboBox : RepositoryItemPopupBaseAutoSearchEdit
     {
         protected override BaseEdit CreateEditorInstance() => new ComboBoxEdit();
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
         public int DropDownRows { get; set; } = 7;
-        public bool Sorted { get; set; }
-        public bool CycleOnDblClick { get; set; } = true;
         public override void Assign(RepositoryItem item)
         {
             base.Assign(item);
@@ -406,28 +386,12 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemImageComboBox : RepositoryItemComboBox
-    {
-        protected override BaseEdit CreateEditorInstance() => new ImageComboBoxEdit();
-        public object SmallImages { get; set; }
-        public object LargeImages { get; set; }
-        public HorzAlignment GlyphAlignment { get; set; }
-        protected override string FormatValue(FormatInfo format, object value)
-        {
-            foreach (var o in Items) if (o is ImageComboBoxItem i && RepositoryItemLookUpEditBase.KeyEquals(i.Value, value)) return i.Description;
-            return base.FormatValue(format, value);
-        }
-    }
 
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
     {
-        protected override BaseEdit CreateEditorInstance() => new CheckedComboBoxEdit();
-        public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
-        public char SeparatorChar { get; set; } = ',';
         public object DataSource { get; set; }
         public string DisplayMember { get; set; } = "";
         public string ValueMember { get; set; } = "";
-        public bool SelectAllItemVisible { get; set; } = true;
         public int DropDownRows { get; set; } = 7;
     }
 
@@ -441,16 +405,9 @@ namespace DevExpress.XtraEditors.Repository
         protected override BaseEdit CreateEditorInstance() => new DateEdit();
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
         public VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
-        public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean VistaEditTime { get; set; }
-        public CalendarView CalendarView { get; set; }
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
         public DateTime NullDate { get; set; } = DateTime.MinValue;
-        public bool ShowClear { get; set; } = true;
-        public bool ShowToday { get; set; } = true;
-        public bool ShowWeekNumbers { get; set; }
-        public DefaultBoolean CalendarTimeEditing { get; set; }
         public DayOfWeek FirstDayOfWeek { get; set; }
         protected override string FormatValue(FormatInfo format, object value)
         {
@@ -467,14 +424,12 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
     {
         public RepositoryItemTimeEdit() { DisplayFormat.FormatType = FormatType.DateTime; DisplayFormat.FormatString = "t"; }
-        protected override BaseEdit CreateEditorInstance() => new TimeEdit();
     }
 
     public class RepositoryItemCalcEdit : RepositoryItemPopupBase
     {
         public RepositoryItemCalcEdit() { Appearance.TextOptions.HAlignment = HorzAlignment.Far; }
         protected override BaseEdit CreateEditorInstance() => new CalcEdit();
-        public int Precision { get; set; } = 6;
         public bool ShowCloseButton { get; set; }
         public bool IsFloatValue { get; set; } = true;
     }
@@ -493,11 +448,6 @@ namespace DevExpress.XtraEditors.Repository
     public class CheckEditImageOptions
     {
         public Image ImageChecked { get; set; }
-        public Image ImageUnchecked { get; set; }
-        public Image ImageGrayed { get; set; }
-        public object SvgImageChecked { get; set; }
-        public object SvgImageUnchecked { get; set; }
-        public object SvgImageGrayed { get; set; }
         public Size SvgImageSize { get; set; }
     }
 
@@ -518,8 +468,6 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayValueUnchecked { get; set; } = "";
         public string DisplayValueGrayed { get; set; } = "";
         public HorzAlignment GlyphAlignment { get; set; }
-        public bool FullFocusRect { get; set; }
-        public int RadioGroupIndex { get; set; } = -1;
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;
         internal void RaiseCheckedChanged(object sender) { CheckedChanged?.Invoke(sender, EventArgs.Empty); CheckStateChanged?.Invoke(sender, EventArgs.Empty); }
@@ -555,7 +503,6 @@ namespace DevExpress.XtraEditors.Repository
         public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
         public bool AcceptsReturn { get; set; } = true;
         public bool AcceptsTab { get; set; }
-        public int LinesCount { get; set; }
     }
 
     public class RepositoryItemMemoExEdit : RepositoryItemPopupBase
@@ -580,9 +527,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowMenu { get; set; } = true;
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
         public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;
-        public DefaultBoolean ShowZoomSubMenu { get; set; }
-        public int CustomHeight { get; set; }
-        public float ZoomAccelerationFactor { get; set; } = 1;
         protected override string FormatValue(FormatInfo format, object value) => "";
     }
 
@@ -592,8 +536,6 @@ namespace DevExpress.XtraEditors.Repository
         protected override BaseEdit CreateEditorInstance() => new HyperLinkEdit();
         public string Caption { get; set; } = "";
         public bool SingleClick { get; set; }
-        public Color LinkColor { get; set; } = Color.Blue;
-        public HyperlinkClickMode ClickMode { get; set; }
         public event OpenLinkEventHandler OpenLink;
         internal bool RaiseOpenLink(object sender, object value) { var e = new OpenLinkEventArgs(value); OpenLink?.Invoke(sender, e); return e.Handled; }
     }
@@ -603,18 +545,7 @@ namespace DevExpress.XtraEditors.Repository
         protected override BaseEdit CreateEditorInstance() => new HypertextLabel();
     }
 
-    public class RepositoryItemProgressBar : RepositoryItem
-    {
-        public int Minimum { get; set; }
-        public int Maximum { get; set; } = 100;
-        public bool ShowTitle { get; set; }
-    }
 
-    public class RepositoryItemRadioGroup : RepositoryItem
-    {
-        public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
-        public int Columns { get; set; }
-    }
 
     public class RepositoryItemCollection : CollectionBase
     {
