@@ -4001,11 +4001,11 @@ namespace FacadeDeaClient.ServiceReference_FacadeDea {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://CALVITO.BRARAVAN/DealerService")]
     public partial class GetDoc2Response : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private Document documentField;
+        private Document1 documentField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public Document Document {
+        public Document1 Document {
             get {
                 return this.documentField;
             }
@@ -4030,8 +4030,8 @@ namespace FacadeDeaClient.ServiceReference_FacadeDea {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://CALVITO.BRARAVAN/DealerService")]
-    public partial class Document : object, System.ComponentModel.INotifyPropertyChanged {
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="Document", Namespace="https://CALVITO.BRARAVAN/DealerService")]
+    public partial class Document1 : object, System.ComponentModel.INotifyPropertyChanged {
         
         private byte[] contentBinField;
         
