@@ -277,7 +277,19 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBaseAutoSearchEdit
     {
         object dataSource; string displayMember = "", valueMember = "";
-        public object DataSource { get => dataSource; set { dataSource = value; OnPropertiesChanged(); } }
+        // The shown text follows changes of a bindable list.
+        public object DataSource
+        {
+            get => dataSource;
+            set
+            {
+                if (dataSource is IBindingList oldList) oldList.ListChanged -= OnListChanged;
+                dataSource = value;
+                if (dataSource is IBindingList newList) newList.ListChanged += OnListChanged;
+                OnPropertiesChanged();
+            }
+        }
+        void OnListChanged(object sender, ListChangedEventArgs e) => OnPropertiesChanged();
         public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; OnPropertiesChanged(); } }
         public string ValueMember { get => valueMember; set { valueMember = value ?? ""; OnPropertiesChanged(); } }
         public BestFitMode BestFitMode { get; set; }
