@@ -71,6 +71,7 @@ namespace DevExpress.Utils
     {
         Font font; Color foreColor, backColor, backColor2, borderColor; Image image;
         public event EventHandler Changed;
+        public static AppearanceObject EmptyAppearance { get; } = new AppearanceObject();
         public AppearanceObject() { }
         public AppearanceObject(AppearanceObject source) { if (source != null) Assign(source); }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
@@ -314,6 +315,7 @@ namespace DevExpress.Utils
         public DefaultBoolean AllowHtmlText { get; set; } = DefaultBoolean.Default;
         public int MaxWidth { get; set; }
         public int FixedTooltipWidth { get; set; }
+        public int DistanceBetweenItems { get; set; }
         public bool IsEmpty => Items.Count == 0;
         public override string ToString()
         {

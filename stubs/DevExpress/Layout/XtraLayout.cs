@@ -121,7 +121,7 @@ namespace DevExpress.XtraLayout
     public class OptionsView
     {
         public bool ShareLookAndFeelWithChildren { get; set; } = true;
-        public bool AllowExpandAnimation { get; set; }
+        public DefaultBoolean AllowExpandAnimation { get; set; }
         public bool AllowHotTrack { get; set; }
         public bool UseDefaultDragAndDropRendering { get; set; } = true;
         public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
