@@ -259,6 +259,7 @@ namespace DevExpress.Utils
             set { if (value == null) return; Images.Clear(); foreach (var i in value.Images) Images.Add(i); }
         }
         public void AddImage(Image image) => Images.Add(image);
+        public void InsertImage(Image image, string key, Type resourceType, int index, string resourceName) => InsertImage(image, key, resourceType, index);
         public void InsertImage(Image image, string key, Type resourceType, int index)
         {
             if (index < Images.Count) { Images[index] = image ?? Images[index]; Images.SetKeyName(index, key); }
