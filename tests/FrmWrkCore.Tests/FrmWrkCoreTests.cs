@@ -1,0 +1,271 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using FrmWrkCore;
+using FrmWrkCore.Ares;
+using PELLAREL.Common;
+using Xunit;
+
+namespace FrmWrkCore.Tests
+{
+	/// <summary>
+	/// Jobs of FrmWrkCore through its own code: localization, rounding, form settings and grid
+	/// layouts (file and server hooks), named views, the dialogs (under xvfb), system info, the
+	/// new-version check and the ARES lookup against the stand-in register.
+	/// </summary>
+	public class FrmWrkCoreTests : IDisposable
+	{
+		readonly string root = Path.Combine(Path.GetTempPath(), "frmwrktest_" + Guid.NewGuid().ToString("N"));
+
+		public FrmWrkCoreTests()
+		{
+			Directory.CreateDirectory(root);
+			AppDirectories.SetLogAndLayoutsFolderName(root);
+			FrmWrkCoreContext.PutUserAppData = null;
+			FrmWrkCoreContext.GetUserAppDataDetail = null;
+		}
+
+		public void Dispose()
+		{
+			FrmWrkCoreContext.PutUserAppData = null;
+			FrmWrkCoreContext.GetUserAppDataDetail = null;
+			try { Directory.Delete(root, true); } catch (Exception) { }
+		}
+
+		// Runs the action on the first visible open form of type T; the WinForms timer ticks
+		// inside the modal loop of the dialog under test.
+		static System.Windows.Forms.Timer When<T>(Action<T> action) where T : Form
+		{
+			var timer = new System.Windows.Forms.Timer { Interval = 50 };
+			timer.Tick += (s, e) =>
+			{
+				T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+				if (form == null) return;
+				timer.Stop();
+				action(form);
+			};
+			timer.Start();
+			return timer;
+		}
+
+		static T Field<T>(object owner, string name) =>
+			(T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+
+		class Row { public string Name { get; set; } public int Count { get; set; } }
+
+		// A form with one grid (two columns) bound to two rows.
+		static Form GridForm(out GridView view)
+		{
+			var form = new Form { Name = "TestGridForm" };
+			var grid = new GridControl { Name = "gcTest", Dock = DockStyle.Fill };
+			view = new GridView { Name = "gvTest" };
+			grid.MainView = view;
+			view.GridControl = grid;
+			grid.ViewCollection.Add(view);
+			view.Columns.AddRange(new[] {
+				new GridColumn { FieldName = "Name", Caption = "Name", Visible = true, VisibleIndex = 0 },
+				new GridColumn { FieldName = "Count", Caption = "Count", Visible = true, VisibleIndex = 1 } });
+			grid.DataSource = new List<Row> { new Row { Name = "a", Count = 1 }, new Row { Name = "b", Count = 2 } };
+			form.Controls.Add(grid);
+			return form;
+		}
+
+		[Fact]
+		public void Localization_EveryKeyHasItsText()
+		{
+			// Each StringId member must have an entry, so no caller gets the placeholder.
+			foreach (StringId id in Enum.GetValues(typeof(StringId)))
+				Assert.NotEqual("<localization?>", Localization.GetString(id));
+			Assert.Contains("{0}", Localization.GetString(StringId.DeleteRecordX));
+			Assert.Equal("Excel (*.xlsx)|*.xlsx".Split('|').Length, Localization.GetString(StringId.SaveAsXlsxFile).Split('|').Length);
+		}
+
+		[Fact]
+		public void MathCurrency_RoundsCrownsAndVatByDateOfSupply()
+		{
+			Assert.Equal(11m, MathCurrency.Round(10.5m, CurrencyCode.CZK));
+			Assert.Equal(10.56m, MathCurrency.Round(10.555m, CurrencyCode.EUR));
+			Assert.Equal(-3m, MathCurrency.Round(-2.5m, RoundingDigitForDueAmount.DueAmountToWhole));
+			// From 2020-06-01 VAT is rounded like the amount; before it the old rule rounds up to cents.
+			Assert.Equal(210m, MathCurrency.RoundVatDms(1000.5m, 21m, new DateTime(2021, 1, 1), CurrencyCode.CZK));
+			Assert.Equal(210.11m, MathCurrency.RoundVatDms(1000.5m, 21m, new DateTime(2019, 1, 1), CurrencyCode.CZK));
+		}
+
+		[Fact]
+		public void FormSettings_SaveAndLoad_FileAndGridLayout()
+		{
+			GridView view;
+			using (var form = GridForm(out view))
+			{
+				form.CreateControl();
+				var settings = GridViewLayoutsSettings.Load(form);
+				settings.LastSubAgendID = 7;
+				view.Columns["Count"].Visible = false;
+				settings.Save();
+			}
+			Assert.True(File.Exists(AppDirectories.Layouts + typeof(GridViewLayoutsSettings).FullName + ".xml"));
+
+			using (var form = GridForm(out view))
+			{
+				form.CreateControl();
+				Assert.True(view.Columns["Count"].Visible);
+				var settings = GridViewLayoutsSettings.Load(form);
+				Assert.Equal(7, settings.LastSubAgendID);
+				Assert.False(view.Columns["Count"].Visible);
+			}
+		}
+
+		[Fact]
+		public void FormSettings_GoToServerThroughTheHooks()
+		{
+			var store = new Dictionary<string, XmlNode>();
+			FrmWrkCoreContext.PutUserAppData = (key, node) => { store[key] = node; return true; };
+			FrmWrkCoreContext.GetUserAppDataDetail = key => store.TryGetValue(key, out var node) ? new UserAppDataDetail { ContentXml = node, LastSaved = DateTime.Now } : null;
+
+			var settings = GridViewLayoutsSettings.Load(null);
+			settings.Caption = "stored on server";
+			settings.Save();
+
+			Assert.Contains(typeof(GridViewLayoutsSettings).FullName, store.Keys);
+			Assert.False(File.Exists(AppDirectories.Layouts + typeof(GridViewLayoutsSettings).FullName + ".xml"));
+			Assert.Equal("stored on server", GridViewLayoutsSettings.Load(null).Caption);
+		}
+
+		[Fact]
+		public void NamedView_SavedAs_ThenRestoredFromViewsMenu()
+		{
+			GridView view;
+			using (var form = GridForm(out view))
+			{
+				form.Show();
+				// "Save view as": the dialog asks for the name; OK stores the current layout.
+				When<GridViewLayouts>(dlg =>
+				{
+					Field<DevExpress.XtraEditors.TextEdit>(dlg, "edNazev").Text = "Only names";
+					dlg.DialogResult = DialogResult.OK;
+				});
+				view.Columns["Count"].Visible = false;
+				GridActionsHelper.PerformAction(new DevExpress.XtraBars.BarButtonItem { Tag = GridAction.SaveLayout }, view, null);
+
+				view.Columns["Count"].Visible = true;
+				var manager = new DevExpress.XtraBars.BarManager { Form = form };
+				var views = new DevExpress.XtraBars.BarSubItem(manager, "Views");
+				GridViewLayouts.AddStoredLayouts(views, view);
+				var item = views.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Select(l => l.Item).Single(i => i.Caption == "Only names");
+				item.PerformClick();
+				Assert.False(view.Columns["Count"].Visible);
+			}
+		}
+
+		[Fact]
+		public void RequiredItemsDlg_ListsTheItemsAndShowsWhenOneIsInvalid()
+		{
+			int nodes = -1;
+			bool shown = false;
+			When<RequiredItemsDlg>(dlg =>
+			{
+				shown = true;
+				nodes = Field<DevExpress.XtraTreeList.TreeList>(dlg, "tlRequiredItems").Nodes.Count;
+				dlg.Close();
+			});
+			Assert.True(RequiredItemsDlg.ShowErrorsList(new RequiredItem(false, "Name", "must be filled"), new RequiredItem(true, "Date", "must be filled")));
+			Assert.True(shown);
+			Assert.Equal(2, nodes);
+			Assert.False(RequiredItemsDlg.ShowErrorsList(new RequiredItem(false, "Name", "must be filled")));
+		}
+
+		[Fact]
+		public void CollectiveFilterDlg_CollectsValues_AndHardFilterAddsWildcards()
+		{
+			var context = new GridHardFilterContext
+			{
+				AvalaibleFieldNames = new List<SearchedFieldNameLookupItem> { new SearchedFieldNameLookupItem { SearchedFieldName = "VIN", FieldCaption = "VIN" } },
+				SearchFieldName = "VIN",
+				ValueSearchType = GridHardFilterOptions.ValueSearchType.Begins,
+			};
+			using (var dlg = new GridCollectiveFilterDlg { gridHardFilterContext = context })
+			{
+				Assert.True(dlg.DialogPrepared());
+				When<GridCollectiveFilterDlg>(d =>
+				{
+					Field<DevExpress.XtraEditors.TextEdit>(d, "edCustomValue").Text = "WDB123";
+					Field<DevExpress.XtraEditors.SimpleButton>(d, "buAddCustomValue").PerformClick();
+					d.DialogResult = DialogResult.OK;
+				});
+				Assert.Equal(DialogResult.OK, dlg.ShowDialog());
+			}
+			Assert.Equal(new[] { "WDB123%" }, context.GetSearchValuesBySearchType());
+		}
+
+		[Fact]
+		public void SystemInfo_ListsVersionEnvironmentAndScreens()
+		{
+			DataKeyDataValueList info = PellarelSystemInfo.GetSystemInfo();
+			Assert.NotEmpty(info);
+			Assert.Contains(info, i => i.DataValue == Environment.MachineName);
+			Assert.Contains("<DataKey>", PellarelFunctions.SerializeObjectToString(info));
+		}
+
+		[Fact]
+		public void NewVersionsChecker_ReportsTheNewerNumberedFolder()
+		{
+			// loader/<AppSubdir>/1/App.exe runs the checker; loader/<AppSubdir>/2/App.exe is the newer version.
+			string bin = Path.GetDirectoryName(typeof(NewVersionsChecker).Assembly.Location);
+			string appDir = Path.Combine(root, "loader", "CylaRaT");
+			string v1 = Path.Combine(appDir, "1"), v2 = Path.Combine(appDir, "2"), outFile = Path.Combine(root, "found.txt");
+			Directory.CreateDirectory(v1);
+			foreach (var dll in Directory.GetFiles(bin, "*.dll")) File.Copy(dll, Path.Combine(v1, Path.GetFileName(dll)));
+			string src = @"using System; using System.Windows.Forms; using FrmWrkCore; using PELLAREL.Common; using CALVITO.Base.Definitions;
+class P { [STAThread] static void Main() {
+  var app = new SlnDefinitionApp { Application = ""App"", AppSubdir = ""CylaRaT"" };
+  var def = new BaseProgramDefinition { AssemblyName = ""App"" };
+  var c = new NewVersionsChecker((s, e) => { System.IO.File.WriteAllText(@""" + outFile + @""", e.Error + ""|"" + e.ErrorMessage + ""|"" + e.NewVersionNumber + ""|"" + e.NewExecutable); Application.Exit(); }, def, app);
+  c.BaseCheckPeriod = TimeSpan.FromMilliseconds(200); c.Start(); Application.Run(); } }";
+			var parameters = new System.CodeDom.Compiler.CompilerParameters { GenerateExecutable = true, OutputAssembly = Path.Combine(v1, "App.exe") };
+			parameters.ReferencedAssemblies.AddRange(new[] { "System.dll", "System.Windows.Forms.dll", Path.Combine(v1, "FrmWrkCore.dll"), Path.Combine(v1, "CALVITO.AppLoader.dll"), Path.Combine(v1, "PELLAREL.dll") });
+			var r = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(parameters, src);
+			Assert.False(r.Errors.HasErrors, string.Join("\n", r.Errors.Cast<System.CodeDom.Compiler.CompilerError>()));
+			Directory.CreateDirectory(v2);
+			File.Copy(Path.Combine(v1, "App.exe"), Path.Combine(v2, "App.exe"));
+
+			bool mono = Type.GetType("Mono.Runtime") != null;
+			string exe = Path.Combine(v1, "App.exe");
+			using (var p = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, mono ? "\"" + exe + "\"" : "") { UseShellExecute = false, WorkingDirectory = v1 }))
+			{
+				if (!p.WaitForExit(30000)) p.Kill();
+			}
+			string[] found = File.ReadAllText(outFile).Split('|');
+			Assert.Equal("False", found[0]);
+			Assert.Equal("2", found[2]);
+			Assert.Equal(Path.Combine(v2, "App.exe"), found[3]);
+		}
+
+		[Fact]
+		public void Ares_FindsCompanyByNumberAndByName_OnTheStandInRegister()
+		{
+			string data = Path.Combine(Path.GetDirectoryName(typeof(AresStandIn.AresServer).Assembly.Location), "ares-data.json");
+			string prefix = "http://localhost:" + (18000 + new Random().Next(2000)) + "/ares/";
+			using (var server = new AresStandIn.AresServer(prefix, data))
+			{
+				server.Start();
+				AresService.BaseAddress = prefix + "ekonomicke-subjekty";
+				var service = new AresService();
+				CompanyDto company = service.FindByIcoAsync("123 456 78").GetAwaiter().GetResult();
+				Assert.Equal("Autodům Vzorek s.r.o.", company.CompName);
+				Assert.Equal(60200, company.AddrZIP);
+				Assert.Equal(new[] { "87654321", "12345678" }.OrderBy(x => x), service.FindByNameAsync("auto").GetAwaiter().GetResult().Select(c => c.CompIdNo).OrderBy(x => x));
+				Assert.Throws<System.Net.Http.HttpRequestException>(() => service.FindByIcoAsync("99999999").GetAwaiter().GetResult());
+				Assert.Throws<ArgumentException>(() => service.FindByIcoAsync("1234").GetAwaiter().GetResult());
+			}
+		}
+	}
+}
