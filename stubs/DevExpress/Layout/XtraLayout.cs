@@ -81,7 +81,7 @@ namespace DevExpress.XtraLayout
     {
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
-        public bool AllowHtmlString { get; set; }
+        public DefaultBoolean AllowHtmlString { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
         public DefaultBoolean EnableIconToolTip { get; set; }
         public string IconToolTip { get; set; }
