@@ -547,7 +547,7 @@ namespace DevExpress.XtraLayout
                 switch (li.TextLocation)
                 {
                     case Locations.Top:
-                        textRects[i] = new Rectangle(area.X, area.Y, area.Width, th);
+                        textRects[i] = new Rectangle(area.X, area.Y, Math.Min(area.Width, Math.Max(tw, measured.Width)), th);
                         ctrlRect = new Rectangle(area.X, area.Y + th + li.TextToControlDistance, area.Width, Math.Max(0, area.Height - th - li.TextToControlDistance));
                         break;
                     case Locations.Bottom:
@@ -633,7 +633,13 @@ namespace DevExpress.XtraLayout
                     flags |= ap.TextOptions.VAlignment == VertAlignment.Top ? TextFormatFlags.Top : ap.TextOptions.VAlignment == VertAlignment.Bottom ? TextFormatFlags.Bottom : TextFormatFlags.VerticalCenter;
                     var color = !li.IsEnabled ? SystemColors.GrayText : ap.ForeColor.IsEmpty ? ForeColor : ap.ForeColor;
                     if (!ap.BackColor.IsEmpty) using (var b = new SolidBrush(ap.BackColor)) gr.FillRectangle(b, tr);
-                    TextRenderer.DrawText(gr, li.Text, ap.Font ?? Font, tr, color, flags);
+                    var font = ap.Font ?? Font;
+                    if ((flags & TextFormatFlags.WordBreak) == 0 && TextRenderer.MeasureText(li.Text ?? "", font).Width > tr.Width)
+                        flags = flags & ~(TextFormatFlags.Right | TextFormatFlags.HorizontalCenter);
+                    var clip = gr.Clip;
+                    gr.SetClip(tr);
+                    TextRenderer.DrawText(gr, li.Text, font, tr, color, flags);
+                    gr.Clip = clip;
                 }
             }
         }
