@@ -442,7 +442,7 @@ namespace DevExpress.XtraLayout
 
         // ---- layout ----
         static bool Hidden(BaseLayoutItem i) => i.Visibility == LayoutVisibility.Never || i.Visibility == LayoutVisibility.OnlyInCustomization;
-        int CaptionHeight(LayoutGroup g) => g.TextVisible ? (g.AppearanceGroup.Font ?? Font).Height + 6 : 0;
+        int CaptionHeight(LayoutGroup g) => g.TextVisible ? (g.AppearanceGroup.Options.UseFont ? g.AppearanceGroup.Font : Font).Height + 6 : 0;
 
         Size ContentSize(LayoutGroup g) // design size of the children's area
         {
@@ -540,7 +540,7 @@ namespace DevExpress.XtraLayout
             var ctrlRect = area;
             if (li.TextVisible && li.Text != null)
             {
-                var font = li.AppearanceItemCaption.Font ?? Font;
+                var font = (li.AppearanceItemCaption.Options.UseFont ? li.AppearanceItemCaption.Font : Font);
                 var measured = TextRenderer.MeasureText(li.Text, font);
                 int tw = li.TextSize.Width > 0 ? li.TextSize.Width : measured.Width;
                 int th = li.TextSize.Height > 0 ? li.TextSize.Height : measured.Height;
@@ -597,7 +597,7 @@ namespace DevExpress.XtraLayout
                 {
                     var cap = new Rectangle(frame.X, frame.Y, frame.Width, ch);
                     using (var b = new SolidBrush(SystemColors.ControlLight)) gr.FillRectangle(b, cap);
-                    var capFont = g.AppearanceGroup.Font ?? Font;
+                    var capFont = (g.AppearanceGroup.Options.UseFont ? g.AppearanceGroup.Font : Font);
                     TextRenderer.DrawText(gr, g.Text, capFont, new Rectangle(cap.X + 6, cap.Y, cap.Width - 8, cap.Height),
                         g.IsEnabled ? (g.AppearanceGroup.ForeColor.IsEmpty ? ForeColor : g.AppearanceGroup.ForeColor) : SystemColors.GrayText,
                         TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
@@ -633,7 +633,7 @@ namespace DevExpress.XtraLayout
                     flags |= ap.TextOptions.VAlignment == VertAlignment.Top ? TextFormatFlags.Top : ap.TextOptions.VAlignment == VertAlignment.Bottom ? TextFormatFlags.Bottom : TextFormatFlags.VerticalCenter;
                     var color = !li.IsEnabled ? SystemColors.GrayText : ap.ForeColor.IsEmpty ? ForeColor : ap.ForeColor;
                     if (!ap.BackColor.IsEmpty) using (var b = new SolidBrush(ap.BackColor)) gr.FillRectangle(b, tr);
-                    var font = ap.Font ?? Font;
+                    var font = (ap.Options.UseFont ? ap.Font : Font);
                     if ((flags & TextFormatFlags.WordBreak) == 0 && TextRenderer.MeasureText(li.Text ?? "", font).Width > tr.Width)
                         flags = flags & ~(TextFormatFlags.Right | TextFormatFlags.HorizontalCenter);
                     var clip = gr.Clip;
