@@ -1,0 +1,69 @@
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using DevExpress.XtraBars;
+using DevExpress.XtraNavBar;
+using DevExpress.XtraTab;
+using Plg_SpareParts;
+using Xunit;
+
+namespace SpareParts.Tests
+{
+    public class SparePartsMainFormTests
+    {
+        // Nothing listens here: every dealer service call fails as with the server down.
+        const string NoDealerServer = "http://127.0.0.1:9/DealerService";
+        const string GoodLine = "37   123456000420  A0001234567        000125  1  990001        000000";
+
+        [Fact]
+        public void OpensFromItsAgendaAndSwitchesToTheImportPage()
+        {
+            SparePartsUi.Run(() =>
+            {
+                SparePartsUi.UseSettingsFolder();
+                using (var answers = new DialogAnswerer())
+                using (var main = new DealerMainForm(NoDealerServer, "OpenAgenda_SparePartsDea", "ImportAgenda_SparePartsDea"))
+                {
+                    var form = SparePartsUi.Open(main);
+                    // The orders page opens first; its list could not be had and the user was told once.
+                    Assert.Equal((int)AgendaSpareParts.Orders, form.CurrentSubAgendID);
+                    Assert.Single(answers.Seen);
+
+                    form.Get<NavBarItem>("nbiImportOrders").Links[0].PerformClick();
+                    Assert.Equal((int)AgendaSpareParts.ImportOrders, form.CurrentSubAgendID);
+                    Assert.Same(form.Get<XtraTabPage>("tpImportOrders"), form.Get<XtraTabControl>("tcSpareParts").SelectedTabPage);
+                    Assert.True(form.Get<BarButtonItem>("bbReadFileV").Enabled);
+                    Assert.False(form.Get<BarButtonItem>("bbTestFileV").Enabled);
+                    Assert.False(form.Get<BarButtonItem>("bbImportFileV").Enabled);
+                    Assert.Equal(BarItemVisibility.Never, form.Get<BarButtonItem>("bbSendSP").Visibility);
+                    form.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void OrderLineRuleTakesOnlyTheFixedWidthLayout()
+        {
+            SparePartsUi.Run(() =>
+            {
+                SparePartsUi.UseSettingsFolder();
+                using (var answers = new DialogAnswerer())
+                using (var main = new DealerMainForm(NoDealerServer, "OpenAgenda_SparePartsDea"))
+                {
+                    var form = SparePartsUi.Open(main);
+                    var rule = form.Get<Regex>("rxVLine");
+                    Assert.True(rule.IsMatch(GoodLine));
+                    Assert.True(rule.IsMatch(GoodLine + "0 0"));                      // trailing filler of zeros and spaces
+                    Assert.True(rule.IsMatch("39" + GoodLine.Substring(2)));           // record types 37..39
+                    Assert.False(rule.IsMatch("36" + GoodLine.Substring(2)));
+                    Assert.False(rule.IsMatch(GoodLine.Replace("A0001234567", "a0001234567"))); // part numbers are upper case
+                    Assert.False(rule.IsMatch(GoodLine.Replace("000125", "0001x5")));
+                    Assert.False(rule.IsMatch(GoodLine.Replace("  990001", "  980001")));
+                    Assert.False(rule.IsMatch(GoodLine + "1"));
+                    form.Close();
+                }
+            });
+        }
+    }
+}
