@@ -20,7 +20,6 @@ namespace DevExpress.XtraBars
     public enum CheckBoxVisibility { None, BeforeText, AfterText }
     public enum MenuDrawMode { Default, SmallImagesText, LargeImagesText, LargeImagesTextDescription, Office2003 }
     public enum BarLinkUserDefines { None = 0, Caption = 1, PaintStyle = 2, Width = 4, KeyTip = 8 }
-    public enum BorderStyles { Default, NoBorder, Simple }
     public enum BarStaticItemSize { None, Content, Spring }
     public enum BarItemBorderStyle { None, Single, Lowered, Raised }
 
@@ -76,7 +75,7 @@ namespace DevExpress.XtraBars
     }
     public class BarManagerCategoryCollection : List<BarManagerCategory>
     {
-        public void AddRange(BarManagerCategory[] items) => base.AddRange(items);
+        public void AddRange(BarManagerCategory[] items) => base.AddRange(items.Where(i => i != null));
         public BarManagerCategory this[string name] => Find(c => c.Name == name);
         public BarManagerCategory this[Guid guid] => Find(c => c.Guid == guid);
     }
@@ -138,6 +137,7 @@ namespace DevExpress.XtraBars
         internal BarItemLink(BarItem item, BarItemLinkCollection owner) { Item = item; Links = owner; }
         public BarItem Item { get; }
         public BarItemLinkCollection Links { get; }
+        public BarManager Manager => Item.Manager;
         public object LinkedObject => Links?.Owner;
         public bool BeginGroup { get => beginGroup; set { beginGroup = value; Links?.OnChanged(); } }
         public bool Visible { get => visible; set { visible = value; Links?.OnChanged(); } }
@@ -225,6 +225,7 @@ namespace DevExpress.XtraBars
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
         public BarItem this[string name] => Find(i => i.Name == name);
         public BarItem FindById(int id) => Find(i => i.Id == id);
+        public new bool Remove(BarItem item) { if (item == null) return false; foreach (var l in item.LinkList.ToList()) l.Links?.Remove(l); return base.Remove(item); }
     }
 
     [DesignTimeVisible(false), ToolboxItem(false)]
@@ -676,6 +677,8 @@ namespace DevExpress.XtraBars
         public string Text { get; set; }
         public BarDockStyle DockStyle { get; set; } = BarDockStyle.Top;
         public int DockCol { get; set; }
+        public int BarItemVertIndent { get; set; }
+        public int BarItemHorzIndent { get; set; }
         public int DockRow { get; set; }
         public Point FloatLocation { get; set; }
         public Size FloatSize { get; set; }
@@ -726,7 +729,7 @@ namespace DevExpress.XtraBars
     }
     public class DockingProperties
     {
-        public bool FloatWindowsAlwaysOnTop { get; set; }
+        public DefaultBoolean FloatWindowsAlwaysOnTop { get; set; }
         public DevExpress.XtraBars.Docking2010.Views.DockingViewStyle ViewStyle { get; set; }
         public bool ShowAutoHideButton { get; set; } = true;
         public bool ShowCloseButton { get; set; } = true;
@@ -883,7 +886,7 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class PopupMenu : Component
+    public class PopupMenu : Component, ISupportInitialize
     {
         BarManager manager;
         ContextMenuStrip strip;
@@ -923,6 +926,8 @@ namespace DevExpress.XtraBars
             s.Show(screenPoint);
         }
         public void HidePopup() { if (strip != null && strip.Visible) strip.Close(); }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }
 

@@ -29,7 +29,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowShowHide { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
         public bool ShowInExpressionEditor { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
+        public DefaultBoolean AllowGroup { get; set; } = DefaultBoolean.Default;
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
         public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
@@ -37,7 +37,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool ShowCaption { get; set; } = true;
         public bool AllowMerge { get; set; } = true;
         public bool TabStop { get; set; } = true;
-        public bool Printable { get; set; } = true;
+        public DefaultBoolean Printable { get; set; } = DefaultBoolean.Default;
         public bool ImmediateUpdateRowPosition { get; set; } = true;
         public bool AllowIncrementalSearch { get; set; } = true;
     }
@@ -47,8 +47,8 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowFilter { get; set; } = true;
         public bool AllowAutoFilter { get; set; } = true;
         public FilterPopupMode FilterPopupMode { get; set; }
-        public bool ShowBlanksFilterItems { get; set; } = true;
-        public bool AllowFilterModeChanging { get; set; } = true;
+        public DefaultBoolean ShowBlanksFilterItems { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean AllowFilterModeChanging { get; set; } = DefaultBoolean.Default;
         public bool ImmediateUpdateAutoFilter { get; set; } = true;
         public AutoFilterCondition AutoFilterCondition { get; set; }
         public bool ShowEmptyDateFilter { get; set; } = true;
@@ -275,6 +275,7 @@ namespace DevExpress.XtraGrid.Columns
         public void Remove(GridColumn column) { if (List.Contains(column)) List.Remove(column); }
         public bool Contains(GridColumn column) => List.Contains(column);
         public int IndexOf(GridColumn column) => List.IndexOf(column);
+        public void ForEach(Action<GridColumn> action) { foreach (var c in this) action(c); }
         protected override void OnInsertComplete(int index, object value)
         {
             var c = (GridColumn)value;

@@ -390,9 +390,16 @@ namespace DevExpress.XtraBars.Docking2010.Views
 
 namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 {
+    public class DocumentAppearance
+    {
+        public AppearanceObject Header { get; } = new AppearanceObject();
+        public AppearanceObject HeaderActive { get; } = new AppearanceObject();
+        public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
+    }
     public class Document : BaseDocument
     {
-        internal Document(Control control) : base(control) { }
+        internal Document(Control control) : base(control) { Appearance.Header.Changed += (s, e) => { if (Tab != null && Appearance.Header.Options.UseFont) Tab.Font = Appearance.Header.Font; }; }
+        public DocumentAppearance Appearance { get; } = new DocumentAppearance();
         public new DocumentProperties Properties => base.Properties;
         public bool Pinned { get; set; }
     }

@@ -353,6 +353,8 @@ namespace DevExpress.XtraGrid.Drawing
         public Pen GetPen(Color color) => new Pen(color);
         public Pen GetPen(Color color, int width) => new Pen(color, width);
         public void DrawImage(Image image, Rectangle rect) => Graphics.DrawImage(image, rect);
+        public void DrawImage(Image image, int x, int y) => Graphics.DrawImage(image, x, y);
+        public void DrawImage(Image image, Point point) => Graphics.DrawImage(image, point);
     }
     public class IndicatorObjectInfoArgs
     {

@@ -93,6 +93,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class ClipboardOptions : ViewBaseOptions
     {
+        public ClipboardOptions() { }
+        public ClipboardOptions(bool allowCopy) { AllowCopy = allowCopy ? DefaultBoolean.True : DefaultBoolean.False; }
         public DefaultBoolean CopyColumnHeaders { get; set; } = DefaultBoolean.Default;
         public DefaultBoolean AllowCopy { get; set; } = DefaultBoolean.Default;
         public DefaultBoolean AllowHtmlFormat { get; set; } = DefaultBoolean.Default;
@@ -183,7 +185,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableAppearanceEvenRowBool { get; set; }
         public NewItemRowPosition NewItemRowPosition { get; set; }
         public DevExpress.XtraGrid.Views.Grid.GridGroupPanelPosition GroupPanelPosition { get; set; }
-        public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
+        public GridBestFitMode BestFitMode { get; set; }
         public int BestFitMaxRowCount { get; set; } = -1;
         public string GroupPanelText { get; set; }
         public GroupDrawMode GroupDrawMode { get; set; }
@@ -193,6 +195,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DefaultBoolean ShowCheckBoxInGroupRow { get; set; }
     }
     public enum GroupDrawMode { Default, Standard, Office, Office2003 }
+    public enum GridBestFitMode { Default, Fast, Full }
 
     public class GridOptionsCustomization : ViewBaseOptions
     {

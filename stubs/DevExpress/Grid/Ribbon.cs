@@ -157,8 +157,10 @@ namespace DevExpress.XtraBars.Ribbon
 
         public RibbonBarManager Manager { get; }
         public BarItems Items => Manager.Items;
+        public DevExpress.XtraGrid.GridRepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraGrid.GridRepositoryItemCollection();
         public RibbonPageCollection Pages { get; }
-        public RibbonPageCategoryCollection Categories { get; } = new RibbonPageCategoryCollection();
+        public BarManagerCategoryCollection Categories => Manager.Categories;
+        public RibbonPageCategoryCollection PageCategories { get; } = new RibbonPageCategoryCollection();
         public RibbonQuickAccessToolbar Toolbar { get; }
         public BarItemLinkCollection PageHeaderItemLinks { get; }
         public BarButtonItem ExpandCollapseItem { get; }
@@ -173,7 +175,7 @@ namespace DevExpress.XtraBars.Ribbon
         public object ApplicationButtonDropDownControl { get; set; }
         public bool AllowMinimizeRibbon { get; set; } = true;
         public bool AutoSizeItems { get; set; }
-        public bool ShowExpandCollapseButton { get; set; }
+        public DefaultBoolean ShowExpandCollapseButton { get; set; }
         public bool ShowToolbarCustomizeItem { get; set; }
         public bool ShowApplicationButton { get; set; } = true;
         public bool ShowPageHeadersInFormCaption { get; set; }
@@ -181,7 +183,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
         public bool ShowSearchItem { get; set; }
         public bool Minimized { get; set; }
-        public bool TransparentEditorsMode { get; set; }
+        public DefaultBoolean TransparentEditorsMode { get; set; }
         public bool DrawGroupCaptions { get; set; } = true;
         public DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
         public DefaultBoolean ShowQatLocationSelector { get; set; }

@@ -16,6 +16,17 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Internal;
 using DevExpress.XtraGrid.Views.Grid;
 
+namespace DevExpress.XtraGrid.Dragging
+{
+    public class PositionInfo
+    {
+        public PositionInfo(int index, bool valid) { Index = index; Valid = valid; }
+        public int Index { get; }
+        public bool Valid { get; }
+        public System.Drawing.Rectangle Bounds { get; set; }
+    }
+}
+
 namespace DevExpress.XtraGrid.Views.Base
 {
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
@@ -79,9 +90,9 @@ namespace DevExpress.XtraGrid.Views.Base
     public delegate void DragObjectDropEventHandler(object sender, DragObjectDropEventArgs e);
     public class DragObjectDropEventArgs : EventArgs
     {
-        public DragObjectDropEventArgs(object dragObject, object dropInfo) { DragObject = dragObject; DropInfo = dropInfo; }
+        public DragObjectDropEventArgs(object dragObject, DevExpress.XtraGrid.Dragging.PositionInfo dropInfo) { DragObject = dragObject; DropInfo = dropInfo; }
         public object DragObject { get; }
-        public object DropInfo { get; }
+        public DevExpress.XtraGrid.Dragging.PositionInfo DropInfo { get; }
     }
     public delegate void CustomRowFilterEventHandler(object sender, CustomRowFilterEventArgs e);
     public class CustomRowFilterEventArgs : EventArgs
