@@ -495,7 +495,9 @@ namespace DevExpress.XtraLayout
             return new Size(content.Width + ins.Horizontal, h + ins.Vertical);
         }
         static bool CanGrowW(BaseLayoutItem i) => !(i.SizeConstraintsType == SizeConstraintsType.Custom && i.MaxSize.Width > 0 && i.MaxSize.Width <= i.Size.Width);
-        static bool CanGrowH(BaseLayoutItem i) => !(i.SizeConstraintsType == SizeConstraintsType.Custom && i.MaxSize.Height > 0 && i.MaxSize.Height <= i.Size.Height);
+        // Single-line rows (editors of one text line) keep their height; taller items and groups take the extra room.
+        static bool CanGrowH(BaseLayoutItem i) => !(i.SizeConstraintsType == SizeConstraintsType.Custom && i.MaxSize.Height > 0 && i.MaxSize.Height <= i.Size.Height)
+            && (i is LayoutGroup || i.Size.Height > 30);
 
         void DoLayout()
         {
@@ -574,6 +576,8 @@ namespace DevExpress.XtraLayout
                 target = new Rectangle(target.X, target.Y, cw, ch);
             }
             c.Bounds = target;
+            if (c.Height < target.Height && textRects.TryGetValue(i, out var tr) && (li.TextLocation == Locations.Default || li.TextLocation == Locations.Left || li.TextLocation == Locations.Right))
+                textRects[i] = new Rectangle(tr.X, c.Top, tr.Width, c.Height);
         }
 
         // ---- painting ----

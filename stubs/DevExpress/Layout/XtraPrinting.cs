@@ -261,19 +261,27 @@ namespace DevExpress.XtraPrinting
         public void PrintDlg() { using (var dlg = new PrintDialog { Document = BuildDocument() }) if (dlg.ShowDialog() == DialogResult.OK) dlg.Document.Print(); }
         public void ExportToImage(string path) { var parts = RenderParts(0).ToList(); if (parts.Count > 0) parts[0].Save(path); }
 
+        // The control is drawn with its children (each drawn on its own and placed at its location).
         internal static Image RenderComponent(object component)
         {
-            if (component is Control c && c.Width > 0 && c.Height > 0)
+            if (!(component is Control c) || c.Width <= 0 || c.Height <= 0) return null;
+            var bmp = new Bitmap(c.Width, c.Height);
+            using (var g = Graphics.FromImage(bmp)) { g.Clear(Color.White); Render(c, g, Point.Empty); }
+            return bmp;
+        }
+        static void Render(Control c, Graphics g, Point at)
+        {
+            if (c.Width <= 0 || c.Height <= 0) return;
+            using (var part = new Bitmap(c.Width, c.Height))
             {
-                int w = c.Width, h = c.Height;
-                if (c is ScrollableControl sc && sc.AutoScroll) { w = Math.Max(w, sc.DisplayRectangle.Width); h = Math.Max(h, sc.DisplayRectangle.Height); }
-                var bmp = new Bitmap(w, h);
-                var old = c.Size;
-                try { c.DrawToBitmap(bmp, new Rectangle(0, 0, c.Width, c.Height)); }
-                catch (Exception) { using (var g = Graphics.FromImage(bmp)) g.Clear(Color.White); }
-                return bmp;
+                try { c.DrawToBitmap(part, new Rectangle(0, 0, c.Width, c.Height)); g.DrawImage(part, at); }
+                catch (Exception) { }
             }
-            return null;
+            for (int i = c.Controls.Count - 1; i >= 0; i--)
+            {
+                var child = c.Controls[i];
+                if (child.Visible) Render(child, g, new Point(at.X + child.Left, at.Y + child.Top));
+            }
         }
     }
 

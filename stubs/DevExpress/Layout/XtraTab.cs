@@ -48,7 +48,11 @@ namespace DevExpress.XtraTab
     public class XtraTabPage : Panel
     {
         string tooltip; bool pageVisible = true, pageEnabled = true;
-        public XtraTabPage() { Visible = false; }
+        public XtraTabPage()
+        {
+            Visible = false;
+            foreach (var a in new[] { Appearance.Header, Appearance.HeaderActive, Appearance.HeaderDisabled, Appearance.HeaderHotTracked }) a.Changed += (s, e) => TabControl?.Invalidate();
+        }
         public XtraTabPage(string text) : this() { Text = text; }
         [Browsable(true)] public override string Text { get => base.Text; set { base.Text = value; TabControl?.Invalidate(); } }
         public string Tooltip { get => tooltip; set => tooltip = value; }
@@ -176,7 +180,7 @@ namespace DevExpress.XtraTab
 
         internal void OnPagesChanged()
         {
-            if (selected != null && (!TabPages.Contains(selected) || !selected.PageVisible)) { var prev = selected; selected = null; if (initCount == 0) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, null)); }
+            if (selected != null && (!TabPages.Contains(selected) || !selected.PageVisible)) selected = null;
             if (selected == null) { var first = TabPages.FirstOrDefault(p => p.PageVisible); if (first != null) SelectedTabPage = first; }
             UpdatePages();
         }
