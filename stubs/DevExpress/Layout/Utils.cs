@@ -441,9 +441,17 @@ namespace DevExpress.Utils
         void RequestTip(Control c, Point p)
         {
             if (GetActiveObjectInfo == null) return;
-            var args = new ToolTipControllerGetActiveObjectInfoEventArgs(c, null, null, p);
-            GetActiveObjectInfo(this, args);
-            var info = args.Info;
+            // The control under the mouse is asked first, then its parents (a grid's inner parts report as the grid).
+            ToolTipControlInfo info = null;
+            Control target = c; Point at = p;
+            while (target != null)
+            {
+                var args = new ToolTipControllerGetActiveObjectInfoEventArgs(target, null, null, at);
+                GetActiveObjectInfo(this, args);
+                if ((info = args.Info) != null || target.Parent == null || !watched.Contains(target.Parent)) break;
+                at = new Point(at.X + target.Left, at.Y + target.Top);
+                target = target.Parent;
+            }
             if (info == null) { if (lastObject != null) { tip.Hide(c); lastObject = null; } return; }
             if (Equals(info.Object, lastObject)) return;
             lastObject = info.Object;
