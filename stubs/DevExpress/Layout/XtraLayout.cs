@@ -499,7 +499,14 @@ namespace DevExpress.XtraLayout
         static bool CanGrowH(BaseLayoutItem i) => !(i.SizeConstraintsType == SizeConstraintsType.Custom && i.MaxSize.Height > 0 && i.MaxSize.Height <= i.Size.Height)
             && (i is LayoutGroup || i.Size.Height > 30);
 
+        bool inLayout;
         void DoLayout()
+        {
+            if (inLayout) return;
+            inLayout = true;
+            try { DoLayoutCore(); } finally { inLayout = false; }
+        }
+        void DoLayoutCore()
         {
             placed.Clear(); textRects.Clear();
             var eff = EffectiveSize(root);
