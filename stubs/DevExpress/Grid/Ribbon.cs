@@ -221,7 +221,7 @@ namespace DevExpress.XtraBars.Ribbon
         public void SetPopupContextMenu(Control control, PopupMenu menu) => Manager.SetPopupContextMenu(control, menu);
         public void Minimize() { }
 
-        void ArrangeHeight() { Height = (tabStrip.Visible ? tabStrip.Height : 0) + commandStrip.Height + 2; }
+        void ArrangeHeight() { Height = tabStrip.Height + commandStrip.Height + 2; }
 
         internal void OnPagesChanged()
         {
@@ -326,7 +326,7 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonStatusBar : Control
     {
-        readonly StatusStrip strip = new StatusStrip { SizingGrip = false, Dock = DockStyle.Fill };
+        readonly StatusStrip strip = new StatusStrip { SizingGrip = false, Dock = DockStyle.Top };
         RibbonControl ribbon;
         RibbonStatusBar merged;
         public RibbonStatusBar()
@@ -335,8 +335,8 @@ namespace DevExpress.XtraBars.Ribbon
             ItemLinks.Changed += Render;
             Dock = DockStyle.Bottom;
             Controls.Add(strip);
-            Height = strip.Height;
-            strip.SizeChanged += (s, e) => Height = strip.Height;
+            Height = Math.Max(22, strip.PreferredSize.Height);
+            strip.SizeChanged += (s, e) => { if (strip.Height > 1) Height = strip.Height; };
             strip.DoubleClick += (s, e) => OnDoubleClick(e);
         }
         public BarItemLinkCollection ItemLinks { get; }

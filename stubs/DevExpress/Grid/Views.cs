@@ -301,13 +301,28 @@ namespace DevExpress.XtraGrid.Views.Base
                 object l;
                 try { l = ListBindingHelper.GetList(ds, GridControl.DataMember); } catch (ArgumentException) { l = ListBindingHelper.GetList(ds); }
                 list = l as IList ?? (l is IEnumerable en ? en.Cast<object>().ToList() : null);
-                props = ListBindingHelper.GetListItemProperties(ds, GridControl.DataMember, null);
+                props = ItemProperties(list);
                 boundList = list as IBindingList;
                 if (boundList != null) boundList.ListChanged += OnListChanged;
             }
             if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns && props != null && !IsLoading) PopulateColumns();
             RaiseDataSourceChanged();
             RefreshData();
+        }
+        static PropertyDescriptorCollection ItemProperties(IList l)
+        {
+            if (l == null) return null;
+            if (l is ITypedList tl) return tl.GetItemProperties(null);
+            var t = l.GetType();
+            var it = t.GetInterfaces().Concat(new[] { t }).FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>));
+            Type elem = it?.GetGenericArguments()[0] ?? (t.IsArray ? t.GetElementType() : null);
+            if ((elem == null || elem == typeof(object)) && l.Count > 0 && l[0] != null) return TypeDescriptor.GetProperties(l[0]);
+            if (elem == null || elem == typeof(object))
+            {
+                var ix = t.GetProperties().FirstOrDefault(p => p.GetIndexParameters().Length == 1 && p.GetIndexParameters()[0].ParameterType == typeof(int) && p.PropertyType != typeof(object));
+                elem = ix?.PropertyType;
+            }
+            return elem == null ? new PropertyDescriptorCollection(new PropertyDescriptor[0]) : TypeDescriptor.GetProperties(elem);
         }
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
@@ -317,7 +332,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (SortInfo.Count == 0 && string.IsNullOrEmpty(activeFilterString)) return;
             }
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
-                props = ListBindingHelper.GetListItemProperties(GridControl?.DataSource, GridControl?.DataMember, null);
+                props = ItemProperties(list);
             RefreshData();
         }
         public void PopulateColumns()
