@@ -237,6 +237,7 @@ namespace DevExpress.XtraEditors
     {
         public ListBoxControl()
         {
+            BackColor = SystemColors.Window;
             Items = new ListBoxItemCollection();
             Items.Changed += (s, e) => SyncItems();
         }
