@@ -286,7 +286,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event RowCellCustomDrawEventHandler CustomDrawCell;
         internal RowCellCustomDrawEventHandler CustomDrawCellHandler => CustomDrawCell;
 
-        protected override void OnGridControlChanged() { if (GridControl?.MainView == this) BindData(); }
+        protected override void OnGridControlChanged() { if (GridControl != null && GridControl.PeekMainView == this) BindData(); }
         protected virtual void OnOptionsChanged() { if (lockUpdate == 0) GridControl?.Display.SyncView(this); }
         protected override void OnEndUpdate() { if (pendingRefresh || filterDirty) DoRefresh(); else GridControl?.Display.SyncView(this); }
 
