@@ -129,6 +129,7 @@ namespace DevExpress.XtraEditors
         public DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo GetViewInfo() => new DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo(this);
 
         protected internal override void OnPropertiesChanged() { base.OnPropertiesChanged(); RebuildButtons(); }
+        protected override void OnResize(EventArgs e) { base.OnResize(e); if (buttonPanel != null) foreach (Control c in buttonPanel.Controls) c.Height = Math.Max(Height, 16); }
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); RebuildButtons(); }
         void RebuildButtons()
         {
@@ -138,7 +139,7 @@ namespace DevExpress.XtraEditors
             foreach (EditorButton eb in Properties.Buttons)
             {
                 if (!eb.Visible) continue;
-                var b = new EditorButtonControl { Text = eb.Caption ?? "", Kind = eb.Kind, Width = eb.Width > 0 ? eb.Width : 18, Height = Math.Max(Height, 16), Margin = Padding.Empty, Enabled = eb.Enabled && Enabled, TabStop = false, Tag = eb, Image = eb.Image };
+                var b = new EditorButtonControl { Text = eb.Caption ?? "", Kind = eb.Kind, Width = eb.Width > 0 ? eb.Width : string.IsNullOrEmpty(eb.Caption) ? 18 : TextRenderer.MeasureText(eb.Caption, Font).Width + 10, Height = Math.Max(Height, 16), Margin = Padding.Empty, Enabled = eb.Enabled && Enabled, TabStop = false, Tag = eb, Image = eb.Image };
                 b.Click += (s, e) => PerformClick((EditorButton)((Button)s).Tag);
                 buttonPanel.Controls.Add(b);
             }
