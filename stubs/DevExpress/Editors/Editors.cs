@@ -225,13 +225,16 @@ namespace DevExpress.XtraEditors
 
         protected override void OnLeave(EventArgs e) { base.OnLeave(e); if (IsPopupOpen) CancelPopup(); }
         protected virtual Form CreatePopupForm() => null;
-        protected virtual object GetPopupValue() => EditValue;
+        // The value chosen in the drop-down; it becomes EditValue after CloseUp accepts it.
+        protected object PopupValue;
+        protected virtual object GetPopupValue() => PopupValue;
 
         public virtual void ShowPopup()
         {
             if (IsPopupOpen || !Enabled) return;
             if (Properties.ReadOnly && Properties.AllowDropDownWhenReadOnly != DefaultBoolean.True) return;
             if (!Properties.RaiseQueryPopUp(this)) return;
+            PopupValue = EditValue;
             popupForm = CreatePopupForm();
             if (popupForm == null) return;
             popupForm.FormBorderStyle = FormBorderStyle.None;
@@ -300,7 +303,7 @@ namespace DevExpress.XtraEditors
             else if (e.KeyCode == Keys.Up) { ItemIndex = Math.Max(0, ItemIndex - 1); e.Handled = true; }
         }
         protected override Form CreatePopupForm() => new DevExpress.XtraEditors.Popup.PopupLookUpEditForm(this);
-        internal void AcceptRow(int index) { ItemIndex = index; }
+        internal void AcceptRow(int index) { PopupValue = Properties.GetKeyValue(index); }
     }
 
     // Shows the rows of its DataSource by DisplayMember; EditValue is the ValueMember of the chosen row.
@@ -336,7 +339,7 @@ namespace DevExpress.XtraEditors
             SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
             SelectedValueChanged?.Invoke(this, EventArgs.Empty);
         }
-        protected override Form CreatePopupForm() => new DevExpress.XtraEditors.Popup.PopupListForm(this, ListItems(), SelectedIndex, i => SelectedIndex = i);
+        protected override Form CreatePopupForm() => new DevExpress.XtraEditors.Popup.PopupListForm(this, ListItems(), SelectedIndex, i => PopupValue = ItemValue(Properties.Items[i]));
         protected virtual IList<string> ListItems() { var l = new List<string>(); foreach (var o in Properties.Items) l.Add(Convert.ToString(o)); return l; }
         protected override void OnKeyDown(KeyEventArgs e)
         {
@@ -377,14 +380,11 @@ namespace DevExpress.XtraEditors
             if (DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out var d)) return d;
             return EditValue;
         }
-        object picked;
-        protected override object GetPopupValue() => picked;
         protected override Form CreatePopupForm()
         {
-            picked = EditValue;
             var f = new Form();
             var cal = new CalendarPanel(EditValue is DateTime d ? d : DateTime.Today) { Location = new Point(1, 1) };
-            cal.DatePicked += day => { picked = EditValue is DateTime old ? day.Date + old.TimeOfDay : day.Date; ClosePopup(); };
+            cal.DatePicked += day => { PopupValue = EditValue is DateTime old ? day.Date + old.TimeOfDay : day.Date; ClosePopup(); };
             f.Controls.Add(cal);
             f.ClientSize = new Size(cal.Width + 2, cal.Height + 2);
             return f;
