@@ -166,9 +166,11 @@ namespace DevExpress.XtraEditors
             if (app.Options.UseFont && app.Font != null) f = app.Font;
             if (app.Options.UseForeColor) fore = app.ForeColor;
             if (app.Options.UseBackColor) back = app.BackColor;
-            if (f != null) Font = f;
-            if (!fore.IsEmpty) ForeColor = fore;
-            if (!back.IsEmpty && back.A == 255 && !(this is TextEdit)) BackColor = back;
+            // Without a colour or font of its own the edit goes back to its parent's.
+            if (f != null) Font = f; else ResetFont();
+            if (!fore.IsEmpty) ForeColor = fore; else ResetForeColor();
+            if (this is TextEdit) return;
+            if (!back.IsEmpty && back.A == 255) BackColor = back; else ResetBackColor();
         }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); OnPropertiesChanged(); }
 
