@@ -72,5 +72,46 @@ namespace VehicStock.Tests
                 Assert.Equal("Novak", saved.SalesManLastName);
             }
         }
+
+        [Fact]
+        public void NewVehicleCardIsSavedAsAnInsertAndGivesTheNewVehiclesUid()
+        {
+            using (var server = new VaDealerServer())
+            using (var main = new VaMainForm(server, "WriteAgenda_VehicStockDispoVaDlr"))
+            {
+                Guid created = Guid.NewGuid();
+                server.Handlers["GetSuppDataForVehicleVaDeaDispoDialog"] = r => Va.Filled<GetSuppDataForVehicleVaDeaDispoDialogResponse>();
+                server.Handlers["GetVehicleVaDeaDefaultByBaumuster"] = r => new GetVehicleVaDeaDefaultByBaumusterResponse
+                {
+                    VehicleVaDeaDispoDetail = new VehicleVaDeaDispoDetail
+                    {
+                        Baumuster = ((GetVehicleVaDeaDefaultByBaumusterRequest)r).Baumuster,
+                        TypeName = ((GetVehicleVaDeaDefaultByBaumusterRequest)r).TypeName,
+                        SalesManLastName = "Novak",
+                        TechCertWanted = true,
+                    }
+                };
+                server.Handlers["InsertVehicleVaDea"] = r => new InsertVehicleVaDeaResponse { Vehicle_UID = created };
+
+                // As the agenda's Add vehicle does after the Baumuster dialog.
+                Guid? newRecordUID = null;
+                List<string> messages = Va.WithDialogs<VehicleVaDeaDispoDlg>(() =>
+                {
+                    using (var dlg = new VehicleVaDeaDispoDlg(server.NewCaller(), null, main.UserContext, DialogShowStyle.NewRecordEditor))
+                    {
+                        Assert.True(dlg.DialogPrepared(null, new TrackedClassByBaumuster { Baumuster = "907.633-13", TypeName = "Sprinter" }, DialogViewStyle.Maximized));
+                        Assert.Equal(DialogResult.OK, dlg.ShowDialog());
+                        newRecordUID = dlg.NewRecordUID;
+                    }
+                }, dlg => Va.Field<SimpleButton>(dlg, "buOK").PerformClick());
+
+                Assert.Empty(messages);
+                InsertVehicleVaDeaRequest insert = server.RequestsOf<InsertVehicleVaDeaRequest>().Single();
+                Assert.Equal("90763313", insert.Baumuster);
+                Assert.Equal("Novak", insert.SalesManLastName);
+                Assert.Equal(created, newRecordUID);
+                Assert.Empty(server.RequestsOf<UpdateVehicleVaDeaRequest>());
+            }
+        }
     }
 }

@@ -90,7 +90,7 @@ namespace VehicStock.Tests
                 SalesModeVa = Enums("Stock", "Demo"),
                 StdBool = StdBool(),
                 LimitedDateFieldNameLookupValues = new[] { new LimitedDateFieldNameLookupItem { LimitedDateFieldName = "OrderEntryDate", FieldCaption = "Order entry" } },
-                SearchedFieldNameLookupValues = new[] { new SearchedFieldNameLookupItem { SearchedFieldName = "VIN", FieldCaption = "VIN" } },
+                SearchedFieldNameLookupValues = new[] { new FacadeDeaClient.ServiceReference_FacadeDea.SearchedFieldNameLookupItem { SearchedFieldName = "VIN", FieldCaption = "VIN" } },
             };
             server.Handlers["GetSuppDataForVehicleVaOfferedList"] = r => new GetSuppDataForVehicleVaOfferedListResponse
             {

@@ -2,11 +2,7 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using FrmWrkCore;
-using FacadeDeaClient.VehStkDispoSrv;
-using FacadeSagaClient.ActArchSrv;
-using PELLAREL.Framework.Infrastructure.Shared.Services.CrossDlg;
 using PELLAREL.Common;
-using PELLAREL.Common.CgDfeCtx;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Windows.Forms;
 #endregion

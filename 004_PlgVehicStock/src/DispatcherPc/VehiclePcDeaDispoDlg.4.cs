@@ -5,14 +5,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using FacadeSagaClient.oneCrmBusinessOpport;
-using SHA.Saga.VehicleStock.Data.DTO.DataTransferObjects;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
-using FrmWrkCore.ServiceFacade.Exceptions;
 using DevExpress.XtraLayout;
-using CgDAT.DispoDealer.DispoComponents;
 using FacadeDeaClient;
 using FrmWrkCore;
 

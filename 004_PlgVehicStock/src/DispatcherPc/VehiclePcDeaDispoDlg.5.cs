@@ -4,7 +4,6 @@ using System.Data.SqlTypes;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ValvoLia;
 
 using DevExpress.Utils;
 using DevExpress.XtraEditors.ButtonPanel;
@@ -12,18 +11,12 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting.NativeBricks;
 
-using FacadeDeaClient.Helpers;
-using FacadeDeaClient.Script;
 
-using FacadeSagaClient.Script;
 
 using FrmWrkCore;
 
 using Gurock.SmartInspect;
 
-using Plg_VehicStock.EditVehicleComponents;
-using Plg_VehicStock.Helpers;
-using Plg_VehicStock.SearchDialogs;
 
 namespace Plg_VehicStock.DispatcherPc {
 	public partial class VehiclePcDeaDispoDlg : DialogBase {

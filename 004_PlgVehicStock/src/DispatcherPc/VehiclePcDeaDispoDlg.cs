@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTab;
 using FacadeDeaClient.ServiceReference_FacadeDea;
-using FacadeSagaClient.FacadeDataServiceReference;
 using Plg_VehicStock.Enums;
 using Plg_VehicStock.Tools;
 using MelsaZo;

@@ -1,4 +1,3 @@
-using DataAccessLib;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors;
@@ -7,16 +6,11 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
-using FrmWrkFuncLib;
-using Plg_VehicStock.Req;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection.Emit;
 using System.Windows.Forms;
-using Tools;
-using Y2025.Roles;
-using static Plg_VehicStock.MultiReserv;
 
 namespace Plg_VehicStock.DispatcherPc
 {

@@ -1,8 +1,5 @@
-using CgAppConstant;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
-using Plg_VehicStock.Lib;
-using Plg_VehicStock.DataModels;
 using System;
 using System.ComponentModel;
 using System.Drawing;

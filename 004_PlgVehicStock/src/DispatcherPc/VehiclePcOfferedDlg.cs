@@ -17,7 +17,6 @@ using PELLAREL.Common;
 using Gurock.SmartInspect;
 using FrmWrkCore;
 using FacadeDeaClient.ServiceReference_FacadeDea;
-using SpecialItems;
 using FacadeDeaClient;
 
 

@@ -7,8 +7,6 @@ using FrmWrkCore;
 using CgDfeContext;
 using FacadeDeaClient;
 using ServiceReference_FacadeDea = FacadeDeaClient.ServiceReference_FacadeDea;
-using FrmWrkCtrlHelper;
-using MelsaZo.language;
 
 using DevExpress;
 using DevExpress.XtraGrid.Views.Layout;

@@ -23,9 +23,9 @@ using PELLAREL.Common;
 using FrmWrkCore;
 using FacadeDeaClient;
 using FacadeDeaClient.ServiceReference_FacadeDea;
+using ServiceReference_FacadeDea = FacadeDeaClient.ServiceReference_FacadeDea;
 using CgDfeContext;
 using Gurock.SmartInspect;
-using Plg_VehicStock.Admin;
 
 namespace Plg_VehicStock.DispatcherPc
 {

@@ -370,7 +370,7 @@ namespace Plg_VehicStock.DispatcherVa {
             {
                 // Any failure during preparation is shown to the user and logged, and the method
                 // then returns false so that the caller does not open the dialog.
-                MsgDialogs.ShowError(String.Format(Localization.GetString(StringId.exdErrInitOfDialogCtrls), ex.Message));
+                MsgDialogs.ShowError(String.Format(Plg_VehicStock.Localization.GetString(Plg_VehicStock.StringId.exdErrInitOfDialogCtrls), ex.Message));
                 SiAuto.Main.LogException(String.Format("{0}.{1}", this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name), ex);
             }
             finally

@@ -154,7 +154,7 @@ namespace Plg_VehicStock.DispatcherVa
 	        }
 	        catch (Exception ex)
 	        {
-		        MsgDialogs.ShowError(string.Format(Localization.GetString(StringId.UnexpectedErrorMsg2), ex.Message));
+		        MsgDialogs.ShowError(string.Format(Plg_VehicStock.Localization.GetString(Plg_VehicStock.StringId.UnexpectedErrorMsg2), ex.Message));
 
 		        SiAuto.Main.LogException(string.Format("{0}.{1}", GetType().Name, MethodBase.GetCurrentMethod().Name), ex);
 	        }
