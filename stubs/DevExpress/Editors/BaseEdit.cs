@@ -152,6 +152,7 @@ namespace DevExpress.XtraEditors
         protected internal virtual void OnPropertiesChanged() { ApplyAppearance(); RefreshDisplay(); }
         protected override void OnStyleControllerChanged() { ApplyAppearance(); }
 
+        bool appliedFont, appliedFore, appliedBack;
         protected virtual void ApplyAppearance()
         {
             var app = properties.Appearance;
@@ -166,11 +167,11 @@ namespace DevExpress.XtraEditors
             if (app.Options.UseFont && app.Font != null) f = app.Font;
             if (app.Options.UseForeColor) fore = app.ForeColor;
             if (app.Options.UseBackColor) back = app.BackColor;
-            // Without a colour or font of its own the edit goes back to its parent's.
-            if (f != null) Font = f; else ResetFont();
-            if (!fore.IsEmpty) ForeColor = fore; else ResetForeColor();
+            // What an appearance set before and no longer sets goes back to the parent's.
+            if (f != null) { Font = f; appliedFont = true; } else if (appliedFont) { ResetFont(); appliedFont = false; }
+            if (!fore.IsEmpty) { ForeColor = fore; appliedFore = true; } else if (appliedFore) { ResetForeColor(); appliedFore = false; }
             if (this is TextEdit) return;
-            if (!back.IsEmpty && back.A == 255) BackColor = back; else ResetBackColor();
+            if (!back.IsEmpty && back.A == 255) { BackColor = back; appliedBack = true; } else if (appliedBack) { ResetBackColor(); appliedBack = false; }
         }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); OnPropertiesChanged(); }
 
