@@ -96,7 +96,8 @@ namespace DevExpress.XtraEditors
             set { autoSizeMode = value; AutoSize = value != LabelAutoSizeMode.None && value != LabelAutoSizeMode.Vertical; }
         }
         LabelAutoSizeMode autoSizeMode;
-        public IStyleController StyleController { get; set; }
+        IStyleController styleController;
+        public IStyleController StyleController { get => styleController; set { styleController = value; if (IsHandleCreated) ApplyAppearance(); } }
         public bool AllowHtmlString { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
         public string ToolTip { get; set; } = "";
@@ -109,13 +110,14 @@ namespace DevExpress.XtraEditors
             base.OnHandleCreated(e);
             ApplyAppearance();
         }
+        bool appliedFore;
         void ApplyAppearance()
         {
             var a = Appearance;
             var s = StyleController?.Appearance;
-            if (s != null && s.Options.UseForeColor) ForeColor = s.ForeColor;
+            Color fore = a.Options.UseForeColor ? a.ForeColor : s != null && s.Options.UseForeColor ? s.ForeColor : Color.Empty;
+            if (!fore.IsEmpty) { ForeColor = fore; appliedFore = true; } else if (appliedFore) { ResetForeColor(); appliedFore = false; }
             if (a.Options.UseFont && a.Font != null) Font = a.Font;
-            if (a.Options.UseForeColor) ForeColor = a.ForeColor;
             if (a.Options.UseBackColor) BackColor = a.BackColor;
             if (a.Options.UseTextOptions)
             {
