@@ -152,7 +152,7 @@ namespace DevExpress.XtraEditors.Repository
             DisplayFormat.Assign(item.DisplayFormat); EditFormat.Assign(item.EditFormat);
             EditValueChanged = item.EditValueChanged; EditValueChanging = item.EditValueChanging; CustomDisplayText = item.CustomDisplayText;
             ParseEditValue = item.ParseEditValue; FormatEditValue = item.FormatEditValue;
-            Enter = item.Enter; Leave = item.Leave; KeyDown = item.KeyDown; KeyUp = item.KeyUp; KeyPress = item.KeyPress; Click = item.Click; DoubleClick = item.DoubleClick;
+            Validating = item.Validating; Enter = item.Enter; Leave = item.Leave; KeyDown = item.KeyDown; KeyUp = item.KeyUp; KeyPress = item.KeyPress; Click = item.Click; DoubleClick = item.DoubleClick;
             EndUpdate();
         }
         public virtual RepositoryItem Clone()
