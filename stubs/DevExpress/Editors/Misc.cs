@@ -12,7 +12,7 @@ namespace DevExpress.XtraEditors
 {
     public static class WindowsFormsSettings
     {
-        public static DevExpress.LookAndFeel.UserLookAndFeel DefaultLookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
+        public static DevExpress.LookAndFeel.UserLookAndFeel DefaultLookAndFeel => DevExpress.LookAndFeel.UserLookAndFeel.Default;
         public static ColumnFilterPopupMode ColumnFilterPopupMode { get; set; }
         public static Font DefaultFont { get; set; } = Control.DefaultFont;
         public static void EnableFormSkins() { }
