@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -61,6 +62,45 @@ namespace SpareParts.Tests
                     Assert.False(rule.IsMatch(GoodLine.Replace("000125", "0001x5")));
                     Assert.False(rule.IsMatch(GoodLine.Replace("  990001", "  980001")));
                     Assert.False(rule.IsMatch(GoodLine + "1"));
+                    form.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void ReadingTheOrderFileParsesItsLinesAndMarksTheBadOnes()
+        {
+            SparePartsUi.Run(() =>
+            {
+                string file = Path.Combine(SparePartsUi.UseSettingsFolder(), "V4098A.txt");
+                File.WriteAllLines(file, new[] { GoodLine, GoodLine.Replace("37   ", "38   ").Replace("0001        ", "0002        "), "garbage line" });
+                using (var answers = new DialogAnswerer { FileToOpen = file })
+                using (var main = new DealerMainForm(NoDealerServer, "OpenAgenda_SparePartsDea", "ImportAgenda_SparePartsDea"))
+                {
+                    var form = SparePartsUi.Open(main);
+                    form.Get<NavBarItem>("nbiImportOrders").Links[0].PerformClick();
+                    // The server has no file name to offer, so the user picks the file.
+                    form.Get<BarButtonItem>("bbReadFileV").PerformClick();
+
+                    var table = form.Get<DataTable>("dtV4098A");
+                    Assert.Equal(3, table.Rows.Count);
+                    DataRow first = table.Rows[0];
+                    Assert.Equal("37", first["RecordType"]);
+                    Assert.Equal("123456", first["SpaDealerCode"]);
+                    Assert.Equal(42, first["SpaOrderNumber"]);
+                    Assert.Equal(12.5m, first["Quantity"]);
+                    Assert.Equal((short)1, first["LineNum"]);
+                    Assert.Equal((short)2, table.Rows[1]["LineNum"]);
+                    Assert.Equal(999, table.Rows[2]["ErrorCodeHide"]);
+                    Assert.Equal(DBNull.Value, table.Rows[2]["RecordType"]);
+                    Assert.Contains(answers.Seen, text => text.Contains("řádku: 3"));
+                    Assert.False(form.Get<BarButtonItem>("bbTestFileV").Enabled);
+
+                    File.WriteAllLines(file, new[] { GoodLine });
+                    form.Get<BarButtonItem>("bbReadFileV").PerformClick();
+                    Assert.Equal(1, form.Get<DataTable>("dtV4098A").Rows.Count);
+                    Assert.True(form.Get<BarButtonItem>("bbTestFileV").Enabled);
+                    Assert.False(form.Get<BarButtonItem>("bbImportFileV").Enabled);
                     form.Close();
                 }
             });

@@ -57,6 +57,8 @@ namespace SpareParts.Tests
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
         public readonly List<string> Seen = new List<string>();
         public Func<string, DialogResult> Answer = text => DialogResult.OK;
+        /// <summary>The file typed into an open-file dialog.</summary>
+        public string FileToOpen;
 
         public DialogAnswerer()
         {
@@ -64,6 +66,14 @@ namespace SpareParts.Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                 {
+                    Button open = allControls(form).OfType<Button>().FirstOrDefault(b => b.Text == "Open");
+                    if (open != null)
+                    {
+                        Seen.Add("open file: " + FileToOpen);
+                        allControls(form).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileToOpen;
+                        open.PerformClick();
+                        continue;
+                    }
                     string text = form.Text + ": " + string.Join(" ", allControls(form).OfType<Label>().Select(l => l.Text));
                     Seen.Add(text);
                     form.DialogResult = Answer(text);
@@ -100,6 +110,7 @@ namespace SpareParts.Tests
         public static string UseSettingsFolder()
         {
             string folder = Path.Combine(Path.GetTempPath(), "SpareParts.Tests", Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
             AppDirectories.SetLogAndLayoutsFolderName(folder);
             return folder;
         }
