@@ -568,12 +568,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItem this[int index] => (RepositoryItem)List[index];
         public RepositoryItem this[string name] { get { foreach (RepositoryItem r in List) if (r.Name == name) return r; return null; } }
         public int Add(RepositoryItem item) => List.Contains(item) ? List.IndexOf(item) : List.Add(item);
-        public RepositoryItem Add(string editorTypeName)
-        {
-            var t = typeof(RepositoryItem).Assembly.GetType("DevExpress.XtraEditors.Repository.RepositoryItem" + editorTypeName.Replace("Edit", "Edit"));
-            var item = t != null ? (RepositoryItem)Activator.CreateInstance(t) : new RepositoryItemTextEdit();
-            Add(item); return item;
-        }
         public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }
         public void Remove(RepositoryItem item) => List.Remove(item);
         public bool Contains(RepositoryItem item) => List.Contains(item);
