@@ -175,15 +175,6 @@ namespace DevExpress.XtraEditors
         }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); OnPropertiesChanged(); }
 
-        public virtual bool DoValidate()
-        {
-            var e = new CancelEventArgs();
-            OnValidating(e);
-            if (e.Cancel) return false;
-            OnValidated(EventArgs.Empty);
-            IsModified = false;
-            return true;
-        }
         public virtual void Reset() { EditValue = null; IsModified = false; }
         public virtual void SelectAll() { }
         public virtual void DeselectAll() { }

@@ -73,7 +73,6 @@ namespace DevExpress.Skins
             }
         }
         public Dictionary<string, object> Properties { get; } = new Dictionary<string, object>();
-        public Dictionary<string, Color> Colors { get; } = new Dictionary<string, Color>();
     }
     public abstract class SkinSet
     {
@@ -85,11 +84,6 @@ namespace DevExpress.Skins
             return s;
         }
     }
-}
-
-namespace DevExpress.Drawing
-{
-    public enum DXFontStyle { Regular = 0, Bold = 1, Italic = 2, Underline = 4, Strikeout = 8 }
 }
 
 namespace DevExpress.Drawing.Printing

@@ -29,7 +29,6 @@ namespace DevExpress.Data.Mask.Internal
         public bool ShowPlaceholders { get => Get("showPlaceholders", true); set => Set("showPlaceholders", value); }
         public bool UseMaskAsDisplayFormat { get => Get("useMaskAsDisplayFormat", false); set => Set("useMaskAsDisplayFormat", value); }
         public char Placeholder { get => Get("placeholder", '_'); set => Set("placeholder", value); }
-        public bool SaveLiterals { get => Get("saveLiterals", true); set => Set("saveLiterals", value); }
         public void Assign(MaskSettings other) { values.Clear(); foreach (var kv in other.values) values[kv.Key] = kv.Value; Changed?.Invoke(this, EventArgs.Empty); }
         public void Configure<T>(Action<T> configure) where T : MaskSettings, new()
         {
@@ -52,7 +51,6 @@ namespace DevExpress.Data.Mask.Internal
 namespace DevExpress.XtraEditors.Mask
 {
     public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom, DateOnly, TimeOnly, TimeSpan, TimeSpanAdvancingCaret }
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
 
     public class MaskSettings : DevExpress.Data.Mask.Internal.MaskSettings<MaskType>
     {
@@ -94,7 +92,6 @@ namespace DevExpress.XtraEditors.Mask
         public bool UseMaskAsDisplayFormat { get => settings.UseMaskAsDisplayFormat; set => settings.UseMaskAsDisplayFormat = value; }
         public bool ShowPlaceHolders { get => settings.ShowPlaceholders; set => settings.ShowPlaceholders = value; }
         public char PlaceHolder { get => settings.Placeholder; set => settings.Placeholder = value; }
-        public AutoCompleteType AutoComplete { get; set; }
         public System.Globalization.CultureInfo Culture { get; set; }
     }
 }

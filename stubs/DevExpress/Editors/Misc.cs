@@ -15,7 +15,6 @@ namespace DevExpress.XtraEditors
         public static DevExpress.LookAndFeel.UserLookAndFeel DefaultLookAndFeel => DevExpress.LookAndFeel.UserLookAndFeel.Default;
         public static ColumnFilterPopupMode ColumnFilterPopupMode { get; set; }
         public static Font DefaultFont { get; set; } = Control.DefaultFont;
-        public static void EnableFormSkins() { }
     }
 
     public class XtraMessageBoxArgs

@@ -333,16 +333,10 @@ namespace DevExpress.XtraEditors.Repository
             return -1;
         }
         public object GetDataSourceRowByKeyValue(object keyValue) { int i = GetDataSourceRowIndexByKeyValue(keyValue); return i < 0 ? null : GetRows()[i]; }
-        public object GetDataSourceRowByDisplayValue(object displayValue)
-        {
-            foreach (var r in GetRows()) if (KeyEquals(GetMemberValue(r, displayMember), displayValue)) return r;
-            return null;
-        }
         public object GetDataSourceRow(int index) { var rows = GetRows(); return index >= 0 && index < rows.Count ? rows[index] : null; }
         public object GetDataSourceValue(string fieldName, int rowIndex) => GetMemberValue(GetDataSourceRow(rowIndex), fieldName);
         public object GetDataSourceValue(object column, int rowIndex) => GetDataSourceValue(column is LookUpColumnInfo c ? c.FieldName : Convert.ToString(column), rowIndex);
         public object GetKeyValue(int rowIndex) => GetDataSourceValue(valueMember, rowIndex);
-        public object GetKeyValueByDisplayValue(object displayValue) => GetMemberValue(GetDataSourceRowByDisplayValue(displayValue), valueMember);
         public int GetDataSourceRowCount() => GetRows().Count;
 
         protected override string FormatValue(FormatInfo format, object value)
@@ -538,7 +532,6 @@ namespace DevExpress.XtraEditors.Repository
         public PictureSizeMode SizeMode { get; set; }
         public bool ShowMenu { get; set; } = true;
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-        public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;
         protected override string FormatValue(FormatInfo format, object value) => "";
     }
 
