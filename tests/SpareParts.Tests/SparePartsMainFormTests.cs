@@ -105,5 +105,27 @@ namespace SpareParts.Tests
                 }
             });
         }
+
+        [Fact]
+        public void ReopenedFormComesBackOnItsLastPageAndStatusFilter()
+        {
+            SparePartsUi.Run(() =>
+            {
+                SparePartsUi.UseSettingsFolder();
+                using (var answers = new DialogAnswerer())
+                using (var main = new DealerMainForm(NoDealerServer, "OpenAgenda_SparePartsDea"))
+                {
+                    var form = SparePartsUi.Open(main);
+                    form.Get<XtraTabControl>("tcSpaOrdersFilters").SelectedTabPage = form.Get<XtraTabPage>("tpPosted");
+                    form.Get<NavBarItem>("nbiImportOrders").Links[0].PerformClick();
+                    form.Close();
+
+                    form = SparePartsUi.Open(main);
+                    Assert.Equal((int)AgendaSpareParts.ImportOrders, form.CurrentSubAgendID);
+                    Assert.Same(form.Get<XtraTabPage>("tpPosted"), form.Get<XtraTabControl>("tcSpaOrdersFilters").SelectedTabPage);
+                    form.Close();
+                }
+            });
+        }
     }
 }
