@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraTab;
 using Plg_SpareParts;
@@ -100,6 +101,11 @@ namespace SpareParts.Tests
                     form.Get<BarButtonItem>("bbReadFileV").PerformClick();
                     Assert.Equal(1, form.Get<DataTable>("dtV4098A").Rows.Count);
                     Assert.True(form.Get<BarButtonItem>("bbTestFileV").Enabled);
+                    Assert.False(form.Get<BarButtonItem>("bbImportFileV").Enabled);
+
+                    // Without the server's test the file cannot be imported.
+                    form.Get<BarButtonItem>("bbTestFileV").PerformClick();
+                    Assert.Contains("kontrola serverem skončila chybou", form.Get<MemoEdit>("meLog").Text);
                     Assert.False(form.Get<BarButtonItem>("bbImportFileV").Enabled);
                     form.Close();
                 }
