@@ -60,7 +60,20 @@ namespace DevExpress.XtraEditors
         public BaseControl() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
         public virtual IStyleController StyleController { get => styleController; set { styleController = value; OnStyleControllerChanged(); } }
         protected virtual void OnStyleControllerChanged() { }
-        public string ToolTip { get; set; } = "";
+        // Tooltips show through one shared ToolTip, on the control and on its inner parts.
+        static System.Windows.Forms.ToolTip toolTips;
+        string toolTip = "";
+        public string ToolTip
+        {
+            get => toolTip;
+            set
+            {
+                toolTip = value ?? "";
+                if (toolTips == null) { if (toolTip.Length == 0) return; toolTips = new System.Windows.Forms.ToolTip(); }
+                toolTips.SetToolTip(this, toolTip);
+                foreach (Control c in Controls) toolTips.SetToolTip(c, toolTip);
+            }
+        }
         public string ToolTipTitle { get; set; } = "";
         public ToolTipIconType ToolTipIconType { get; set; }
         public SuperToolTip SuperTip { get; set; }
