@@ -632,8 +632,9 @@ namespace DevExpress.XtraBars
         internal void Arrange()
         {
             int h = 0;
-            foreach (Control c in Controls) if (c.Visible) h += c.Height;
+            foreach (Control c in Controls) if (!(c.Tag is Bar b) || b.Visible) h += c is ToolStrip ts ? Math.Max(ts.Height, ts.PreferredSize.Height) : c.Height;
             if (Dock == System.Windows.Forms.DockStyle.Top || Dock == System.Windows.Forms.DockStyle.Bottom || this is StandaloneBarDockControl) Height = h;
+            else if (Dock == System.Windows.Forms.DockStyle.Left || Dock == System.Windows.Forms.DockStyle.Right) Width = Controls.Count == 0 ? 0 : Math.Max(Width, 24);
         }
     }
     public class StandaloneBarDockControl : BarDockControl
@@ -853,7 +854,11 @@ namespace DevExpress.XtraBars
         public void ForceInitialize() => RenderAll();
         public void ForceLinkCreate() => RenderAll();
 
-        internal virtual void RenderAll() { foreach (var b in Bars.ToList()) RenderBar(b); }
+        internal virtual void RenderAll()
+        {
+            foreach (var b in Bars.ToList()) RenderBar(b);
+            if (initCount == 0 && updateCount == 0) foreach (var d in DockControls) d.Arrange();
+        }
         internal void RenderBar(Bar bar)
         {
             if (initCount > 0 || updateCount > 0) return;
@@ -865,6 +870,7 @@ namespace DevExpress.XtraBars
                 bar.Strip.Dock = dock.Dock == System.Windows.Forms.DockStyle.Left || dock.Dock == System.Windows.Forms.DockStyle.Right ? System.Windows.Forms.DockStyle.Fill : System.Windows.Forms.DockStyle.Top;
                 if (dock.Dock == System.Windows.Forms.DockStyle.Left || dock.Dock == System.Windows.Forms.DockStyle.Right) bar.Strip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
                 bar.Strip.Stretch = bar.OptionsBar.UseWholeRow || bar.IsMainMenu || bar.IsStatusBar;
+                bar.Strip.Tag = bar;
                 dock.Controls.Add(bar.Strip);
                 bar.Strip.SizeChanged += (s, e) => dock.Arrange();
             }
