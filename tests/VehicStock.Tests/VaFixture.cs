@@ -123,6 +123,9 @@ namespace VehicStock.Tests
         /// shown, to onDialog. Any other window that opens (an error message) is closed and its
         /// text returned, so a failure ends the test instead of waiting for a click.
         /// </summary>
+        static string texts(Control control) =>
+            string.Join(" ", control.Controls.Cast<Control>().Select(c => (c.Text + " " + texts(c)).Trim()).Where(t => t.Length > 0));
+
         public static List<string> WithDialogs<TDialog>(Action trigger, Action<TDialog> onDialog) where TDialog : Form
         {
             var unexpected = new List<string>();
@@ -136,7 +139,7 @@ namespace VehicStock.Tests
                         if (!form.Visible || !form.Modal || handled.Contains(form)) continue;
                         handled.Add(form);
                         if (form is TDialog dialog) onDialog(dialog);
-                        else { unexpected.Add(form.GetType().Name + ": " + form.Text + " " + string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text))); form.DialogResult = DialogResult.Cancel; form.Close(); }
+                        else { unexpected.Add(form.Text + ": " + (form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form) ?? texts(form))); form.DialogResult = DialogResult.Cancel; form.Close(); }
                     }
                 };
                 timer.Start();
