@@ -9,13 +9,15 @@ using System.ServiceModel;
 using System.Threading.Tasks;
 using FacadeDeaClient;
 using FacadeDeaClient.ServiceReference_FacadeDea;
+using FacadeSagaClient;
+using FacadeSagaClient.ServiceReference_FacadeSaga;
 
 namespace VehicStock.Tests
 {
     /// <summary>
-    /// The dealer service on loopback for the tests: an operation is answered by the handler the
-    /// test registers under its name, any other with an empty response. Every request is recorded.
-    /// The service class is emitted, so that all operations of the contract exist.
+    /// The dealer and Saga services on loopback for the tests: an operation is answered by the
+    /// handler the test registers under its name, any other with an empty response. Every request
+    /// is recorded. The service class is emitted, so that all operations of both contracts exist.
     /// </summary>
     public sealed class VaDealerServer : IDisposable
     {
@@ -25,7 +27,7 @@ namespace VehicStock.Tests
         public readonly Dictionary<string, Func<object, object>> Handlers = new Dictionary<string, Func<object, object>>();
         public readonly List<KeyValuePair<string, object>> Requests = new List<KeyValuePair<string, object>>();
         readonly ServiceHost host;
-        readonly EndpointAddress address;
+        readonly EndpointAddress address, sagaAddress;
 
         public VaDealerServer()
         {
@@ -33,9 +35,11 @@ namespace VehicStock.Tests
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            address = new EndpointAddress($"http://127.0.0.1:{port}/DealerService");
-            host = new ServiceHost(serviceType, address.Uri);
-            host.AddServiceEndpoint(typeof(IDealerService), binding(), "");
+            address = new EndpointAddress($"http://127.0.0.1:{port}/Services/DealerService");
+            sagaAddress = new EndpointAddress($"http://127.0.0.1:{port}/Services/SagaService");
+            host = new ServiceHost(serviceType, new Uri($"http://127.0.0.1:{port}/Services/"));
+            host.AddServiceEndpoint(typeof(IDealerService), binding(), address.Uri);
+            host.AddServiceEndpoint(typeof(ISagaService), binding(), sagaAddress.Uri);
             host.Open();
             current = this;
         }
@@ -43,6 +47,7 @@ namespace VehicStock.Tests
         static BasicHttpBinding binding() => new BasicHttpBinding { MaxReceivedMessageSize = 64 << 20 };
 
         public FacadeDeaCallHelper NewCaller() => new FacadeDeaCallHelper(() => new DealerServiceClient(binding(), address));
+        public FacadeSagaCallHelper NewSagaCaller() => new FacadeSagaCallHelper(() => new SagaServiceClient(binding(), sagaAddress));
 
         /// <summary>Requests of one operation, oldest first.</summary>
         public List<T> RequestsOf<T>() => Requests.Select(x => x.Value).OfType<T>().ToList();
@@ -71,13 +76,14 @@ namespace VehicStock.Tests
                 .DefineDynamicModule("VaDealerServiceImpl");
             TypeBuilder type = module.DefineType("VaDealerServiceImpl", TypeAttributes.Public | TypeAttributes.Class);
             type.AddInterfaceImplementation(typeof(IDealerService));
+            type.AddInterfaceImplementation(typeof(ISagaService));
             type.DefineDefaultConstructor(MethodAttributes.Public);
             MethodInfo dispatch = typeof(VaDealerServer).GetMethod(nameof(Dispatch));
             MethodInfo typeFromHandle = typeof(Type).GetMethod(nameof(Type.GetTypeFromHandle));
-            foreach (MethodInfo m in typeof(IDealerService).GetMethods())
+            foreach (MethodInfo m in typeof(IDealerService).GetMethods().Concat(typeof(ISagaService).GetMethods()))
             {
                 Type[] parameters = m.GetParameters().Select(p => p.ParameterType).ToArray();
-                MethodBuilder mb = type.DefineMethod(m.Name, MethodAttributes.Public | MethodAttributes.Virtual | MethodAttributes.Final | MethodAttributes.HideBySig | MethodAttributes.NewSlot, m.ReturnType, parameters);
+                MethodBuilder mb = type.DefineMethod(m.DeclaringType.Name + "." + m.Name, MethodAttributes.Private | MethodAttributes.Virtual | MethodAttributes.Final | MethodAttributes.HideBySig | MethodAttributes.NewSlot, m.ReturnType, parameters);
                 bool isTask = m.ReturnType.IsGenericType && m.ReturnType.GetGenericTypeDefinition() == typeof(Task<>);
                 Type response = isTask ? m.ReturnType.GetGenericArguments()[0] : m.ReturnType;
                 ILGenerator il = mb.GetILGenerator();
