@@ -294,8 +294,11 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void BindData()
         {
             if (boundList != null) boundList.ListChanged -= OnListChanged;
-            boundList = null; list = null; props = null;
+            if (currency != null) currency.PositionChanged -= OnPositionChanged;
+            boundList = null; list = null; props = null; currency = null;
             var ds = GridControl?.DataSource;
+            currency = ds as BindingSource;
+            if (currency != null) currency.PositionChanged += OnPositionChanged;
             if (ds != null)
             {
                 object l;
@@ -308,6 +311,23 @@ namespace DevExpress.XtraGrid.Views.Base
             if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns && props != null && !IsLoading) PopulateColumns();
             RaiseDataSourceChanged();
             RefreshData();
+        }
+        // A BindingSource data source follows the focused row, so controls bound to it show that row.
+        BindingSource currency;
+        bool syncingPosition;
+        void OnPositionChanged(object sender, EventArgs e)
+        {
+            if (syncingPosition || currency == null || currency.Position < 0) return;
+            int h = GetRowHandle(currency.Position);
+            if (h >= 0 && h != focusedRowHandle) FocusedRowHandle = h;
+        }
+        void SyncPosition()
+        {
+            if (currency == null || !IsValidDataHandle(focusedRowHandle)) return;
+            int li = rows[focusedRowHandle];
+            if (currency.Position == li || li >= currency.Count) return;
+            syncingPosition = true;
+            try { currency.Position = li; } finally { syncingPosition = false; }
         }
         static PropertyDescriptorCollection ItemProperties(IList l)
         {
@@ -403,6 +423,7 @@ namespace DevExpress.XtraGrid.Views.Base
             int prev = focusedRowHandle;
             focusedRowHandle = newFocus;
             GridControl?.Display.SyncView(this);
+            SyncPosition();
             if (oldCount != rows.Count) RowCountChanged?.Invoke(this, EventArgs.Empty);
             if (prev != focusedRowHandle || (focusedRow != null && newFocus >= 0 && !ReferenceEquals(focusedRow, GetRow(newFocus))))
                 FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focusedRowHandle));
@@ -582,6 +603,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (resetSelection) { selected.Clear(); if (value >= 0) selected.Add(value); }
             focusedRowHandle = value;
             if (!Syncing) GridControl?.Display.SyncFocus(this);
+            SyncPosition();
             if (prev != value) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, value));
             if (resetSelection && OptionsSelection.MultiSelect) RaiseSelectionChanged();
         }
@@ -798,6 +820,8 @@ namespace DevExpress.XtraGrid.Views.Base
             try
             {
                 var stored = root.SelectNodes("Column").Cast<XmlElement>().ToList();
+                // A document without column entries (another writer's format) leaves the columns as they are.
+                if (stored.Count == 0) return;
                 var sorts = new List<Tuple<int, GridColumnSortInfo>>();
                 var order = new List<Tuple<int, GridColumn>>();
                 syncingFilter = true;
