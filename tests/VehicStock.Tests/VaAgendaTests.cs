@@ -47,12 +47,12 @@ namespace VehicStock.Tests
                 Va.ServeDispoList(server, rows());
                 using (DispatcherVaMainForm agenda = openAgenda(main))
                 {
-                    List<string> messages = Va.WithDialogs<Form>(() => Va.Field<BarButtonItem>(agenda, "bbAktualizovat").PerformClick(), f => { });
+                    List<string> messages = Va.WithDialogs<Form>(() => Va.Field<BarButtonItem>(agenda, "buAktualizovat").PerformClick(), f => { });
 
                     Assert.Empty(messages);
                     GridView grid = Va.Field<GridView>(agenda, "gvDispoOverviewVa");
                     Assert.Equal(new[] { "1234567890", "1234567891" }, Enumerable.Range(0, grid.RowCount).Select(i => ((VehicleVaDeaDispoToGrid)grid.GetRow(i)).Auftrag));
-                    GetVehicleVaDeaDispoListRequest request = server.RequestsOf<GetVehicleVaDeaDispoListRequest>().Last();
+                    GetVehicleVaDeaDispoListRequest request = server.RequestsOf<GetVehicleVaDeaDispoListRequest>().Single(r => r.Vehicle_UID == null);
                     Assert.Equal("ALL", request.UpperViewKey);
                     Assert.Equal("STOCK", request.BottomViewKey);
                 }

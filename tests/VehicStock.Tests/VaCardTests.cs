@@ -31,7 +31,7 @@ namespace VehicStock.Tests
             Activator.CreateInstance(identity.FormType, new object[] { identity });
             var agenda = (DispatcherVaMainForm)identity.Instance;
             agenda.Show();
-            Assert.Empty(Va.WithDialogs<Form>(() => Va.Field<BarButtonItem>(agenda, "bbAktualizovat").PerformClick(), f => { }));
+            Assert.Empty(Va.WithDialogs<Form>(() => Va.Field<BarButtonItem>(agenda, "buAktualizovat").PerformClick(), f => { }));
             return agenda;
         }
 
