@@ -656,7 +656,7 @@ namespace DevExpress.XtraGrid.Views.Base
             RaiseSelectionChanged();
         }
         internal void RaiseSelectionChanged() => SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs());
-        public bool IsCellSelected(int rowHandle, GridColumn column) => IsRowSelected(rowHandle);
+        public bool IsCellSelected(int rowHandle, GridColumn column) => GridControl != null && GridControl.PeekMainView == this && GridControl.Display.SelectionMode == DataGridViewSelectionMode.CellSelect ? GridControl.Display.IsCellSelected(rowHandle, column) : IsRowSelected(rowHandle);
 
         // ---- filter and sort
         public string ActiveFilterString
