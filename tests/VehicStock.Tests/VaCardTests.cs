@@ -17,14 +17,16 @@ namespace VehicStock.Tests
     {
         static readonly Guid uid1 = Guid.NewGuid(), uid2 = Guid.NewGuid();
 
-        static DispatcherVaMainForm openListedAgenda(VaDealerServer server, VaMainForm main)
+        readonly List<VehicleVaDeaDispoToGrid> rows = new List<VehicleVaDeaDispoToGrid>
+        {
+            new VehicleVaDeaDispoToGrid { Vehicle_UID = uid1, Auftrag = "1234567890", EditingEnabled = true },
+            new VehicleVaDeaDispoToGrid { Vehicle_UID = uid2, Auftrag = "1234567891", EditingEnabled = true },
+        };
+
+        DispatcherVaMainForm openListedAgenda(VaDealerServer server, VaMainForm main)
         {
             Va.ServeListSuppData(server);
-            Va.ServeDispoList(server, new List<VehicleVaDeaDispoToGrid>
-            {
-                new VehicleVaDeaDispoToGrid { Vehicle_UID = uid1, Auftrag = "1234567890", EditingEnabled = true },
-                new VehicleVaDeaDispoToGrid { Vehicle_UID = uid2, Auftrag = "1234567891", EditingEnabled = true },
-            });
+            Va.ServeDispoList(server, rows);
             server.Handlers["GetSuppDataForVehicleVaDeaDispoDialog"] = r => Va.Filled<GetSuppDataForVehicleVaDeaDispoDialogResponse>();
             AgendaIdentity identity = SelfInfo.Agendy[(int)AgendaVehicStock.VehicStockDispoVaDlr];
             identity.MainFormInstance = main;
@@ -74,13 +76,17 @@ namespace VehicStock.Tests
         }
 
         [Fact]
-        public void NewVehicleCardIsSavedAsAnInsertAndGivesTheNewVehiclesUid()
+        public void AddedVehicleIsSavedAsAnInsertAndShownInTheList()
         {
             using (var server = new VaDealerServer())
-            using (var main = new VaMainForm(server, "WriteAgenda_VehicStockDispoVaDlr"))
+            using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoVaDlr", "WriteAgenda_VehicStockDispoVaDlr"))
+            using (DispatcherVaMainForm agenda = openListedAgenda(server, main))
             {
                 Guid created = Guid.NewGuid();
-                server.Handlers["GetSuppDataForVehicleVaDeaDispoDialog"] = r => Va.Filled<GetSuppDataForVehicleVaDeaDispoDialogResponse>();
+                server.Handlers["GetSuppDataForVehicleVaInsertBaumusterDialog"] = r => new GetSuppDataForVehicleVaInsertBaumusterDialogResponse
+                {
+                    BaumusterForOrderLookupValues = new[] { new BaumusterForOrderLookupItem { BM4 = "9076", MakeDivision_Code = "VAN", Class_Code = "SPR", Class_Name = "Sprinter" } }
+                };
                 server.Handlers["GetVehicleVaDeaDefaultByBaumuster"] = r => new GetVehicleVaDeaDefaultByBaumusterResponse
                 {
                     VehicleVaDeaDispoDetail = new VehicleVaDeaDispoDetail
@@ -91,26 +97,31 @@ namespace VehicStock.Tests
                         TechCertWanted = true,
                     }
                 };
-                server.Handlers["InsertVehicleVaDea"] = r => new InsertVehicleVaDeaResponse { Vehicle_UID = created };
-
-                // As the agenda's Add vehicle does after the Baumuster dialog.
-                Guid? newRecordUID = null;
-                List<string> messages = Va.WithDialogs<VehicleVaDeaDispoDlg>(() =>
+                server.Handlers["InsertVehicleVaDea"] = r =>
                 {
-                    using (var dlg = new VehicleVaDeaDispoDlg(server.NewCaller(), null, main.UserContext, DialogShowStyle.NewRecordEditor))
+                    var insert = (InsertVehicleVaDeaRequest)r;
+                    rows.Add(new VehicleVaDeaDispoToGrid { Vehicle_UID = created, Auftrag = "1234567892", Baumuster = insert.Baumuster, TypeName = insert.TypeName });
+                    return new InsertVehicleVaDeaResponse { Vehicle_UID = created };
+                };
+
+                List<string> messages = Va.WithDialogs<Form>(() => Va.Field<BarButtonItem>(agenda, "bbAddVehicle").PerformClick(), dlg =>
+                {
+                    if (dlg is NewVehCardVaDlg baumuster)
                     {
-                        Assert.True(dlg.DialogPrepared(null, new TrackedClassByBaumuster { Baumuster = "907.633-13", TypeName = "Sprinter" }, DialogViewStyle.Maximized));
-                        Assert.Equal(DialogResult.OK, dlg.ShowDialog());
-                        newRecordUID = dlg.NewRecordUID;
+                        Va.Field<TextEdit>(baumuster, "edBaumuster").EditValue = "907.633-13";
+                        Va.Field<TextEdit>(baumuster, "edTypeName").EditValue = "Sprinter 316";
+                        Va.Field<SimpleButton>(baumuster, "buOK").PerformClick();
                     }
-                }, dlg => Va.Field<SimpleButton>(dlg, "buOK").PerformClick());
+                    else Va.Field<SimpleButton>(dlg, "buOK").PerformClick();
+                });
 
                 Assert.Empty(messages);
-                InsertVehicleVaDeaRequest insert = server.RequestsOf<InsertVehicleVaDeaRequest>().Single();
-                Assert.Equal("90763313", insert.Baumuster);
-                Assert.Equal("Novak", insert.SalesManLastName);
-                Assert.Equal(created, newRecordUID);
-                Assert.Empty(server.RequestsOf<UpdateVehicleVaDeaRequest>());
+                InsertVehicleVaDeaRequest saved = server.RequestsOf<InsertVehicleVaDeaRequest>().Single();
+                Assert.Equal("90763313", saved.Baumuster);
+                Assert.Equal("Sprinter 316", saved.TypeName);
+                GridView grid = Va.Field<GridView>(agenda, "gvDispoOverviewVa");
+                Assert.Equal(3, grid.RowCount);
+                Assert.Equal(created, ((VehicleVaDeaDispoToGrid)grid.GetRow(grid.FocusedRowHandle)).Vehicle_UID);
             }
         }
     }
