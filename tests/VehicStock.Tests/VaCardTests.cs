@@ -19,7 +19,7 @@ namespace VehicStock.Tests
 
         readonly List<VehicleVaDeaDispoToGrid> rows = new List<VehicleVaDeaDispoToGrid>
         {
-            new VehicleVaDeaDispoToGrid { Vehicle_UID = uid1, Auftrag = "1234567890", EditingEnabled = true },
+            new VehicleVaDeaDispoToGrid { Vehicle_UID = uid1, Auftrag = "1234567890", EditingEnabled = true, HandoverEnabled = true },
             new VehicleVaDeaDispoToGrid { Vehicle_UID = uid2, Auftrag = "1234567891", EditingEnabled = true },
         };
 
@@ -122,6 +122,30 @@ namespace VehicStock.Tests
                 GridView grid = Va.Field<GridView>(agenda, "gvDispoOverviewVa");
                 Assert.Equal(3, grid.RowCount);
                 Assert.Equal(created, ((VehicleVaDeaDispoToGrid)grid.GetRow(grid.FocusedRowHandle)).Vehicle_UID);
+            }
+        }
+
+        [Fact]
+        public void HandoverOfTheFocusedVehicleIsSentWithTheEnteredDate()
+        {
+            using (var server = new VaDealerServer())
+            using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoVaDlr", "WriteAgenda_VehicStockDispoVaDlr"))
+            using (DispatcherVaMainForm agenda = openListedAgenda(server, main))
+            {
+                Va.Field<GridView>(agenda, "gvDispoOverviewVa").FocusedRowHandle = 0;
+
+                List<string> messages = Va.WithDialogs<HandoverVehicleVaDlg>(
+                    () => Va.Field<BarButtonItem>(agenda, "bbHandoverVehicle").PerformClick(),
+                    dlg =>
+                    {
+                        Va.Field<DateEdit>(dlg, "deHandoverVehicle").EditValue = new DateTime(2026, 12, 1);
+                        Va.Field<SimpleButton>(dlg, "buOK").PerformClick();
+                    });
+
+                Assert.Empty(messages);
+                HandoverVehicleVaDeaRequest handover = server.RequestsOf<HandoverVehicleVaDeaRequest>().Single();
+                Assert.Equal(uid1, handover.Vehicle_UID);
+                Assert.Equal(new DateTime(2026, 12, 1), handover.HandoverDate);
             }
         }
     }
