@@ -311,7 +311,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
             form.FormClosing += (s, e) =>
             {
                 if (closingByController || e.Cancel) return;
-                if (e.CloseReason == CloseReason.MdiFormClosing) { var a = new DocumentCancelEventArgs(doc); DocumentClosing?.Invoke(this, a); e.Cancel = a.Cancel; }
+                var a = new DocumentCancelEventArgs(doc); DocumentClosing?.Invoke(this, a); e.Cancel = a.Cancel;
             };
             form.FormClosed += (s, e) => Unregister(doc);
             if (form.WindowState != FormWindowState.Maximized && form.Visible) form.WindowState = FormWindowState.Maximized;
