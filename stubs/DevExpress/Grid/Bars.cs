@@ -140,8 +140,8 @@ namespace DevExpress.XtraBars
         public BarManager Manager => Item.Manager;
         public object LinkedObject => Links?.Owner;
         public bool BeginGroup { get => beginGroup; set { beginGroup = value; Links?.OnChanged(); } }
-        public bool Visible { get => visible; set { visible = value; Links?.OnChanged(); } }
-        public string Caption { get => userCaption ?? Item.Caption; set { userCaption = value; Links?.OnChanged(); } }
+        public bool Visible { get => visible; set { visible = value; if (ShownItem != null && !ShownItem.IsDisposed) ShownItem.Visible = CanVisible; else Links?.OnChanged(); } }
+        public string Caption { get => userCaption ?? Item.Caption; set { userCaption = value; if (ShownItem != null && !ShownItem.IsDisposed) ShownItem.Text = Caption; } }
         public string UserCaption { get => userCaption; set => Caption = value; }
         public int Width { get; set; }
         public int UserWidth { get; set; }
@@ -247,7 +247,7 @@ namespace DevExpress.XtraBars
         public string Hint { get => hint; set { hint = value; OnChanged(); } }
         public string Description { get; set; }
         public virtual bool Enabled { get => enabled; set { enabled = value; OnChanged(); } }
-        public BarItemVisibility Visibility { get => visibility; set { visibility = value; OnChanged(); foreach (var l in links) l.Links?.OnChanged(); } }
+        public BarItemVisibility Visibility { get => visibility; set { visibility = value; OnChanged(); } }
         internal bool IsVisibleAtRuntime => visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime;
         public bool Visible => IsVisibleAtRuntime;
         public Guid CategoryGuid { get; set; }
@@ -333,7 +333,7 @@ namespace DevExpress.XtraBars
         {
             t.Text = link.Caption;
             t.Enabled = Enabled;
-            t.Visible = link.Visible && IsVisibleAtRuntime;
+            t.Visible = link.Visible && IsVisibleAtRuntime && !(link.Links?.Owner is DevExpress.XtraBars.Ribbon.RibbonPageGroup g && !g.Visible);
             t.ToolTipText = Hint ?? SuperTip?.ToString() ?? "";
             var img = GetImage(false);
             t.Image = img;
@@ -589,7 +589,7 @@ namespace DevExpress.XtraBars
         protected internal override void UpdateView(ToolStripItem t, BarItemLink link)
         {
             t.Enabled = Enabled;
-            t.Visible = link.Visible && IsVisibleAtRuntime;
+            t.Visible = link.Visible && IsVisibleAtRuntime && !(link.Links?.Owner is DevExpress.XtraBars.Ribbon.RibbonPageGroup g && !g.Visible);
             t.ToolTipText = Hint ?? "";
             if (t is ToolStripControlHost h && h.Control is EditHostPanel p) p.SetCaption(link.Caption);
         }

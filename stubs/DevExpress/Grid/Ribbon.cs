@@ -36,7 +36,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPageGroup(string text) : this() { this.text = text; }
         public string Name { get; set; } = "";
         public string Text { get => text; set { text = value; Page?.OnChanged(); } }
-        public bool Visible { get => visible; set { visible = value; Page?.OnChanged(); } }
+        public bool Visible { get => visible; set { if (visible == value) return; visible = value; if (Page?.Ribbon == null || !Page.Ribbon.SetGroupVisible(this)) Page?.OnChanged(); } }
         public object Tag { get; set; }
         public BarItemLinkCollection ItemLinks { get; }
         public RibbonPageGroupItemsLayout ItemsLayout { get; set; }
@@ -250,19 +250,43 @@ namespace DevExpress.XtraBars.Ribbon
             int before = tabStrip.Items.Count;
             BarRender.Fill(tabStrip.Items, PageHeaderItemLinks, false);
             for (int i = before; i < tabStrip.Items.Count; i++) tabStrip.Items[i].Alignment = ToolStripItemAlignment.Right;
+            groupItems.Clear();
             if (sel != null)
             {
-                bool first = true;
-                foreach (var g in sel.Groups.Where(g => g.Visible))
+                // Every group is rendered, hidden ones invisible, so that showing or hiding a group
+                // later does not rebuild the strip (and an open editor in it).
+                foreach (var g in sel.Groups)
                 {
-                    if (!g.ItemLinks.Any(l => l.CanVisible)) continue;
-                    if (!first) commandStrip.Items.Add(new ToolStripSeparator());
-                    first = false;
+                    int start = commandStrip.Items.Count;
+                    commandStrip.Items.Add(new ToolStripSeparator());
                     BarRender.Fill(commandStrip.Items, g.ItemLinks, false, true);
+                    var created = commandStrip.Items.Cast<ToolStripItem>().Skip(start).ToList();
+                    groupItems[g] = created;
                 }
+                UpdateGroupSeparators();
             }
             tabStrip.ResumeLayout(true); commandStrip.ResumeLayout(true);
             ArrangeHeight();
+        }
+
+        readonly Dictionary<RibbonPageGroup, List<ToolStripItem>> groupItems = new Dictionary<RibbonPageGroup, List<ToolStripItem>>();
+        internal bool SetGroupVisible(RibbonPageGroup g)
+        {
+            if (!groupItems.TryGetValue(g, out var items)) return g.Page != SelectedPage;
+            foreach (var t in items.Skip(1)) t.Visible = g.Visible && (!(t.Tag is BarItemLink l) || l.CanVisible);
+            UpdateGroupSeparators();
+            return true;
+        }
+        void UpdateGroupSeparators()
+        {
+            bool first = true;
+            foreach (var kv in groupItems)
+            {
+                bool shown = kv.Key.Visible && kv.Key.ItemLinks.Any(l => l.CanVisible);
+                kv.Value[0].Visible = shown && !first;
+                foreach (var t in kv.Value.Skip(1)) if (!kv.Key.Visible) t.Visible = false;
+                if (shown) first = false;
+            }
         }
 
         protected override void OnParentChanged(EventArgs e)
