@@ -145,7 +145,7 @@ namespace DevExpress.XtraGrid.Columns
         public ColumnView View => view;
         public string Name { get; set; } = "";
         public string FieldName { get => fieldName; set { fieldName = value ?? ""; view?.OnColumnChanged(this, true); } }
-        public string Caption { get => caption; set { caption = value; view?.OnColumnChanged(this, false); } }
+        public string Caption { get => caption ?? ""; set { caption = value; view?.OnColumnChanged(this, false); } }
         public string CustomizationCaption { get; set; }
         public string GetCaption() => string.IsNullOrEmpty(caption) ? SplitName(fieldName) : caption;
         public string GetTextCaption() => GetCaption();

@@ -139,7 +139,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public string Name { get; set; } = "";
         public object Tag { get; set; }
-        public string ViewCaption { get; set; }
+        string viewCaption;
+        public string ViewCaption { get => viewCaption; set { viewCaption = value; OnViewCaptionChanged(); } }
+        protected virtual void OnViewCaptionChanged() { }
         public string LevelName { get; set; }
         protected virtual string ViewName => "BaseView";
         public string BaseInfoName => ViewName;
@@ -288,6 +290,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected override void OnGridControlChanged() { if (GridControl != null && GridControl.PeekMainView == this) BindData(); }
         protected virtual void OnOptionsChanged() { if (lockUpdate == 0) GridControl?.Display.SyncView(this); }
+        protected override void OnViewCaptionChanged() => OnOptionsChanged();
         protected override void OnEndUpdate() { if (pendingRefresh || filterDirty) DoRefresh(); else GridControl?.Display.SyncView(this); }
 
         // ---- data source
