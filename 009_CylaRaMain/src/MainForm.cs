@@ -19,18 +19,16 @@ using FacadeDeaClient;
 using FacadeDeaClient.ServiceReference_FacadeDea;
 using FacadeSagaClient;
 using FacadeSagaClient.ServiceReference_FacadeSaga;
-using Base;
 using CylaRaContext;
 using FrmWrkCore;
 using PELLAREL.Common;
-using PELLAREL.BaseplusWin;
-using CylaRa.Analyses;
 using CylaRa.Common;
-using CylaRa.VehicStock;
 using System.IO;
-using CylaRa.Imports;
 using DevExpress.XtraBars.Docking2010;
 using Plg_VehicStock;
+using Localization = FrmWrkCore.Localization;
+using StringId = FrmWrkCore.StringId;
+using CallResultCode = FacadeDeaClient.CallResultCode;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
 using System.Net;
@@ -581,6 +579,7 @@ namespace CylaRa.Main
             try
             {
                 loadPlugin(typeof(Plg_VehicStock.SelfInfo));
+                loadPlugin(typeof(Plg_SpareParts.SelfInfo));
             }
             catch (Exception ex)
             {
@@ -781,7 +780,7 @@ namespace CylaRa.Main
                 {
                     userContextInternal = new UserContextInternal()
                     {
-                        CylaRaSettingsInternal = new CylaRaSettingsInternal(),
+                        CgDfeSettingsInternal = new CylaRaSettingsInternal(),
                         IsProductionBuild = (new CALVITO.Definitions.ProgramDefinition().BuildKind.Equals(CALVITO.Base.Definitions.BuildKind.Production))
                     };
                 }
