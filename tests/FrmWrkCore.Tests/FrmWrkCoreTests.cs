@@ -25,9 +25,14 @@ namespace FrmWrkCore.Tests
 	public class FrmWrkCoreTests : IDisposable
 	{
 		readonly string root = Path.Combine(Path.GetTempPath(), "frmwrktest_" + Guid.NewGuid().ToString("N"));
+		// Closes whatever is still open after 30 s, so a dialog that waits in vain fails its test
+		// instead of hanging the run.
+		readonly System.Windows.Forms.Timer watchdog = new System.Windows.Forms.Timer { Interval = 30000 };
 
 		public FrmWrkCoreTests()
 		{
+			watchdog.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close(); };
+			watchdog.Start();
 			Directory.CreateDirectory(root);
 			AppDirectories.SetLogAndLayoutsFolderName(root);
 			FrmWrkCoreContext.PutUserAppData = null;
@@ -36,6 +41,7 @@ namespace FrmWrkCore.Tests
 
 		public void Dispose()
 		{
+			watchdog.Dispose();
 			FrmWrkCoreContext.PutUserAppData = null;
 			FrmWrkCoreContext.GetUserAppDataDetail = null;
 			try { Directory.Delete(root, true); } catch (Exception) { }
@@ -43,12 +49,12 @@ namespace FrmWrkCore.Tests
 
 		// Runs the action on the first visible open form of type T; the WinForms timer ticks
 		// inside the modal loop of the dialog under test.
-		static System.Windows.Forms.Timer When<T>(Action<T> action) where T : Form
+		static System.Windows.Forms.Timer When<T>(Action<T> action, Func<T, bool> ready = null) where T : Form
 		{
 			var timer = new System.Windows.Forms.Timer { Interval = 50 };
 			timer.Tick += (s, e) =>
 			{
-				T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+				T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (ready == null || ready(f)));
 				if (form == null) return;
 				timer.Stop();
 				action(form);
@@ -57,8 +63,18 @@ namespace FrmWrkCore.Tests
 			return timer;
 		}
 
-		static T Field<T>(object owner, string name) =>
-			(T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+		// Answers the next message box (a plain Form) with the given button.
+		static System.Windows.Forms.Timer Answer(DialogResult result) => When<Form>(f => f.DialogResult = result, f => f.GetType() == typeof(Form) && f.Modal);
+
+		static T Field<T>(object owner, string name)
+		{
+			for (Type type = owner.GetType(); type != null; type = type.BaseType)
+			{
+				FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+				if (field != null) return (T)field.GetValue(owner);
+			}
+			throw new MissingFieldException(owner.GetType().Name, name);
+		}
 
 		class Row { public string Name { get; set; } public int Count { get; set; } }
 
@@ -250,19 +266,109 @@ class P { [STAThread] static void Main() {
 		}
 
 		[Fact]
-		public void Ares_FindsCompanyByNumberAndByName_OnTheStandInRegister()
+		public void BaseImages_ExportedAsPngFilesPerSet()
+		{
+			Answer(DialogResult.No);
+			Assert.True(BaseImages.ExtractToFolder(root));
+			Assert.True(File.Exists(Path.Combine(root, "FrmWrkCore.BaseImages16", "000_16_ok.png")));
+			Assert.True(File.Exists(Path.Combine(root, "FrmWrkCore.BaseImages32", "049_32_warning.png")));
+		}
+
+		[Fact]
+		public void EnterMultiValuesDlg_PastesOneLineValuesWithoutBlindChars()
+		{
+			Clipboard.SetText("12-345-67890; 12-345-67891 ;12-345-67890");
+			using (var dlg = new EnterMultiValuesDlg(EnterMultiValuesDlg.Values4ExportType.STMExport2ModelB))
+			{
+				Assert.True(dlg.DialogPrepared());
+				When<EnterMultiValuesDlg>(d =>
+				{
+					Field<DevExpress.XtraEditors.CheckEdit>(d, "chbOneLineData").Checked = true;
+					Field<DevExpress.XtraEditors.TextEdit>(d, "edOneLineChar").Text = ";";
+					Field<DevExpress.XtraEditors.CheckEdit>(d, "chbRemoveBlindChars").Checked = true;
+					Field<DevExpress.XtraEditors.SimpleButton>(d, "buPasteValues").PerformClick();
+					d.DialogResult = DialogResult.OK;
+				});
+				Assert.Equal(DialogResult.OK, dlg.ShowDialog());
+				Assert.Equal(new[] { "1234567890", "1234567891" }, dlg.EnterMultiValuesContext.SearchValues);
+			}
+		}
+
+		[Fact]
+		public void DataSourceInfo_ShowsTheFocusedRowAndTheColumnsWithoutProperty()
+		{
+			GridView view;
+			using (var form = GridForm(out view))
+			{
+				view.Columns.Add(new GridColumn { FieldName = "Missing", Caption = "Unbound" });
+				form.Show();
+				view.FocusedRowHandle = 1;
+				using (var info = new GridViewDataSourceInfo(view))
+				{
+					info.Show();
+					var rows = ((IEnumerable<GridViewDataSourceRowInfoItem>)Field<GridControl>(info, "gcRow").DataSource).ToList();
+					Assert.Equal("b", rows.Single(r => r.PropertyName == "Name").PropertyValue);
+					Assert.Equal("Unbound", rows.Single(r => r.ColumnFieldName == "Missing").ColumnCaption);
+					Assert.Equal("gcTest", Field<DevExpress.XtraEditors.TextEdit>(info, "edGridControlName").EditValue);
+				}
+			}
+		}
+
+		[Fact]
+		public void GridExport_WritesXlsxToTheChosenFile()
+		{
+			GridView view;
+			string file = Path.Combine(root, "grid.xlsx");
+			using (var form = GridForm(out view))
+			{
+				form.Show();
+				// The save dialog (Mono's own form): file name typed, then Save; then the "saved" message.
+				When<Form>(f =>
+				{
+					var dialog = Field<FileDialog>(f, "owner");
+					Field<ComboBox>(dialog, "fileNameComboBox").Text = file;
+					Field<Button>(dialog, "openSaveButton").PerformClick();
+					Answer(DialogResult.OK);
+				}, f => f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm");
+				Assert.Equal(root, GridActionsHelper.SaveGridDataAsXlsx(view, root));
+			}
+			using (var zip = System.IO.Compression.ZipFile.OpenRead(file))
+				Assert.Contains(zip.Entries, e => e.FullName == "xl/workbook.xml");
+		}
+
+		static string StartAres(out AresStandIn.AresServer server)
 		{
 			string data = Path.Combine(Path.GetDirectoryName(typeof(AresStandIn.AresServer).Assembly.Location), "ares-data.json");
 			string prefix = "http://localhost:" + (18000 + new Random().Next(2000)) + "/ares/";
-			using (var server = new AresStandIn.AresServer(prefix, data))
+			server = new AresStandIn.AresServer(prefix, data);
+			server.Start();
+			AresService.BaseAddress = prefix + "ekonomicke-subjekty";
+			return prefix;
+		}
+
+		[Fact]
+		public void AresDialog_LooksUpTheCompanyNumberWhenShown()
+		{
+			StartAres(out var server);
+			using (server)
 			{
-				server.Start();
-				AresService.BaseAddress = prefix + "ekonomicke-subjekty";
-				var service = new AresService();
-				CompanyDto company = service.FindByIcoAsync("123 456 78").GetAwaiter().GetResult();
+				// The dialog searches at once; OK is enabled when a result row has the focus.
+				When<AresServiceDlg>(d => Field<DevExpress.XtraEditors.SimpleButton>(d, "buOK").PerformClick(),
+					d => Field<DevExpress.XtraEditors.SimpleButton>(d, "buOK").Enabled);
+				CompanyDto company = AresServiceDlg.GetAresCompanyDto("12345678", null, AresActiveControls.CompIdNo);
 				Assert.Equal("Autodům Vzorek s.r.o.", company.CompName);
 				Assert.Equal(60200, company.AddrZIP);
-				Assert.Equal(new[] { "87654321", "12345678" }.OrderBy(x => x), service.FindByNameAsync("auto").GetAwaiter().GetResult().Select(c => c.CompIdNo).OrderBy(x => x));
+			}
+		}
+
+		[Fact]
+		public void AresService_SearchesByName_AndRejectsUnknownOrShortNumbers()
+		{
+			StartAres(out var server);
+			using (server)
+			{
+				var service = new AresService();
+				Assert.Equal(new[] { "12345678", "87654321" }, service.FindByNameAsync(" auto ").GetAwaiter().GetResult().Select(c => c.CompIdNo).OrderBy(x => x));
 				Assert.Throws<System.Net.Http.HttpRequestException>(() => service.FindByIcoAsync("99999999").GetAwaiter().GetResult());
 				Assert.Throws<ArgumentException>(() => service.FindByIcoAsync("1234").GetAwaiter().GetResult());
 			}
