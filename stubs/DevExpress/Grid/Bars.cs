@@ -221,7 +221,7 @@ namespace DevExpress.XtraBars
     {
         readonly BarManager manager;
         internal BarItems(BarManager manager) { this.manager = manager; }
-        public new void Add(BarItem item) { if (Contains(item)) return; base.Add(item); item.Manager = manager; }
+        public new void Add(BarItem item) { if (item == null || Contains(item)) return; base.Add(item); item.Manager = manager; }
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
         public BarItem this[string name] => Find(i => i.Name == name);
         public BarItem FindById(int id) => Find(i => i.Id == id);

@@ -164,7 +164,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonQuickAccessToolbar Toolbar { get; }
         public BarItemLinkCollection PageHeaderItemLinks { get; }
         public BarButtonItem ExpandCollapseItem { get; }
-        public BarItem SearchEditItem => null;
+        public BarEditItem SearchEditItem { get; } = new BarEditItem { Visibility = BarItemVisibility.Never };
         public object Images { get => Manager.Images; set => Manager.Images = value; }
         public object LargeImages { get => Manager.LargeImages; set => Manager.LargeImages = value; }
         public int MaxItemId { get => Manager.MaxItemId; set => Manager.MaxItemId = value; }
