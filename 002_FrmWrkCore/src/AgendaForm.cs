@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Linq;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking2010.Views;
@@ -24,7 +23,6 @@ namespace FrmWrkCore
 		public AgendaForm()
 		{
 			mdiParentControlledItems = new MdiParentControlledItems(this);
-			hpHelp = new HelpProvider();
 		}
 
 		public AgendaForm(AgendaIdentity agendaIdentity)
@@ -46,7 +44,6 @@ namespace FrmWrkCore
 		#region Members
 
 		private readonly MdiParentControlledItems mdiParentControlledItems;
-		protected HelpProvider hpHelp;
 
 		#endregion
 
@@ -71,11 +68,6 @@ namespace FrmWrkCore
 		[Browsable(false)]
 		public int CurrentSubAgendDetailID { get; set; }
 
-		/// <summary>
-		/// When false, the agenda does not keep the layout of its dock panels in its settings.
-		/// </summary>
-		[Browsable(false)]
-		public bool StoreDockPanelSettings { get; set; } = true;
 
 		#endregion
 
@@ -97,42 +89,6 @@ namespace FrmWrkCore
 		}
 
 		/// <summary>
-		/// Prepares the agenda once its form is loaded. Derived agendas set up their own parts and
-		/// then call the base, which prepares the help provider.
-		/// </summary>
-		public virtual Task InitAgenda()
-		{
-			return InitHelpProviderAsync();
-		}
-
-		/// <summary>
-		/// F1 shows the help file named in hpHelp.HelpNamespace, if one is named.
-		/// </summary>
-		protected virtual Task InitHelpProviderAsync()
-		{
-			if (!string.IsNullOrEmpty(hpHelp.HelpNamespace))
-			{
-				hpHelp.SetShowHelp(this, true);
-			}
-			return Task.CompletedTask;
-		}
-
-		/// <summary>
-		/// Text shown beside the control box of the agenda; null for none.
-		/// </summary>
-		public virtual string ControlBoxText()
-		{
-			return null;
-		}
-
-		/// <summary>
-		/// Called when the sub-agenda page changes; derived agendas reload the page's data.
-		/// </summary>
-		public virtual void FocusedPageChanging()
-		{
-		}
-
-		/// <summary>
 		/// Asked by the main form before the document closes; singleClose is false while all
 		/// documents are being closed.
 		/// </summary>
@@ -149,7 +105,7 @@ namespace FrmWrkCore
 		/// <summary>
 		/// The document was docked into the main form or floated out of it.
 		/// </summary>
-		public virtual void DockFloatChanged(object sender, DocumentEventArgs e)
+		public void DockFloatChanged(object sender, DocumentEventArgs e)
 		{
 			RaiseActiveControlChanged();
 		}
@@ -226,15 +182,6 @@ namespace FrmWrkCore
 		#endregion
 
 		#region Events
-
-		protected override void OnLoad(EventArgs e)
-		{
-			base.OnLoad(e);
-			if (!DesignMode)
-			{
-				_ = InitAgenda();
-			}
-		}
 
 		protected override void OnFormClosed(FormClosedEventArgs e)
 		{

@@ -18,21 +18,16 @@ namespace FrmWrkCore
 	}
 
 	/// <summary>
-	/// An agenda form as the main form drives it.
+	/// Marks an agenda form of a plug-in.
 	/// </summary>
 	public interface IAgendaForm
 	{
-		System.Threading.Tasks.Task InitAgenda();
-		string ControlBoxText();
-		void FocusedPageChanging();
 	}
 
 	/// <summary>
-	/// The application's main window, owner of the agenda documents.
+	/// Marks the application's main window, owner of the agenda documents.
 	/// </summary>
 	public interface IMainForm
 	{
-		void SetStatusBarText(string text);
-		void ClearStatusBarText();
 	}
 }
