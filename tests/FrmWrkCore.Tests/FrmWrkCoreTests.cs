@@ -157,7 +157,7 @@ namespace FrmWrkCore.Tests
 		}
 
 		[Fact]
-		public void NamedView_SavedAs_ThenRestoredFromViewsMenu()
+		public void NamedView_SavedAs_RestoredFromViewsMenu_ThenDeleted()
 		{
 			GridView view;
 			using (var form = GridForm(out view))
@@ -179,6 +179,18 @@ namespace FrmWrkCore.Tests
 				var item = views.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Select(l => l.Item).Single(i => i.Caption == "Only names");
 				item.PerformClick();
 				Assert.False(view.Columns["Count"].Visible);
+
+				// "Delete views": the selected view goes after the confirmation, and the menu is empty.
+				When<GridViewLayouts>(dlg =>
+				{
+					Field<GridView>(dlg, "gvPohledy").SelectRow(0);
+					Answer(DialogResult.Yes);
+					dlg.DialogResult = DialogResult.OK;
+				});
+				GridActionsHelper.PerformAction(new DevExpress.XtraBars.BarButtonItem { Tag = GridAction.DeleteLayout }, view, null);
+				var viewsAfter = new DevExpress.XtraBars.BarSubItem(manager, "Views");
+				GridViewLayouts.AddStoredLayouts(viewsAfter, view);
+				Assert.Empty(viewsAfter.ItemLinks);
 			}
 		}
 
