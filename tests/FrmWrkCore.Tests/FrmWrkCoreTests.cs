@@ -194,6 +194,57 @@ namespace FrmWrkCore.Tests
 			}
 		}
 
+		// Pumps messages until the condition holds (background results come back through Invoke).
+		static bool Pump(Func<bool> condition)
+		{
+			for (int i = 0; i < 200 && !condition(); i++) { Application.DoEvents(); Thread.Sleep(20); }
+			return condition();
+		}
+
+		[Fact]
+		public void RowDataLoader_CopiesOnlyTheNewestRequestIntoItsRow()
+		{
+			GridView view;
+			using (var form = GridForm(out view))
+			{
+				form.Show();
+				var rows = (List<Row>)view.GridControl.DataSource;
+				var loader = new GridViewRowDataLoader(50, view, null);
+				int answered = 0;
+				loader.GetData += (s, e) => { e.NewData = new Row { Name = ((Row)e.GridRow).Name + " fresh", Count = 9 }; Interlocked.Increment(ref answered); };
+				loader.GetRowData(Guid.NewGuid(), rows[0]);
+				loader.GetRowData(Guid.NewGuid(), rows[1]);
+				Assert.True(Pump(() => rows[1].Count == 9 && answered == 2));
+				Assert.Equal("b fresh", rows[1].Name);
+				Assert.Equal("a", rows[0].Name);
+			}
+		}
+
+		[Fact]
+		public void DetailDataLoader_FillsTheDetail_AndDropsTheAnswerAfterADetailSwitch()
+		{
+			GridView view;
+			using (var form = GridForm(out view))
+			{
+				form.Show();
+				int subAgenda = 1, detail = 10;
+				var loader = new GridViewDetailDataLoader(0, view, () => subAgenda, () => detail);
+				loader.GetData += (s, e) => e.Data = new List<Row> { new Row { Name = "detail of " + ((Row)e.MasterRecord).Name } };
+				loader.GetDetail(Guid.NewGuid(), new Row { Name = "a" });
+				Assert.True(Pump(() => view.GridControl.DataSource is List<Row> l && l[0].Name == "detail of a"));
+
+				// The user opens another detail while the server is still answering.
+				var entered = new ManualResetEventSlim();
+				var slow = new ManualResetEventSlim();
+				loader.GetData += (s, e) => { entered.Set(); slow.Wait(5000); };
+				loader.GetDetail(Guid.NewGuid(), new Row { Name = "b" });
+				Assert.True(entered.Wait(5000));
+				detail = 11;
+				slow.Set();
+				Assert.True(Pump(() => view.GridControl.DataSource == null));
+			}
+		}
+
 		[Fact]
 		public void RequiredItemsDlg_ListsTheItemsAndShowsWhenOneIsInvalid()
 		{
