@@ -68,7 +68,6 @@ namespace FrmWrkCore
 		[Browsable(false)]
 		public int CurrentSubAgendDetailID { get; set; }
 
-
 		#endregion
 
 		#region Methods
