@@ -102,7 +102,8 @@ namespace FrmWrkCore.Tests
 			foreach (StringId id in Enum.GetValues(typeof(StringId)))
 				Assert.NotEqual("<localization?>", Localization.GetString(id));
 			Assert.Contains("{0}", Localization.GetString(StringId.DeleteRecordX));
-			Assert.Equal("Excel (*.xlsx)|*.xlsx".Split('|').Length, Localization.GetString(StringId.SaveAsXlsxFile).Split('|').Length);
+			// The XLSX export hands this text to SaveFileDialog.Filter, which takes "caption|pattern".
+			Assert.Matches(@"^[^|]+\|\*\.xlsx$", Localization.GetString(StringId.SaveAsXlsxFile));
 		}
 
 		[Fact]
