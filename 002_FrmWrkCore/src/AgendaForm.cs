@@ -82,7 +82,9 @@ namespace FrmWrkCore
 		/// </summary>
 		public GridView CurrentActiveGridView()
 		{
-			var grids = PellarelFunctionsFrm.GetAllControlsWhereIsSubclass(this, typeof(GridControl)).Cast<GridControl>().Where(g => g.Visible).ToList();
+			var grids = PellarelFunctionsFrm.GetAllControls(this, typeof(GridControl))
+				.Concat(PellarelFunctionsFrm.GetAllControlsWhereIsSubclass(this, typeof(GridControl)))
+				.Cast<GridControl>().Where(g => g.Visible).ToList();
 			GridControl grid = grids.FirstOrDefault(g => g.ContainsFocus) ?? grids.FirstOrDefault();
 			return grid?.MainView as GridView;
 		}
