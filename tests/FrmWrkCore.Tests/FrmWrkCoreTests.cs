@@ -296,6 +296,33 @@ namespace FrmWrkCore.Tests
 		}
 
 		[Fact]
+		public void SmartInspectSetup_LogsIntoTheLogsFolder_AndDeletesMonthOldLogs()
+		{
+			string app = "FrmWrkTestApp", logs = Path.Combine(root, "Logs") + Path.DirectorySeparatorChar;
+			string sic = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, app + ".sic");
+			Directory.CreateDirectory(logs);
+			string oldLog = Path.Combine(logs, "app-old.sil"), oldOther = Path.Combine(logs, "app-notes.sil");
+			File.WriteAllText(oldLog, "SILF old");
+			File.WriteAllText(oldOther, "not a log");
+			File.SetLastWriteTime(oldLog, DateTime.Now.AddMonths(-2));
+			File.SetLastWriteTime(oldOther, DateTime.Now.AddMonths(-2));
+			File.WriteAllText(sic, "Enabled = true\nConnections = file(filename=\"$LogsPath$app.sil\", append=\"true\")\n");
+			try
+			{
+				PellarelFunctionsFrm.InitSmartInspect(app, logs);
+				Gurock.SmartInspect.SiAuto.Main.LogMessage("hello from the test");
+				Assert.True(Pump(() => !File.Exists(oldLog)));
+				Assert.True(File.Exists(oldOther));
+				Assert.Contains("hello from the test", File.ReadAllText(Path.Combine(logs, "app.sil")));
+			}
+			finally
+			{
+				Gurock.SmartInspect.SiAuto.Si.Enabled = false;
+				File.Delete(sic);
+			}
+		}
+
+		[Fact]
 		public void NewVersionsChecker_ReportsTheNewerNumberedFolder()
 		{
 			// loader/<AppSubdir>/1/App.exe runs the checker; loader/<AppSubdir>/2/App.exe is the newer version.
