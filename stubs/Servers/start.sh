@@ -1,0 +1,49 @@
+#!/usr/bin/env bash
+# Starts the stand-in dealer and Saga servers (StandInServers.exe) on loopback:
+#   https://localhost:9528/FacadeDea/DealerService, https://localhost:9528/FacadeSaga/SagaService,
+#   sign-in page http://127.0.0.1:9529/openid?sid=...
+# Makes a CA and a server certificate for localhost with openssl (once), binds the certificate to
+# the port for Mono's HttpListener (httpcfg) and trusts the CA for Mono
+# (cert-sync --user). Idempotent: a server already answering on the port is left running.
+# Builds the stand-in when it is not built yet (with BUILD_SLOT, in that slot's tree).
+set -euo pipefail
+here="$(cd "$(dirname "$0")" && pwd)"
+port=${STANDIN_PORT:-9528}
+signin=${STANDIN_SIGNIN_PORT:-9529}
+state="$HOME/.cache/cylara-standin"
+mkdir -p "$state"
+
+if [ ! -f "$state/ca.pem" ] || [ ! -f "$state/srv.pem" ]; then
+  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=CylaRa stand-in CA" \
+    -keyout "$state/ca.key" -out "$state/ca.pem" 2>/dev/null
+  openssl req -newkey rsa:2048 -nodes -subj "/CN=localhost" -keyout "$state/srv.key" -out "$state/srv.csr" 2>/dev/null
+  printf 'subjectAltName=DNS:localhost,IP:127.0.0.1\nbasicConstraints=CA:FALSE\nkeyUsage=digitalSignature,keyEncipherment\nextendedKeyUsage=serverAuth\n' > "$state/srv.ext"
+  openssl x509 -req -in "$state/srv.csr" -CA "$state/ca.pem" -CAkey "$state/ca.key" -CAcreateserial -days 3650 \
+    -extfile "$state/srv.ext" -out "$state/srv.pem" 2>/dev/null
+fi
+# Mono's HttpListener takes the certificate of an https port from the files httpcfg binds to it
+# (~/.config/.mono/httplistener/<port>.cer/.pvk).
+openssl x509 -in "$state/srv.pem" -outform DER -out "$state/srv.cer"
+openssl rsa -in "$state/srv.key" -outform PVK -pvk-none -out "$state/srv.pvk" 2>/dev/null
+httpcfg -del -port "$port" >/dev/null 2>&1 || true
+httpcfg -add -port "$port" -cert "$state/srv.cer" -pvk "$state/srv.pvk" >/dev/null
+# Mono checks the chain against its own store: trust the CA there.
+cert-sync --quiet --user "$state/ca.pem" >/dev/null
+
+answers() { curl -s -o /dev/null --max-time 5 --cacert "$state/ca.pem" "https://localhost:$port/FacadeDea/DealerService"; }
+if answers; then echo "stand-in servers already running on port $port"; exit 0; fi
+
+repo="$(cd "$here/../.." && pwd)"
+if [ -n "${BUILD_SLOT:-}" ]; then out="/tmp/slots/$BUILD_SLOT/bin/StandInServers/Debug"; else out="$here/bin/Debug"; fi
+[ -f "$out/StandInServers.exe" ] || (cd "$repo" && dotnet build stubs/Servers/StandInServers.csproj -nologo -clp:ErrorsOnly >/dev/null)
+nohup mono "$out/StandInServers.exe" --url "https://localhost:$port" --signin "http://127.0.0.1:$signin/" \
+  > "$state/server.log" 2>&1 &
+echo $! > "$state/server.pid"
+for i in $(seq 1 60); do
+  if answers; then echo "stand-in servers on https://localhost:$port (sign-in http://127.0.0.1:$signin/), log $state/server.log"; exit 0; fi
+  kill -0 "$(cat "$state/server.pid")" 2>/dev/null || break
+  sleep 1
+done
+echo "stand-in servers did not start; see $state/server.log" >&2
+cat "$state/server.log" >&2
+exit 1
