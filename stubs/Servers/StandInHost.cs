@@ -4,7 +4,8 @@
 // the Saga service over BasicHttpBinding (SOAP 1.1), with transport security when the address is
 // https. The service class is emitted so that every operation of both contracts exists; an
 // operation is served by the method of the same name in StandInServices, any other one answers
-// with a FaultMessage. The sign-in page is a plain HTTP listener on loopback.
+// with a FaultMessage. The loader's GetAppVerLast/GetApp share the dealer service's address. The
+// sign-in page is a plain HTTP listener on loopback.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -44,6 +45,8 @@ namespace StandInServers
 
 		public readonly StandInServices Services;
 		public readonly string DealerUrl, SagaUrl, SignInUrl;
+		/// <summary>A login signed in at the provider already: new sessions are activated with it at once.</summary>
+		public string AutoSignInLogin;
 		readonly ServiceHost host;
 		readonly HttpListener signIn = new HttpListener();
 		readonly Dictionary<Guid, Session> sessions = new Dictionary<Guid, Session>();
@@ -69,6 +72,9 @@ namespace StandInServers
 			saga.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
 			host.AddServiceEndpoint(typeof(IDealerService), dea, DealerUrl + "/DealerService");
 			host.AddServiceEndpoint(typeof(ISagaService), saga, SagaUrl + "/SagaService");
+			// The loader's two operations share the dealer service's address and binding.
+			host.AddServiceEndpoint(typeof(ILoaderService), dea, DealerUrl + "/DealerService");
+			host.Description.Behaviors.Find<System.ServiceModel.Description.ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
 			signIn.Prefixes.Add(signInUrl);
 		}
 
@@ -227,13 +233,15 @@ namespace StandInServers
 				.DefineDynamicModule("StandInServiceImpl");
 			TypeBuilder type = module.DefineType("StandInServiceImpl", TypeAttributes.Public | TypeAttributes.Class);
 			type.SetCustomAttribute(new CustomAttributeBuilder(typeof(ServiceBehaviorAttribute).GetConstructor(Type.EmptyTypes), new object[0],
-				new[] { typeof(ServiceBehaviorAttribute).GetProperty(nameof(ServiceBehaviorAttribute.ConcurrencyMode)) }, new object[] { ConcurrencyMode.Multiple }));
+				new[] { typeof(ServiceBehaviorAttribute).GetProperty(nameof(ServiceBehaviorAttribute.ConcurrencyMode)), typeof(ServiceBehaviorAttribute).GetProperty(nameof(ServiceBehaviorAttribute.AddressFilterMode)) },
+				new object[] { ConcurrencyMode.Multiple, AddressFilterMode.Any }));
 			type.AddInterfaceImplementation(typeof(IDealerService));
 			type.AddInterfaceImplementation(typeof(ISagaService));
+			type.AddInterfaceImplementation(typeof(ILoaderService));
 			type.DefineDefaultConstructor(MethodAttributes.Public);
 			MethodInfo dispatch = typeof(StandInHost).GetMethod(nameof(Dispatch));
 			MethodInfo typeFromHandle = typeof(Type).GetMethod(nameof(Type.GetTypeFromHandle));
-			foreach (MethodInfo m in typeof(IDealerService).GetMethods().Concat(typeof(ISagaService).GetMethods()))
+			foreach (MethodInfo m in typeof(IDealerService).GetMethods().Concat(typeof(ISagaService).GetMethods()).Concat(typeof(ILoaderService).GetMethods()))
 			{
 				Type[] parameters = m.GetParameters().Select(p => p.ParameterType).ToArray();
 				MethodBuilder mb = type.DefineMethod(m.DeclaringType.Name + "." + m.Name, MethodAttributes.Private | MethodAttributes.Virtual | MethodAttributes.Final | MethodAttributes.HideBySig | MethodAttributes.NewSlot, m.ReturnType, parameters);

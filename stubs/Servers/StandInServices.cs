@@ -15,7 +15,7 @@ using static StandInServers.StandInData;
 
 namespace StandInServers
 {
-	public class StandInServices
+	public partial class StandInServices
 	{
 		public readonly StandInData Data;
 		readonly StandInHost host;
@@ -42,10 +42,12 @@ namespace StandInServers
 			if (request.P1 == null || string.IsNullOrEmpty(request.AppCode))
 				throw fault(400, "AppCode and P1 are required");
 			Session s = host.OpenSession(request.P1, out byte[] p2);
-			// No session is active before the user signs in on the OpenID page.
+			// The session is active only once the user has signed in on the OpenID page, unless the
+			// server was started with a login already signed in at the provider (--auto-signin).
+			bool activated = host.AutoSignInLogin != null && host.SignIn(s.SID, host.AutoSignInLogin) != null;
 			return new InitiateOpenIdSessionDeaResponse
 			{
-				CID = s.CID, SID = s.SID, P2 = p2, SessionWasActivated = false, ExpirationTime = s.ExpirationTime,
+				CID = s.CID, SID = s.SID, P2 = p2, SessionWasActivated = activated, ExpirationTime = s.ExpirationTime,
 				OpenIdRequestUrl = host.SignInUrl + "openid?sid=" + s.SID
 			};
 		}

@@ -6,6 +6,8 @@
 # the port for Mono's HttpListener (httpcfg) and trusts the CA for Mono
 # (cert-sync --user). Idempotent: a server already answering on the port is left running.
 # Builds the stand-in when it is not built yet (with BUILD_SLOT, in that slot's tree).
+# STANDIN_AUTO_SIGNIN=<login> starts it with that login signed in at the provider already: new
+# sessions come back activated and no browser is needed.
 set -euo pipefail
 here="$(cd "$(dirname "$0")" && pwd)"
 port=${STANDIN_PORT:-9528}
@@ -36,7 +38,24 @@ if answers; then echo "stand-in servers already running on port $port"; exit 0; 
 repo="$(cd "$here/../.." && pwd)"
 if [ -n "${BUILD_SLOT:-}" ]; then out="/tmp/slots/$BUILD_SLOT/bin/StandInServers/Debug"; else out="$here/bin/Debug"; fi
 [ -f "$out/StandInServers.exe" ] || (cd "$repo" && dotnet build stubs/Servers/StandInServers.csproj -nologo -clp:ErrorsOnly >/dev/null)
+# The version package the loader's Runtime kind downloads (GetAppVerLast/GetApp): the built main
+# app with its plug-ins, zipped.
+app="${BUILD_SLOT:+/tmp/slots/$BUILD_SLOT/bin/CylaRa.Main/Debug}"; app="${app:-$repo/009_CylaRaMain/bin/Debug}"
+if [ -f "$app/CylaRa.Main.exe" ]; then
+  python3 - "$state/CylaRa-app.zip" "$app" "$(dirname "$app")/../Plg_VehicStock/Debug" "$(dirname "$app")/../Plg_SpareParts/Debug" \
+    "$repo/004_PlgVehicStock/bin/Debug" "$repo/008_PlgSpareParts/bin/Debug" <<'PY'
+import os, sys, zipfile
+with zipfile.ZipFile(sys.argv[1], "w", zipfile.ZIP_DEFLATED) as z:
+    for f in sorted(os.listdir(sys.argv[2])):
+        if os.path.isfile(os.path.join(sys.argv[2], f)): z.write(os.path.join(sys.argv[2], f), f)
+    for d in sys.argv[3:]:
+        if os.path.isdir(d):
+            for f in os.listdir(d):
+                if f.startswith("Plg_") and f.endswith(".dll"): z.write(os.path.join(d, f), f)
+PY
+fi
 nohup mono "$out/StandInServers.exe" --url "https://localhost:$port" --signin "http://127.0.0.1:$signin/" \
+  ${STANDIN_AUTO_SIGNIN:+--auto-signin "$STANDIN_AUTO_SIGNIN"} \
   > "$state/server.log" 2>&1 &
 echo $! > "$state/server.pid"
 for i in $(seq 1 60); do
