@@ -278,10 +278,10 @@ namespace Plg_VehicStock.DispatcherPc
 
     private void bindControls()
     {
-      leCustomerType.Properties.PrepareAndBindLookUpToEnumValues(dlgSuppData.CustomerType);
-      leCustAddrCountryCode.Properties.PrepareAndBindSimpleLookUpToDataSource(new BindingSource(dlgSuppData.CountryForVehLookupValues, null), "DisplayText", "CodeA2");
-      leCustLang.Properties.PrepareAndBindSimpleLookUpToDataSource(new BindingSource(dlgSuppData.LanguageForVehLookupValues, null), "DisplayText", "Code");
-      leCallatecIsBenAcc.Properties.PrepareAndBindLookUpToYesNoPairList(dlgSuppData.StdBool);
+      PellarelUtils.PrepareAndBindLookUpToEnumValues(leCustomerType.Properties, dlgSuppData.CustomerType);
+      PellarelUtils.PrepareAndBindSimpleLookUpToDataSource(leCustAddrCountryCode.Properties, new BindingSource(dlgSuppData.CountryForVehLookupValues, null), "DisplayText", "CodeA2");
+      PellarelUtils.PrepareAndBindSimpleLookUpToDataSource(leCustLang.Properties, new BindingSource(dlgSuppData.LanguageForVehLookupValues, null), "DisplayText", "Code");
+      PellarelUtils.PrepareAndBindLookUpToYesNoPairList(leCallatecIsBenAcc.Properties, dlgSuppData.StdBool);
 
       edAuftrag.DataBindings.Add("EditValue", bsRecordDetail, "Auftrag", true, DataSourceUpdateMode.OnPropertyChanged);
       edTypeName.DataBindings.Add("EditValue", bsRecordDetail, "TypeName", true, DataSourceUpdateMode.OnPropertyChanged);

@@ -124,7 +124,7 @@ namespace Plg_VehicStock.DispatcherPc {
       // required check has passed, and cancels the close on any other result, so the dialog stays
       // open.
       return AgendaMainForm.FacadeDeaCaller.Call((sender, e) => {
-        e.ServiceClient.HandoverVehiclePcDea(request: new HandoverVehiclePcDeaRequest() {
+        e.ServiceClient.HandoverVehiclePcDea(new HandoverVehiclePcDeaRequest() {
           Vehicle_UID = vehicle_UID,
           HandoverDate = (DateTime?)deHandoverVehicle.EditValue
         });

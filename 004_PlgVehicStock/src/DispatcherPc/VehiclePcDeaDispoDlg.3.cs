@@ -16,6 +16,7 @@ using Gurock.SmartInspect;
 using FrmWrkCore;
 using System.Linq.Expressions;
 using Plg_VehicStock.Enums;
+using Plg_VehicStock.Tools;
 using System.Resources;
 using PELLAREL.Common;
 using DevExpress.XtraRichEdit.Layout;
@@ -45,6 +46,7 @@ namespace Plg_VehicStock.DispatcherPc
                 this.MaximumSize = new System.Drawing.Size(this.MinimumSize.Width, Screen.PrimaryScreen.WorkingArea.Height);
                 maximizeWnd();
 
+                this.vehCardDlgStyle = vehCardDlgStyle;
                 switch (vehCardDlgStyle)
                 {
                     case DialogViewStyle.View:
@@ -692,7 +694,7 @@ namespace Plg_VehicStock.DispatcherPc
         {
             // reservation
 
-            using (VehicleReservationDlg dlg = new VehicleReservationDlg(FacadeDeaCaller, UserContext, DialogShowStyle.Save))
+            using (VehicleReservationDlg dlg = new VehicleReservationDlg(FacadeDeaCaller, UserContext, DialogShowStyle.SelectForModification))
             {
                 if (dlg.DialogPrepared(RecordDetail.Vehicle_UID))
                 {

@@ -39,23 +39,23 @@ namespace Plg_VehicStock.DispatcherPc
         {
             // Lookup lists are attached before their EditValue bindings below, so the bound value
             // can be matched to a display text.
-            leOptionsContainFleet.Properties.PrepareAndBindLookUpToYesNoPairList(DlgSuppData.StdBool);
-            leOptionsContainIsc.Properties.PrepareAndBindLookUpToYesNoPairList(DlgSuppData.StdBool);
+            PellarelUtils.PrepareAndBindLookUpToYesNoPairList(leOptionsContainFleet.Properties, DlgSuppData.StdBool);
+            PellarelUtils.PrepareAndBindLookUpToYesNoPairList(leOptionsContainIsc.Properties, DlgSuppData.StdBool);
 
-            leSalesMode.Properties.PrepareAndBindLookUpToEnumValues(DlgSuppData.SalesModePc);
-            leOfferingType.Properties.PrepareAndBindLookUpToEnumValues(DlgSuppData.VehOfferingPc);
-            leLogisticState.Properties.PrepareAndBindLookUpToEnumValues(DlgSuppData.LogisticStatePc);
-            leIsOfferedInISME.Properties.PrepareAndBindLookUpToYesNoPairList(DlgSuppData.StdBool);
+            PellarelUtils.PrepareAndBindLookUpToEnumValues(leSalesMode.Properties, DlgSuppData.SalesModePc);
+            PellarelUtils.PrepareAndBindLookUpToEnumValues(leOfferingType.Properties, DlgSuppData.VehOfferingPc);
+            PellarelUtils.PrepareAndBindLookUpToEnumValues(leLogisticState.Properties, DlgSuppData.LogisticStatePc);
+            PellarelUtils.PrepareAndBindLookUpToYesNoPairList(leIsOfferedInISME.Properties, DlgSuppData.StdBool);
 
-            leIscIsManual.Properties.PrepareAndBindLookUpToYesNoPairList(DlgSuppData.IscIsManualBool);
+            PellarelUtils.PrepareAndBindLookUpToYesNoPairList(leIscIsManual.Properties, DlgSuppData.IscIsManualBool);
             // IscType_Text is shown and IscType is the stored value. A null data member makes the
             // binding source use the list itself.
-            leIscType.Properties.PrepareAndBindSimpleLookUpToDataSource(new BindingSource(DlgSuppData.IscTypeLookupValues, null), nameof(IscTypeLookupItem.IscType_Text), nameof(IscTypeLookupItem.IscType));
+            PellarelUtils.PrepareAndBindSimpleLookUpToDataSource(leIscType.Properties, new BindingSource(DlgSuppData.IscTypeLookupValues, null), nameof(IscTypeLookupItem.IscType_Text), nameof(IscTypeLookupItem.IscType));
 
-            leIsUsed.Properties.PrepareAndBindLookUpToYesNoPairList(DlgSuppData.StdBool);
-            leReservIsQuick.Properties.PrepareAndBindLookUpToYesNoPairList(DlgSuppData.StdBool);
-            leTechCertWanted.Properties.PrepareAndBindLookUpToYesNoPairList(DlgSuppData.StdBool);
-            leTechCertReasonPc.Properties.PrepareAndBindLookUpToEnumValues(DlgSuppData.TechCertReasonPc);
+            PellarelUtils.PrepareAndBindLookUpToYesNoPairList(leIsUsed.Properties, DlgSuppData.StdBool);
+            PellarelUtils.PrepareAndBindLookUpToYesNoPairList(leReservIsQuick.Properties, DlgSuppData.StdBool);
+            PellarelUtils.PrepareAndBindLookUpToYesNoPairList(leTechCertWanted.Properties, DlgSuppData.StdBool);
+            PellarelUtils.PrepareAndBindLookUpToEnumValues(leTechCertReasonPc.Properties, DlgSuppData.TechCertReasonPc);
 
             edAssignedStock_Text.DataBindings.Add(nameof(edAssignedStock_Text.EditValue), bsRecordDetail, nameof(RecordDetail.AssignedStock_Text), true, DataSourceUpdateMode.OnPropertyChanged);
 
@@ -204,7 +204,7 @@ namespace Plg_VehicStock.DispatcherPc
             }
             catch (Exception exc)
             {
-                MsgDialogs.ShowError(string.Format(FrmWrkCore.Localization.GetString(StringId.DlgCannotIdentifyForm), exc.Message));
+                MsgDialogs.ShowError(string.Format(Localization.GetString(StringId.DlgCannotIdentifyForm), exc.Message));
                 SiAuto.Main.LogException(GetType().Name + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, exc);
 
             }

@@ -143,11 +143,11 @@ namespace Plg_VehicStock.DispatcherPc
 
         private void bbEditReserv_ItemClick(object sender, ItemClickEventArgs e)
         {
-            using (var dlg = new VehicleReservationEditDlg(facadeDeaCaller, userContext, dlgSuppData))
+            using (var dlg = new VehicleReservationEditDlg(facadeDeaCaller, userContext, dlgSuppData, DialogShowStyle.Update))
             {
                 // When DialogPrepared returns false the edit dialog is not shown and nothing
                 // refreshes.
-                if (dlg.DialogPrepared(reservationUID:((ServiceReference_FacadeDea.ReservationDeaCurrentQueueDetailReservation)this.gvReservationList2.GetRow(this.gvReservationList2.FocusedRowHandle)).Reservation_UID))
+                if (dlg.DialogPrepared(RecordDetail.Vehicle_UID, reservation_UID:((ServiceReference_FacadeDea.ReservationDeaCurrentQueueDetailReservation)this.gvReservationList2.GetRow(this.gvReservationList2.FocusedRowHandle)).Reservation_UID))
                 {
                     if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
@@ -162,7 +162,7 @@ namespace Plg_VehicStock.DispatcherPc
             // The same dialog opens in Preview style. No refresh follows, whatever the result.
             using (var dlg = new VehicleReservationEditDlg(facadeDeaCaller, userContext, dlgSuppData, DialogShowStyle.Preview))
             {
-                if (dlg.DialogPrepared(reservationUID: ((ServiceReference_FacadeDea.ReservationDeaCurrentQueueDetailReservation)this.gvReservationList2.GetRow(this.gvReservationList2.FocusedRowHandle)).Reservation_UID))
+                if (dlg.DialogPrepared(RecordDetail.Vehicle_UID, reservation_UID: ((ServiceReference_FacadeDea.ReservationDeaCurrentQueueDetailReservation)this.gvReservationList2.GetRow(this.gvReservationList2.FocusedRowHandle)).Reservation_UID))
                 {
                     dlg.ShowDialog();
                 }

@@ -272,18 +272,18 @@ namespace Plg_VehicStock.DispatcherPc
         //---------------------------------------------------------------------------
         private void bbAddReserv_ItemClick(object sender, ItemClickEventArgs e)
         {
-            using (var dlg = new VehicleReservationEditDlg(facadeDeaCaller, userContext, dlgSuppData, DialogShowStyle.Modal))
+            using (var dlg = new VehicleReservationEditDlg(facadeDeaCaller, userContext, dlgSuppData, DialogShowStyle.Add))
             {
                 // The edit dialog opens only if it could load its data for this vehicle. The
                 // detail is refreshed only after the user confirms with OK.
-                if ((dlg.DialogPrepared(RecordDetail.Vehicle_UID)) && (dlg.ShowDialog() == DialogResult.OK))
+                if ((dlg.DialogPrepared(RecordDetail.Vehicle_UID, null)) && (dlg.ShowDialog() == DialogResult.OK))
                 {
                     refreshRecordDetailAfterAction();
 
                     // The refresh restores the previously focused reservation. Focus then moves to
                     // the newly created reservation by its UID, or to the first row if that UID is
                     // not found.
-                    if (!PellarelUtils.SetFocusedRow(gvReservationList2, "UID", dlg.NewRecordUID))
+                    if (!PellarelUtils.SetFocusedRow(gvReservationList2, "Reservation_UID", dlg.NewRecordUID))
                     {
                         PellarelUtils.SetFirstRowFocused(gvReservationList2);
                     }
@@ -444,7 +444,7 @@ namespace Plg_VehicStock.DispatcherPc
         {
             try
             {
-                userSettings = VehicleReservationDlgSettings.Load(this);
+                userSettings = VehicleReservationDlgSettings.Load(this, true);
                 // The loading flag is set only after Load returns and is cleared straight away in
                 // finally. If Load throws, userSettings may still be null when finally runs.
                 userSettings.LoadingUserSettings = true;
@@ -533,7 +533,7 @@ namespace Plg_VehicStock.DispatcherPc
                 // Restores focus by the reservation that was focused before the reload. If none
                 // was focused, or that UID is no longer in the new list, the first row is focused
                 // instead.
-                if (uid == null || !PellarelUtils.SetFocusedRow(gvReservationList2, "UID", uid))
+                if (uid == null || !PellarelUtils.SetFocusedRow(gvReservationList2, "Reservation_UID", uid))
                 {
                     PellarelUtils.SetFirstRowFocused(gvReservationList2);
                 }
