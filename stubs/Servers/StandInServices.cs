@@ -192,20 +192,36 @@ namespace StandInServers
 			return list;
 		}
 
+		/// <summary>A grid row: the record with the captions of its coded fields and the state of its reservation queue.</summary>
+		JsonObject row(JsonObject v)
+		{
+			var r = (JsonObject)v.DeepClone();
+			foreach (var (field, lookup) in new[] { ("LogisticState", "LogisticState"), ("SalesMode", "SalesMode"), ("VehOffering", "VehOfferingVa"), ("CustomerType", "CustomerType") })
+				r[field + "_Text"] = (lookups[lookup] as JsonArray)?.OfType<JsonObject>().Where(e => Str(e, "Key") == Str(v, field)).Select(e => Str(e, "Caption")).FirstOrDefault();
+			r["CustCompOrPersName"] = Str(v, "CustCompName") ?? (Str(v, "CustPersLastName") + " " + Str(v, "CustPersFirstName")).Trim();
+			var q = queue(Uid(v, "Vehicle_UID")).ToList();
+			JsonObject active = q.FirstOrDefault(x => Str(x, "ReservationState") == "Active");
+			r["ReservInProgress"] = active != null;
+			r["ReservNrOfWaiting"] = q.Count(x => Str(x, "ReservationState") == "Waiting");
+			r["ReservActive_DisplayText"] = active == null ? null : Str(salesMan(Uid(active, "SalesMan_UID")) ?? new JsonObject(), "DisplayText");
+			r["ReservAvailableFrom"] = active == null ? null : active["Finished"]?.DeepClone();
+			return r;
+		}
+
 		public GetVehicleVaDeaDispoListResponse GetVehicleVaDeaDispoList(GetVehicleVaDeaDispoListRequest request)
 		{
 			var list = filter(vehicles.Where(v => Str(v, "Kind") == "VA" && Flag(v, "Dispo") && (request.ArchivedVehicleToo == true || !handedOver(v))),
 				request.Vehicle_UID, request.UpperViewKey, request.BottomViewKey, request.SalesMode, request.LimitedDateFieldName, request.DateMin, request.DateMax, request.EmptyDateOnly, request.WantedOptionCodes);
 			if (!string.IsNullOrEmpty(request.SearchedFieldName1) && request.WantedValues1?.Length > 0)
 				list = list.Where(v => request.WantedValues1.Any(w => string.Equals(w.WantedValue, Str(v, request.SearchedFieldName1), StringComparison.OrdinalIgnoreCase)));
-			return new GetVehicleVaDeaDispoListResponse { VehicleVaDeaDispoToGrids = ToArray<VehicleVaDeaDispoToGrid>(list) };
+			return new GetVehicleVaDeaDispoListResponse { VehicleVaDeaDispoToGrids = ToArray<VehicleVaDeaDispoToGrid>(list.Select(row)) };
 		}
 
 		public GetVehicleVaOfferedListResponse GetVehicleVaOfferedList(GetVehicleVaOfferedListRequest request) =>
 			new GetVehicleVaOfferedListResponse
 			{
 				VehicleVaOfferedToGrids = ToArray<VehicleVaOfferedToGrid>(filter(vehicles.Where(v => Str(v, "Kind") == "VA" && offered(v) && !handedOver(v)),
-					request.Vehicle_UID, request.UpperViewKey, request.BottomViewKey, request.SalesMode, request.LimitedDateFieldName, request.DateMin, request.DateMax, request.EmptyDateOnly, request.WantedOptionCodes))
+					request.Vehicle_UID, request.UpperViewKey, request.BottomViewKey, request.SalesMode, request.LimitedDateFieldName, request.DateMin, request.DateMax, request.EmptyDateOnly, request.WantedOptionCodes).Select(row))
 			};
 
 		public GetVehicleVaDeaFiveStarListResponse GetVehicleVaDeaFiveStarList(GetVehicleVaDeaFiveStarListRequest request) =>
