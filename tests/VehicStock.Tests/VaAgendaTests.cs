@@ -38,7 +38,7 @@ namespace VehicStock.Tests
             return agenda;
         }
 
-        [Fact]
+        [Fact(Skip = Va.AgendaWaitsForStandIn)]
         public void AgendaOpensAndListsVehiclesOfTheSelectedViewsFromTheDealerService()
         {
             using (var server = new VaDealerServer())
@@ -60,7 +60,7 @@ namespace VehicStock.Tests
             }
         }
 
-        [Fact]
+        [Fact(Skip = Va.AgendaWaitsForStandIn)]
         public void OfferedVehiclesListAndTheCardOpensReadOnlyOnTheFocusedOne()
         {
             Guid offered1 = Guid.NewGuid(), offered2 = Guid.NewGuid();

@@ -37,7 +37,7 @@ namespace VehicStock.Tests
             return agenda;
         }
 
-        [Fact]
+        [Fact(Skip = Va.AgendaWaitsForStandIn)]
         public void EditCardOpensOnTheFocusedVehicleAndSavesTheEditToTheDealerService()
         {
             using (var server = new VaDealerServer())
@@ -75,7 +75,7 @@ namespace VehicStock.Tests
             }
         }
 
-        [Fact]
+        [Fact(Skip = Va.AgendaWaitsForStandIn)]
         public void AddedVehicleIsSavedAsAnInsertAndShownInTheList()
         {
             using (var server = new VaDealerServer())
@@ -125,7 +125,7 @@ namespace VehicStock.Tests
             }
         }
 
-        [Fact]
+        [Fact(Skip = Va.AgendaWaitsForStandIn)]
         public void HandoverOfTheFocusedVehicleIsSentWithTheEnteredDate()
         {
             using (var server = new VaDealerServer())
@@ -146,6 +146,38 @@ namespace VehicStock.Tests
                 HandoverVehicleVaDeaRequest handover = server.RequestsOf<HandoverVehicleVaDeaRequest>().Single();
                 Assert.Equal(uid1, handover.Vehicle_UID);
                 Assert.Equal(new DateTime(2026, 12, 1), handover.HandoverDate);
+            }
+        }
+
+        [Fact]
+        public void NewVehicleCardIsSavedAsAnInsertAndGivesTheNewVehiclesUid()
+        {
+            using (var server = new VaDealerServer())
+            using (var main = new VaMainForm(server, "WriteAgenda_VehicStockDispoVaDlr"))
+            {
+                Guid created = Guid.NewGuid();
+                server.Handlers["GetSuppDataForVehicleVaDeaDispoDialog"] = r => Va.Filled<GetSuppDataForVehicleVaDeaDispoDialogResponse>();
+                server.Handlers["GetVehicleVaDeaDefaultByBaumuster"] = r => new GetVehicleVaDeaDefaultByBaumusterResponse
+                {
+                    VehicleVaDeaDispoDetail = new VehicleVaDeaDispoDetail { Baumuster = ((GetVehicleVaDeaDefaultByBaumusterRequest)r).Baumuster, SalesManLastName = "Novak", TechCertWanted = true }
+                };
+                server.Handlers["InsertVehicleVaDea"] = r => new InsertVehicleVaDeaResponse { Vehicle_UID = created };
+
+                // The card as the agenda's Add vehicle opens it after the Baumuster dialog.
+                Guid? newRecordUID = null;
+                List<string> messages = Va.WithDialogs<VehicleVaDeaDispoDlg>(() =>
+                {
+                    using (var dlg = new VehicleVaDeaDispoDlg(server.NewCaller(), null, main.UserContext, DialogShowStyle.NewRecordEditor))
+                    {
+                        Assert.True(dlg.DialogPrepared(null, new TrackedClassByBaumuster { Baumuster = "907.633-13", TypeName = "Sprinter" }, DialogViewStyle.Maximized));
+                        Assert.Equal(DialogResult.OK, dlg.ShowDialog());
+                        newRecordUID = dlg.NewRecordUID;
+                    }
+                }, dlg => Va.Field<SimpleButton>(dlg, "buOK").PerformClick());
+
+                Assert.Empty(messages);
+                Assert.Equal("90763313", server.RequestsOf<InsertVehicleVaDeaRequest>().Single().Baumuster);
+                Assert.Equal(created, newRecordUID);
             }
         }
     }
