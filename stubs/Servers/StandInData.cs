@@ -35,6 +35,9 @@ namespace StandInServers
 		public JsonObject FindLogin(string loginName) =>
 			string.IsNullOrEmpty(loginName) ? Records("Logins").FirstOrDefault() : Find("Logins", "LoginName", loginName);
 
+		/// <summary>A path of the data file: "~" is the home folder.</summary>
+		public static string HomePath(string path) => path?.Replace("~", Environment.GetFolderPath(Environment.SpecialFolder.UserProfile));
+
 		public static string Str(JsonObject r, string key) => r.TryGetPropertyValue(key, out JsonNode v) && v != null ? (v is JsonValue jv && jv.TryGetValue(out string s) ? s : v.ToJsonString()) : null;
 		public static bool Flag(JsonObject r, string key) => r[key] is JsonValue v && v.TryGetValue(out bool b) && b;
 		public static DateTime? Date(JsonObject r, string key) => r[key] is JsonValue v && v.TryGetValue(out DateTime d) ? d : (DateTime?)null;

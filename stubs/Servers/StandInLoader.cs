@@ -61,7 +61,6 @@ namespace StandInServers
 			return new GetAppResponse { ContentBin = File.ReadAllBytes(package(app)) };
 		}
 
-		static string package(JsonObject app) =>
-			(Str(app, "PackageFile") ?? "").Replace("~", Environment.GetFolderPath(Environment.SpecialFolder.UserProfile));
+		static string package(JsonObject app) => HomePath(Str(app, "PackageFile") ?? "");
 	}
 }

@@ -24,6 +24,8 @@ namespace StandInServers
 		{
 			this.host = host;
 			Data = data;
+			// The folder the program drops universal files into is the server's share.
+			if (HomePath(Str(Data.Root, "DirOfUniversalFileToImp")) is string dir) System.IO.Directory.CreateDirectory(dir);
 		}
 
 		Session session => StandInHost.CallSession;
@@ -119,7 +121,7 @@ namespace StandInServers
 		}
 
 		public GetDirOfUniversalFileToImpForFiTResponse GetDirOfUniversalFileToImpForFiT(GetDirOfUniversalFileToImpForFiTRequest request) =>
-			new GetDirOfUniversalFileToImpForFiTResponse { DirOfUniversalFileToImpForFiT = new DirOfUniversalFileToImpForFiT { DirOfUniversalFileToImp = Str(Data.Root, "DirOfUniversalFileToImp") } };
+			new GetDirOfUniversalFileToImpForFiTResponse { DirOfUniversalFileToImpForFiT = new DirOfUniversalFileToImpForFiT { DirOfUniversalFileToImp = HomePath(Str(Data.Root, "DirOfUniversalFileToImp")) } };
 
 		#endregion
 
