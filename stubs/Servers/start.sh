@@ -6,8 +6,10 @@
 # the port for Mono's HttpListener (httpcfg) and trusts the CA for Mono
 # (cert-sync --user). Idempotent: a server already answering on the port is left running.
 # Builds the stand-in when it is not built yet (with BUILD_SLOT, in that slot's tree).
-# STANDIN_AUTO_SIGNIN=<login> starts it with that login signed in at the provider already: new
-# sessions come back activated and no browser is needed.
+# Sign-in: new sessions come back activated (SessionWasActivated) as the login STANDIN_AUTO_SIGNIN
+# (default jan.novak), since Mono 6.8's Process.Start(url) never reaches a browser (its shell
+# execute gives up after finding xdg-open). STANDIN_AUTO_SIGNIN= (empty) leaves sessions waiting
+# until their OpenIdRequestUrl is fetched (curl "<url>").
 set -euo pipefail
 here="$(cd "$(dirname "$0")" && pwd)"
 port=${STANDIN_PORT:-9528}
@@ -54,8 +56,9 @@ with zipfile.ZipFile(sys.argv[1], "w", zipfile.ZIP_DEFLATED) as z:
                 if f.startswith("Plg_") and f.endswith(".dll"): z.write(os.path.join(d, f), f)
 PY
 fi
+auto="${STANDIN_AUTO_SIGNIN-jan.novak}"
 nohup mono "$out/StandInServers.exe" --url "https://localhost:$port" --signin "http://127.0.0.1:$signin/" \
-  ${STANDIN_AUTO_SIGNIN:+--auto-signin "$STANDIN_AUTO_SIGNIN"} \
+  ${auto:+--auto-signin "$auto"} \
   > "$state/server.log" 2>&1 &
 echo $! > "$state/server.pid"
 for i in $(seq 1 60); do

@@ -87,6 +87,12 @@ namespace Clients.Tests
 
 			dea.FinishOpenIdSessionDea(new FinishOpenIdSessionDeaRequest { SID = init.SID });
 			Assert.Equal(440, code(() => dea.GetDirOfUniversalFileToImpForFiT(new GetDirOfUniversalFileToImpForFiTRequest())));
+
+			// With a login signed in at the provider already, a new session comes back activated.
+			host.AutoSignInLogin = "eva.dvorakova";
+			DealerServiceClient activated = session(out InitiateOpenIdSessionDeaResponse again, signIn: false);
+			Assert.True(again.SessionWasActivated);
+			Assert.Equal("EDVORAKOVA", activated.WaitForCompletedOpenIdLoginDea(new WaitForCompletedOpenIdLoginDeaRequest()).UserToContextDea.UserName);
 		}
 
 		[Fact]
