@@ -38,7 +38,7 @@ namespace StandInServers
 		/// <summary>A path of the data file: "~" is the home folder.</summary>
 		public static string HomePath(string path) => path?.Replace("~", Environment.GetFolderPath(Environment.SpecialFolder.UserProfile));
 
-		public static string Str(JsonObject r, string key) => r.TryGetPropertyValue(key, out JsonNode v) && v != null ? (v is JsonValue jv && jv.TryGetValue(out string s) ? s : v.ToJsonString()) : null;
+		public static string Str(JsonObject r, string key) => r.TryGetPropertyValue(key, out JsonNode v) && v != null ? (v is JsonValue jv && jv.TryGetValue(out string s) ? s : v.ToJsonString().Trim('"')) : null;
 		public static bool Flag(JsonObject r, string key) => r[key] is JsonValue v && v.TryGetValue(out bool b) && b;
 		public static DateTime? Date(JsonObject r, string key) => r[key] is JsonValue v && v.TryGetValue(out DateTime d) ? d : (DateTime?)null;
 		public static Guid? Uid(JsonObject r, string key) => Guid.TryParse(Str(r, key), out Guid g) ? g : (Guid?)null;

@@ -35,6 +35,13 @@ namespace StandInServers
 		JsonObject userName(string name) => (login["UserNames"] as JsonArray)?.OfType<JsonObject>().FirstOrDefault(u => Str(u, "UserName") == name);
 		RightToContextDeaListItem[] rights(JsonObject user) => ToArray<RightToContextDeaListItem>((user["Rights"] as JsonArray ?? new JsonArray()).OfType<JsonObject>());
 
+		/// <summary>Writes need the active user's right for them.</summary>
+		void need(string right)
+		{
+			if (!rights(userName(session.UserName)).Any(r => r.Right_Code == right))
+				throw fault(403, session.UserName + " lacks the right " + right);
+		}
+
 		#region Session and infrastructure
 
 		public AboutModule About() => new AboutModule { About = Str(Data.Root, "About") };
@@ -262,6 +269,7 @@ namespace StandInServers
 
 		public UpdateVehicleOfferingResponse UpdateVehicleOffering(UpdateVehicleOfferingRequest request)
 		{
+			need("WriteAgenda_VehicStockDispoVaDlr");
 			JsonObject v = vehicle(request.Vehicle_UID, "VA");
 			v["VehOffering"] = request.VehOffering;
 			history(v, "Offering " + request.VehOffering);
@@ -280,6 +288,7 @@ namespace StandInServers
 
 		public UpdateVehicleVaDeaResponse UpdateVehicleVaDea(UpdateVehicleVaDeaRequest request)
 		{
+			need("WriteAgenda_VehicStockDispoVaDlr");
 			JsonObject v = editable(request.Vehicle_UID, "VA");
 			Store(v, request, "Vehicle_UID");
 			history(v, "Updated");
@@ -308,6 +317,7 @@ namespace StandInServers
 		/// <summary>A new VA order in the dealer's stock with the next order number.</summary>
 		public InsertVehicleVaDeaResponse InsertVehicleVaDea(InsertVehicleVaDeaRequest request)
 		{
+			need("WriteAgenda_VehicStockDispoVaDlr");
 			JsonObject v = baumusterDefaults(request.Baumuster);
 			Store(v, request);
 			int last = vehicles.Select(x => int.TryParse(Str(x, "Auftrag")?.Replace("-", ""), out int n) ? n : 0).DefaultIfEmpty(0).Max();
@@ -335,6 +345,7 @@ namespace StandInServers
 
 		public HandoverVehicleVaDeaResponse HandoverVehicleVaDea(HandoverVehicleVaDeaRequest request)
 		{
+			need("WriteAgenda_VehicStockDispoVaDlr");
 			handover(request.Vehicle_UID, "VA", request.HandoverDate);
 			return new HandoverVehicleVaDeaResponse();
 		}
@@ -698,6 +709,7 @@ namespace StandInServers
 		/// <summary>Imports only a file that passes the test: one order per dealer code and order number, with its lines.</summary>
 		public ImportSpaOrderFileContentResponse ImportSpaOrderFileContent(ImportSpaOrderFileContentRequest request)
 		{
+			need("ImportAgenda_SparePartsDea");
 			var test = TestSpaOrderFileContent(new TestSpaOrderFileContentRequest { FileContent = request.FileContent });
 			if (test.SpaOrderFileTestResults.Any(t => t.ImportEnabled != true))
 				throw fault(422, "The file does not pass the test: " + test.SpaOrderFileTestResults.First(t => t.ImportEnabled != true).ErrorMessage);
@@ -764,6 +776,7 @@ namespace StandInServers
 
 		public PostSpaOrderResponse PostSpaOrder(PostSpaOrderRequest request)
 		{
+			need("ImportAgenda_SparePartsDea");
 			JsonObject order = spaOrderIn(request.SpaOrder_UID, "Imported");
 			order["SpaOrderStatus"] = "Posted";
 			order["Posted"] = DateTime.Now;
@@ -773,6 +786,7 @@ namespace StandInServers
 
 		public RemoveSpaOrderResponse RemoveSpaOrder(RemoveSpaOrderRequest request)
 		{
+			need("ImportAgenda_SparePartsDea");
 			JsonObject order = spaOrderIn(request.SpaOrder_UID, "Imported");
 			order["SpaOrderStatus"] = "Removed";
 			order["Removed"] = DateTime.Now;

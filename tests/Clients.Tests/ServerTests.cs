@@ -78,6 +78,7 @@ namespace Clients.Tests
 			SwitchUserForSessionResponse switched = dea.SwitchUserForSession(new SwitchUserForSessionRequest { UserName = "JNOVAK_BRNO" });
 			Assert.DoesNotContain(switched.RightToContextDeaListItems, r => r.LocalInterfaceDef_Code == "Saga");
 			Assert.Equal(403, code(() => dea.GetLocalInterfaceDefByCode(new GetLocalInterfaceDefByCodeRequest { LocalInterfaceDef_Code = "Saga" })));
+			Assert.Equal(403, code(() => dea.PostSpaOrder(new PostSpaOrderRequest { SpaOrder_UID = dea.GetSpaOrderDeaList(new GetSpaOrderDeaListRequest { ViewKey = "Imported" }).SpaOrderDeas[0].SpaOrder_UID })));
 
 			// A token made with other keys for this session's CID and SID is refused.
 			var stranger = new SidSender();
