@@ -34,7 +34,7 @@ httpcfg -add -port "$port" -cert "$state/srv.cer" -pvk "$state/srv.pvk" >/dev/nu
 # Mono checks the chain against its own store: trust the CA there.
 cert-sync --quiet --user "$state/ca.pem" >/dev/null
 
-answers() { curl -s -o /dev/null --max-time 5 --cacert "$state/ca.pem" "https://localhost:$port/FacadeDea/DealerService"; }
+answers() { (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; }
 if answers; then echo "stand-in servers already running on port $port"; exit 0; fi
 
 repo="$(cd "$here/../.." && pwd)"
