@@ -8,8 +8,8 @@ set -e
 cd "$(dirname "$0")"
 ./build.sh || echo "Build had errors; starting what was built." >&2
 
-# Stand-in servers (dealer/Saga facades, sign-in) from stubs/, once they exist:
-# [ -f stubs/Servers/start.sh ] && bash stubs/Servers/start.sh
+# Stand-in servers (dealer/Saga facades, sign-in) from stubs/:
+[ -f stubs/Servers/start.sh ] && bash stubs/Servers/start.sh
 
 # Output folder of a project: <folder>/bin/Debug, or the private tree of BUILD_SLOT.
 out() { if [ -n "$BUILD_SLOT" ]; then echo "/tmp/slots/$BUILD_SLOT/bin/$1/Debug"; else echo "$2/bin/Debug"; fi; }
