@@ -157,7 +157,7 @@ namespace Plg_VehicStock.DispatcherPc {
             e.Cancel =
                 DialogResult == System.Windows.Forms.DialogResult.OK
                 && (RequiredItemsDlg.ShowErrorsList(new RequiredItem[] {
-                        new RequiredItem(deTakeOverVehicle == null, lciTakeOverVehicle.Text, Localization.GetString(StringId.ReqNotFilled))
+                        new RequiredItem(deTakeOverVehicle.EditValue == null, lciTakeOverVehicle.Text, Localization.GetString(StringId.ReqNotFilled))
                     })
                     || !recordSaved()
                     );
