@@ -516,7 +516,9 @@ namespace DevExpress.XtraLayout
             LayoutGroupAt(root, new Rectangle(pos.X, pos.Y, eff.Width + dw, eff.Height + dh));
             AutoScrollMinSize = eff;
             foreach (var i in root.Flatten()) i.ApplyState();
-            foreach (var h in HiddenItems.OfType<LayoutControlItem>()) if (h.Parent == null && h.Control != null) h.Control.Visible = false;
+            foreach (var h in HiddenItems.Where(x => x.Parent == null))
+                foreach (var li in (h is LayoutGroup hg ? hg.Flatten() : Enumerable.Empty<BaseLayoutItem>()).Append(h).OfType<LayoutControlItem>())
+                    if (li.Control != null) li.Control.Visible = false;
         }
         void LayoutGroupAt(LayoutGroup g, Rectangle r)
         {
