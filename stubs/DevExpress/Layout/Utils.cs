@@ -15,17 +15,14 @@ namespace DevExpress.Utils
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }
     public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
-    public enum HKeyPrefix { Default, None, Show, Hide }
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum Locations { Default, Top, Bottom, Left, Right }
     public enum GroupElementLocation { Default, BeforeText, AfterText }
     public enum ToolTipAnchor { Default, Object, Cursor }
     public enum ToolTipType { Default, Standard, SuperTip, Flyout }
-    public enum ToolTipLocation { Default, BottomLeft, BottomCenter, BottomRight, TopLeft, TopCenter, TopRight, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom }
     public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
     public enum ContextItemPanel { Top, Bottom, Left, Right, Center }
     public enum ContextItemPosition { Near, Center, Far }
-    public enum ContextItemVisibility { Auto, Visible, Hidden }
 
     public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused, DoubleClick }
 
@@ -42,8 +39,7 @@ namespace DevExpress.Utils
         public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
         public Trimming Trimming { get; set; }
-        public HKeyPrefix HotkeyPrefix { get; set; }
-        public void Assign(TextOptions o) { HAlignment = o.HAlignment; VAlignment = o.VAlignment; WordWrap = o.WordWrap; Trimming = o.Trimming; HotkeyPrefix = o.HotkeyPrefix; }
+        public void Assign(TextOptions o) { HAlignment = o.HAlignment; VAlignment = o.VAlignment; WordWrap = o.WordWrap; Trimming = o.Trimming; }
         public void Reset() { HAlignment = HorzAlignment.Default; VAlignment = VertAlignment.Default; WordWrap = WordWrap.Default; Trimming = Trimming.Default; }
         public ContentAlignment ToContentAlignment()
         {
@@ -109,15 +105,6 @@ namespace DevExpress.Utils
         public virtual void Reset() { font = null; foreColor = backColor = backColor2 = borderColor = Color.Empty; image = null; Options.Reset(); TextOptions.Reset(); OnChanged(); }
         public void BeginUpdate() { }
         public void EndUpdate() { OnChanged(); }
-        public void DrawString(GraphicsCache cache, string text, Rectangle bounds)
-        {
-            using (var b = new SolidBrush(GetForeColor())) cache.Graphics.DrawString(text, Font, b, bounds, GetStringFormat());
-        }
-        public void DrawBackground(GraphicsCache cache, Rectangle bounds)
-        {
-            if (backColor.IsEmpty) return;
-            using (var b = new SolidBrush(backColor)) cache.Graphics.FillRectangle(b, bounds);
-        }
         public SizeF CalcTextSize(Graphics g, string text, int width) => g.MeasureString(text ?? "", Font, width <= 0 ? int.MaxValue : width);
         public virtual object Clone() { var a = (AppearanceObject)Activator.CreateInstance(GetType()); a.Assign(this); return a; }
         protected void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
@@ -125,45 +112,9 @@ namespace DevExpress.Utils
     }
 
     [Serializable] public class SerializableAppearanceObject : AppearanceObject { public SerializableAppearanceObject() { } }
-    public class AppearanceObjectEx : AppearanceObject { }
-    public class FrozenAppearance : AppearanceObject { }
 
-    public class AppearanceDefault
-    {
-        public AppearanceDefault() { }
-        public AppearanceDefault(Color foreColor, Color backColor) { ForeColor = foreColor; BackColor = backColor; }
-        public AppearanceDefault(Color foreColor, Color backColor, Font font) : this(foreColor, backColor) { Font = font; }
-        public AppearanceDefault(Color foreColor, Color backColor, HorzAlignment h) : this(foreColor, backColor) { HAlignment = h; }
-        public Color ForeColor { get; set; }
-        public Color BackColor { get; set; }
-        public Color BackColor2 { get; set; }
-        public Color BorderColor { get; set; }
-        public Font Font { get; set; }
-        public HorzAlignment HAlignment { get; set; }
-        public VertAlignment VAlignment { get; set; }
-    }
 
-    public class AppearanceObjectCollection : CollectionBase
-    {
-        public AppearanceObject this[int i] => (AppearanceObject)List[i];
-        public int Add(AppearanceObject a) => List.Add(a);
-    }
 
-    public class GraphicsCache : IDisposable
-    {
-        public GraphicsCache(Graphics g) { Graphics = g; }
-        public GraphicsCache(PaintEventArgs e) { Graphics = e.Graphics; }
-        public Graphics Graphics { get; }
-        public Brush GetSolidBrush(Color c) => new SolidBrush(c);
-        public Pen GetPen(Color c) => new Pen(c);
-        public void FillRectangle(Brush b, Rectangle r) => Graphics.FillRectangle(b, r);
-        public void FillRectangle(Color c, Rectangle r) { using (var b = new SolidBrush(c)) Graphics.FillRectangle(b, r); }
-        public void DrawRectangle(Pen p, Rectangle r) => Graphics.DrawRectangle(p, r);
-        public void DrawString(string s, Font f, Brush b, Rectangle r, StringFormat sf) => Graphics.DrawString(s, f, b, r, sf);
-        public void DrawImage(Image img, Rectangle r) { if (img != null) Graphics.DrawImage(img, r); }
-        public void DrawImage(Image img, Point p) { if (img != null) Graphics.DrawImage(img, p); }
-        public void Dispose() { }
-    }
 
     public class FormatInfo
     {
@@ -273,19 +224,11 @@ namespace DevExpress.Utils
             if (index < 0) return null;
             if (images is ImageCollection ic) return ic.Images[index];
             if (images is ImageList il) return index < il.Images.Count ? il.Images[index] : null;
-            if (images is Svg.SvgImageCollection sc) return sc.GetImage(index);
             return null;
         }
         public static bool IsImageListImageExists(object images, int index) => GetImageListImage(images, index) != null;
     }
 
-    public class SharedImageCollection : Component
-    {
-        public SharedImageCollection() { }
-        public SharedImageCollection(IContainer c) { c?.Add(this); }
-        public ImageCollection ImageSource { get; } = new ImageCollection();
-        public Form ParentControl { get; set; }
-    }
 
     // ----- tooltips -----
     public abstract class BaseToolTipItem
@@ -324,23 +267,8 @@ namespace DevExpress.Utils
             foreach (BaseToolTipItem i in Items) parts.Add(i is ToolTipSeparatorItem ? "----" : i.Text);
             return string.Join(Environment.NewLine, parts);
         }
-        public void Setup(SuperToolTipSetupArgs args)
-        {
-            Items.Clear();
-            if (!string.IsNullOrEmpty(args.Title.Text)) Items.AddTitle(args.Title.Text);
-            if (!string.IsNullOrEmpty(args.Contents.Text)) Items.Add(args.Contents.Text);
-            if (!string.IsNullOrEmpty(args.Footer.Text)) { Items.AddSeparator(); Items.Add(args.Footer.Text); }
-        }
     }
 
-    public class SuperToolTipSetupArgs
-    {
-        public ToolTipTitleItem Title { get; } = new ToolTipTitleItem();
-        public ToolTipItem Contents { get; } = new ToolTipItem();
-        public ToolTipTitleItem Footer { get; } = new ToolTipTitleItem();
-        public bool ShowFooterSeparator { get; set; }
-        public bool AllowHtmlText { get; set; }
-    }
 
     public class ToolTipControlInfo
     {
@@ -371,21 +299,6 @@ namespace DevExpress.Utils
     }
     public delegate void ToolTipControllerGetActiveObjectInfoEventHandler(object sender, ToolTipControllerGetActiveObjectInfoEventArgs e);
 
-    public class ToolTipControllerShowEventArgs : EventArgs
-    {
-        public ToolTipControllerShowEventArgs() { }
-        public string ToolTip { get; set; }
-        public string Title { get; set; }
-        public SuperToolTip SuperTip { get; set; }
-        public Control SelectedControl { get; set; }
-        public object SelectedObject { get; set; }
-        public ToolTipType ToolTipType { get; set; }
-        public DefaultBoolean AllowHtmlText { get; set; }
-        public ToolTipLocation ToolTipLocation { get; set; }
-        public ToolTipIconType IconType { get; set; }
-        public bool Show { get; set; } = true;
-    }
-    public delegate void ToolTipControllerBeforeShowEventHandler(object sender, ToolTipControllerShowEventArgs e);
 
     // Shows tips through a System.Windows.Forms.ToolTip; the tip text comes from GetActiveObjectInfo
     // handlers asked on mouse move over the controls it watches.
@@ -400,7 +313,6 @@ namespace DevExpress.Utils
         public ToolTipController(IContainer c) { c?.Add(this); }
         public static ToolTipController DefaultController => defaultController ?? (defaultController = new ToolTipController());
         public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
-        public event ToolTipControllerBeforeShowEventHandler BeforeShow;
         public bool AllowHtmlText { get; set; }
         public bool KeepWhileHovered { get; set; }
         public bool Active { get => tip.Active; set => tip.Active = value; }
@@ -410,7 +322,6 @@ namespace DevExpress.Utils
         public bool Rounded { get; set; }
         public bool ShowBeak { get; set; }
         public ToolTipType ToolTipType { get; set; }
-        public ToolTipLocation ToolTipLocation { get; set; }
         public ToolTipIconType IconType { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceTitle { get; } = new AppearanceObject();
@@ -455,9 +366,8 @@ namespace DevExpress.Utils
             if (info == null) { if (lastObject != null) { tip.Hide(c); lastObject = null; } return; }
             if (Equals(info.Object, lastObject)) return;
             lastObject = info.Object;
-            var show = new ToolTipControllerShowEventArgs { ToolTip = info.GetText(), SuperTip = info.SuperTip, SelectedControl = c, SelectedObject = info.Object };
-            BeforeShow?.Invoke(this, show);
-            if (show.Show && !string.IsNullOrEmpty(show.ToolTip)) tip.Show(show.ToolTip, c, p.X + 12, p.Y + 18, 5000);
+            var text = info.GetText();
+            if (!string.IsNullOrEmpty(text)) tip.Show(text, c, p.X + 12, p.Y + 18, 5000);
         }
         protected override void Dispose(bool disposing) { if (disposing) tip.Dispose(); base.Dispose(disposing); }
     }
@@ -484,7 +394,7 @@ namespace DevExpress.Utils
         public ContextItemPanel Panel { get; set; }
         public ContextItemPosition Position { get; set; }
     }
-    public class ContextItemImageOptions { public Image Image { get; set; } public Svg.SvgImage SvgImage { get; set; } }
+    public class ContextItemImageOptions { public Image Image { get; set; } }
     public class ContextItemImageOptionsCollection
     {
         public ContextItemImageOptions ItemNormal { get; } = new ContextItemImageOptions();
@@ -500,11 +410,9 @@ namespace DevExpress.Utils
         public object Tag { get; set; }
         public string ToolTip { get; set; }
         public bool Enabled { get; set; } = true;
-        public ContextItemVisibility Visibility { get; set; }
         public bool Visible { get; set; } = true;
     }
     public class SimpleContextButton : ContextItem { public string Caption { get; set; } }
-    public class CheckContextButton : ContextItem { public bool Checked { get; set; } }
     public class ContextItemCollection : CollectionBase
     {
         public ContextItem this[int i] => (ContextItem)List[i];
@@ -522,34 +430,6 @@ namespace DevExpress.Utils
     }
     public delegate void ContextItemClickEventHandler(object sender, ContextItemClickEventArgs e);
 
-    public class DXMouseEventArgs : MouseEventArgs
-    {
-        public DXMouseEventArgs(MouseButtons buttons, int clicks, int x, int y, int delta) : base(buttons, clicks, x, y, delta) { }
-        public DXMouseEventArgs(MouseButtons buttons, int clicks, int x, int y, int delta, bool handled) : this(buttons, clicks, x, y, delta) { Handled = handled; }
-        public bool Handled { get; set; }
-        public bool IsHMouseWheel { get; set; }
-        public static DXMouseEventArgs GetMouseArgs(MouseEventArgs e) => e as DXMouseEventArgs ?? new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
-        public static DXMouseEventArgs GetMouseArgs(Control c, EventArgs e)
-        {
-            if (e is MouseEventArgs m) return GetMouseArgs(m);
-            var p = c != null ? c.PointToClient(Control.MousePosition) : Control.MousePosition;
-            return new DXMouseEventArgs(Control.MouseButtons, 1, p.X, p.Y, 0);
-        }
-    }
 
-    public struct PointFloat
-    {
-        public PointFloat(float x, float y) { X = x; Y = y; }
-        public float X { get; set; }
-        public float Y { get; set; }
-    }
 
-    public class HorzAlignmentConverter { }
-    public static class ResourceImageHelper
-    {
-        public static Image CreateImageFromResources(string name, System.Reflection.Assembly asm)
-        {
-            using (var s = asm?.GetManifestResourceStream(name)) return s == null ? null : Image.FromStream(s);
-        }
-    }
 }

@@ -27,8 +27,6 @@ namespace DevExpress.XtraLayout.Utils
     }
 
     public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
-    public enum LayoutType { Horizontal, Vertical }
-    public enum InsertType { Left, Right, Top, Bottom }
 
     public class BaseItemCollection : IEnumerable<BaseLayoutItem>, IList
     {
@@ -66,7 +64,6 @@ namespace DevExpress.XtraLayout.Utils
         bool ICollection.IsSynchronized => false;
         object ICollection.SyncRoot => list;
     }
-    public class ReadOnlyItemCollection : BaseItemCollection { }
 }
 
 namespace DevExpress.XtraLayout
@@ -75,7 +72,6 @@ namespace DevExpress.XtraLayout
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize, AlignWithControl }
     public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize, AlignLocalWithChildren }
     public enum TextAlignMode { AlignInLayoutControl, AlignInGroups, AlignInGroupsRecursive, AutoSize, CustomSize }
-    public enum LayoutMode { Regular, Flow, Table }
 
     public class OptionsToolTip
     {
@@ -172,8 +168,6 @@ namespace DevExpress.XtraLayout
         Control Parent { get; }
     }
 
-    public class ItemEventArgs : EventArgs { public ItemEventArgs(BaseLayoutItem item) { Item = item; } public BaseLayoutItem Item { get; } }
-    public delegate void ItemEventHandler(object sender, ItemEventArgs e);
 
     // An item of the layout: its Location/Size are in its group's content area, as the designer writes them.
     [DesignTimeVisible(false), ToolboxItem(false)]
@@ -278,15 +272,7 @@ namespace DevExpress.XtraLayout
         public EmptySpaceItem(LayoutControlGroup parent) : this() { parent?.Items.Add(this); }
     }
     public class SimpleSeparator : BaseLayoutItem { public SimpleSeparator() { TextVisible = false; } }
-    public class SplitterItem : BaseLayoutItem
-    {
-        public SplitterItem() { TextVisible = false; }
-        public bool IsCollapsible { get; set; }
-        public bool IsCollapsed { get; set; }
-        public bool ShowSplitGlyph { get; set; }
-    }
 
-    public class GroupButtonEventArgs : EventArgs { }
 
     public abstract class LayoutItemContainer : BaseLayoutItem
     {
@@ -306,7 +292,6 @@ namespace DevExpress.XtraLayout
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public new OptionsPrintGroup OptionsPrint { get; } = new OptionsPrintGroup();
-        public LayoutMode LayoutMode { get; set; }
         public GroupElementLocation HeaderButtonsLocation { get; set; }
         public XtraEditors.ButtonsPanelControl.BaseButtonCollection CustomHeaderButtons { get; } = new XtraEditors.ButtonsPanelControl.BaseButtonCollection();
         public bool ExpandButtonVisible { get; set; }
@@ -353,14 +338,6 @@ namespace DevExpress.XtraLayout
         public LayoutControlGroup(LayoutControl owner) { Owner = owner; }
         public LayoutControlItem AddItem(string text) => AddItem(text, null);
     }
-    public class TabbedGroup : LayoutItemContainer
-    {
-        public TabbedGroup() { }
-        public List<LayoutGroup> TabPages { get; } = new List<LayoutGroup>();
-        public int SelectedTabPageIndex { get; set; }
-        public LayoutGroup SelectedTabPage { get => SelectedTabPageIndex >= 0 && SelectedTabPageIndex < TabPages.Count ? TabPages[SelectedTabPageIndex] : null; set => SelectedTabPageIndex = TabPages.IndexOf(value); }
-    }
-    public class TabbedControlGroup : TabbedGroup { }
 
     // The layout control keeps its controls as its own children and places each item's control in
     // the item's bounds, drawing captions, group frames and separators itself. Items whose rows are
@@ -703,5 +680,5 @@ namespace DevExpress.XtraLayout.Helpers
     }
 }
 
-namespace DevExpress.XtraLayout.ViewInfo { public class LayoutItemViewInfo { } }
-namespace DevExpress.XtraLayout.Customization { public class CustomizationForm : Form { } }
+namespace DevExpress.XtraLayout.ViewInfo { internal static class NamespaceAnchor { } }
+namespace DevExpress.XtraLayout.Customization { internal static class NamespaceAnchor { } }

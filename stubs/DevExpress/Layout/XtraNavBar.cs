@@ -12,7 +12,6 @@ namespace DevExpress.XtraNavBar
 {
     [Flags] public enum NavBarDragDrop { None = 0, AllowDrag = 1, AllowDrop = 2, AllowOuterDrop = 4, Default = 8 }
     public enum LinkSelectionModeType { None, OneInGroup, OneInControl }
-    public enum NavBarGroupStyle { Default, LargeIconsText, SmallIconsText, LargeIconsList, SmallIconsList, ControlContainer }
 
     public class NavBarAppearances
     {
@@ -33,16 +32,13 @@ namespace DevExpress.XtraNavBar
         public int ExpandedWidth { get; set; }
         public bool ShowExpandButton { get; set; } = true;
         public bool ShowOverflowPanel { get; set; } = true;
-        public NavPaneState NavPaneState { get; set; }
     }
-    public enum NavPaneState { Expanded, Collapsed }
     public class NavBarImageOptions
     {
         public int SmallImageIndex { get; set; } = -1;
         public int LargeImageIndex { get; set; } = -1;
         public Image SmallImage { get; set; }
         public Image LargeImage { get; set; }
-        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
     }
 
     public class NavBarLinkEventArgs : EventArgs
@@ -51,8 +47,6 @@ namespace DevExpress.XtraNavBar
         public NavBarItemLink Link { get; }
     }
     public delegate void NavBarLinkEventHandler(object sender, NavBarLinkEventArgs e);
-    public class NavBarGroupEventArgs : EventArgs { public NavBarGroupEventArgs(NavBarGroup g) { Group = g; } public NavBarGroup Group { get; } }
-    public delegate void NavBarGroupEventHandler(object sender, NavBarGroupEventArgs e);
 
     public abstract class NavElement : Component
     {
@@ -116,7 +110,6 @@ namespace DevExpress.XtraNavBar
         public bool Expanded { get => expanded; set { expanded = value; NavBar?.Invalidate(); } }
         public int SelectedLinkIndex { get; set; } = -1;
         public NavBarItemLink SelectedLink { get => SelectedLinkIndex >= 0 && SelectedLinkIndex < ItemLinks.Count ? ItemLinks[SelectedLinkIndex] : null; set => SelectedLinkIndex = ItemLinks.IndexOf(value); }
-        public NavBarGroupStyle GroupStyle { get; set; }
         public bool GroupCaptionUseImage { get; set; }
         public NavBarItemLink AddItem() { var i = new NavBarItem(); NavBar?.Items.Add(i); return ItemLinks.Add(i); }
     }
@@ -173,8 +166,6 @@ namespace DevExpress.XtraNavBar
         public bool AllowSelectedLink { get; set; } = true;
         public event NavBarLinkEventHandler LinkClicked;
         public event NavBarLinkEventHandler SelectedLinkChanged;
-        public event NavBarGroupEventHandler GroupExpanded;
-        public event NavBarGroupEventHandler GroupCollapsed;
         public void BeginInit() { }
         public void EndInit() { Invalidate(); }
         public void BeginUpdate() { }
@@ -231,7 +222,6 @@ namespace DevExpress.XtraNavBar
                 {
                     g.Expanded = !g.Expanded;
                     ActiveGroup = g;
-                    (g.Expanded ? GroupExpanded : GroupCollapsed)?.Invoke(this, new NavBarGroupEventArgs(g));
                 }
                 else ClickLink((NavBarItemLink)h.target);
                 return;

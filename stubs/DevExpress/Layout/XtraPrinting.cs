@@ -21,7 +21,6 @@ namespace DevExpress.Export
 namespace DevExpress.XtraPrinting
 {
     public enum TextExportMode { Value, Text }
-    public enum ExportMode { SingleFile, SingleFilePageByPage, DifferentFiles }
 
     public class ExportOptionsBase { }
     public class XlsExportOptions : ExportOptionsBase
@@ -46,7 +45,6 @@ namespace DevExpress.XtraPrinting
         public bool AllowGrouping { get; set; }
         public bool AllowFixedColumns { get; set; }
     }
-    public class XlsExportOptionsEx : XlsExportOptions { public DevExpress.Export.ExportType ExportType { get; set; } }
     public class CsvExportOptions : ExportOptionsBase
     {
         public CsvExportOptions() { }
@@ -58,10 +56,6 @@ namespace DevExpress.XtraPrinting
         public bool SkipEmptyRows { get; set; }
         public bool SkipEmptyColumns { get; set; }
     }
-    public class CsvExportOptionsEx : CsvExportOptions { public DevExpress.Export.ExportType ExportType { get; set; } }
-    public class TextExportOptions : CsvExportOptions { }
-    public class PdfExportOptions : ExportOptionsBase { }
-    public class HtmlExportOptions : ExportOptionsBase { }
 
     // Writers that exporting views call with their shown columns and rows: a cell is the raw value
     // (TextExportMode.Value) or its display text (TextExportMode.Text), as the caller passes it.
@@ -194,10 +188,7 @@ namespace DevExpress.XtraPrinting
         }
     }
 
-    // Something a link can print: it draws itself onto pages of the given width.
-    public interface IPrintable : IComponent { }
 
-    public class PageSettings2 { }
 
     public class PrintingSystem : Component
     {
@@ -292,7 +283,6 @@ namespace DevExpress.XtraPrinting
         public IComponent Component { get; set; }
         internal override IEnumerable<Image> RenderParts(int pageWidth) { var i = RenderComponent(Component); if (i != null) yield return i; }
     }
-    public class Link : LinkBase { public Link() { } public Link(PrintingSystem ps) : base(ps) { } internal override IEnumerable<Image> RenderParts(int w) { yield break; } }
 }
 
 namespace DevExpress.XtraPrintingLinks

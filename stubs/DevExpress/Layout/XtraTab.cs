@@ -10,9 +10,6 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraTab
 {
-    public enum TabHeaderLocation { Top, Bottom, Left, Right }
-    public enum TabButtons { None = 0, Prev = 1, Next = 2, Close = 4, Default = 8 }
-    public enum ClosePageButtonShowMode { Default, InActiveTabPageHeader, InAllTabPageHeaders, InActiveTabPageAndTabControlHeader, InTabControlHeader, InAllTabPagesAndTabControlHeader, InActiveTabPageHeaderAndOnMouseHover }
 
     public class PageAppearance
     {
@@ -26,8 +23,6 @@ namespace DevExpress.XtraTab
     {
         public int ImageIndex { get; set; } = -1;
         public Image Image { get; set; }
-        public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
     }
 
     public class TabPageChangedEventArgs : EventArgs
@@ -36,13 +31,7 @@ namespace DevExpress.XtraTab
         public XtraTabPage PrevPage { get; }
         public XtraTabPage Page { get; }
     }
-    public class TabPageChangingEventArgs : TabPageChangedEventArgs
-    {
-        public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page) : base(prevPage, page) { }
-        public bool Cancel { get; set; }
-    }
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
-    public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
 
     [ToolboxItem(false), DesignTimeVisible(false)]
     public class XtraTabPage : Panel
@@ -145,9 +134,6 @@ namespace DevExpress.XtraTab
                 if (value == selected) return;
                 if (value != null && !TabPages.Contains(value)) return;
                 var prev = selected;
-                var changing = new TabPageChangingEventArgs(prev, value);
-                SelectedPageChanging?.Invoke(this, changing);
-                if (changing.Cancel) return;
                 selected = value;
                 UpdatePages();
                 SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, value));
@@ -159,17 +145,11 @@ namespace DevExpress.XtraTab
         public PageAppearance AppearancePage { get; } = new PageAppearance();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; }
-        public TabHeaderLocation HeaderLocation { get; set; }
-        public TabButtons HeaderButtons { get; set; }
-        public TabButtons HeaderButtonsShowMode { get; set; }
-        public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
         public XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public XtraEditors.Controls.BorderStyles BorderStylePage { get; set; }
         public bool MultiLine { get; set; }
         public int TabPageWidth { get; set; }
         public event TabPageChangedEventHandler SelectedPageChanged;
-        public event TabPageChangingEventHandler SelectedPageChanging;
-        public event EventHandler CloseButtonClick;
         public void BeginInit() { initCount++; }
         public void EndInit() { if (initCount > 0) initCount--; UpdatePages(); }
         public void MakePageVisible(XtraTabPage page) { }

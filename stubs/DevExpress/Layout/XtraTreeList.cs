@@ -235,8 +235,7 @@ namespace DevExpress.XtraTreeList
         public bool InRowCell => HitInfoType == HitInfoType.Cell;
     }
 
-    public class NodeEventArgs : EventArgs { public NodeEventArgs(TreeListNode node) { Node = node; } public TreeListNode Node { get; } }
-    public class FocusedNodeChangedEventArgs : NodeEventArgs { public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) : base(node) { OldNode = oldNode; } public TreeListNode OldNode { get; } }
+    public class FocusedNodeChangedEventArgs : EventArgs { public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) { OldNode = oldNode; Node = node; } public TreeListNode OldNode { get; } public TreeListNode Node { get; } }
     public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
     public class GetCustomNodeCellEditEventArgs : EventArgs
     {
@@ -262,7 +261,6 @@ namespace DevExpress.XtraTreeList
         public object Value { get; }
     }
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
-    public delegate void NodeEventHandler(object sender, NodeEventArgs e);
 
     public class TreeListMultiSelection : IEnumerable<TreeListNode>
     {
@@ -327,8 +325,6 @@ namespace DevExpress.XtraTreeList
         public event GetCustomNodeCellEditEventHandler CustomNodeCellEdit;
         public event GetCustomNodeCellStyleEventHandler NodeCellStyle;
         public event CellValueChangedEventHandler CellValueChanged;
-        public event NodeEventHandler AfterExpand;
-        public event NodeEventHandler AfterCollapse;
 
         public TreeListNode FocusedNode
         {
@@ -569,7 +565,7 @@ namespace DevExpress.XtraTreeList
             Focus();
             var hi = CalcHitInfo(e.Location);
             if (hi.Node == null) return;
-            if (hi.HitInfoType == HitInfoType.Button) { hi.Node.Expanded = !hi.Node.Expanded; (hi.Node.Expanded ? AfterExpand : AfterCollapse)?.Invoke(this, new NodeEventArgs(hi.Node)); return; }
+            if (hi.HitInfoType == HitInfoType.Button) { hi.Node.Expanded = !hi.Node.Expanded; return; }
             if (hi.Column != null) focusedColumn = hi.Column;
             FocusedNode = hi.Node;
             Invalidate();
