@@ -129,7 +129,8 @@ namespace VehicStock.Tests
         /// <summary>
         /// Runs trigger (which opens modal dialogs) and hands each dialog of type TDialog, once
         /// shown, to onDialog. Any other window that opens (an error message) is closed and its
-        /// text returned, so a failure ends the test instead of waiting for a click.
+        /// text returned, as is an error of onDialog, so a failure ends the test instead of waiting
+        /// for a click.
         /// </summary>
         static string texts(Control control) =>
             string.Join(" ", control.Controls.Cast<Control>().Select(c => (c.Text + " " + texts(c)).Trim()).Where(t => t.Length > 0));
@@ -146,7 +147,13 @@ namespace VehicStock.Tests
                     {
                         if (!form.Visible || !form.Modal || handled.Contains(form)) continue;
                         handled.Add(form);
-                        if (form is TDialog dialog) onDialog(dialog);
+                        // The dialog is handled after the tick returns, so that the timer goes on
+                        // ticking in the modal loops the handling opens.
+                        if (form is TDialog dialog) form.BeginInvoke((Action)(() =>
+                        {
+                            try { onDialog(dialog); }
+                            catch (Exception ex) { unexpected.Add(ex.GetType().Name + ": " + ex.Message); form.Close(); }
+                        }));
                         else { unexpected.Add(form.Text + ": " + (form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form) ?? texts(form))); form.DialogResult = DialogResult.Cancel; form.Close(); }
                     }
                 };
