@@ -222,15 +222,6 @@ namespace Plg_VehicStock.DispatcherPc
       onOffActions();
     }
 
-    /// <summary>
-    /// The sub-agenda set in CurrentSubAgendID (by the navigation or the main window) is shown
-    /// and its list loaded.
-    /// </summary>
-    public override void FocusedPageChanging()
-    {
-      openSubAgend((AgendaVehicStock)CurrentSubAgendID);
-    }
-
     private Guid? focusedVehicle_UID()
     {
       GridView gridView = currentGridView;
