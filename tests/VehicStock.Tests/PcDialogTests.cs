@@ -155,15 +155,7 @@ namespace VehicStock.Tests
             }
         }
 
-        /// <summary>
-        /// Why the reservation test waits: the dialog reloads its queue by setting the grid's
-        /// DataSource to null and then to the new list; the stand-in's GridView.GetRow (Grid/Views.cs)
-        /// then reads list.Count of the unbound list while the old row handles are still there.
-        /// </summary>
-        const string ReservationWaitsForStandIn =
-            "DevExpress stand-in: ColumnView.GetRow throws NullReferenceException once the grid's DataSource is set to null while rows are focused (BindData -> DoRefresh -> GetRow)";
-
-        [Fact(Skip = ReservationWaitsForStandIn)]
+        [Fact]
         public void ReservationIsAddedThroughTheEditDialogAndTheFocusedOneProlonged()
         {
             using (var server = new VaDealerServer())

@@ -503,7 +503,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetRowHandle(int dataSourceIndex) { int h = rows.IndexOf(dataSourceIndex); return h < 0 ? GridControl.InvalidRowHandle : h; }
         public int GetVisibleIndex(int rowHandle) => IsValidDataHandle(rowHandle) ? rowHandle : -1;
         public int GetVisibleRowHandle(int visibleIndex) => IsValidDataHandle(visibleIndex) ? visibleIndex : GridControl.InvalidRowHandle;
-        public object GetRow(int rowHandle) => IsValidDataHandle(rowHandle) && rows[rowHandle] < list.Count ? list[rows[rowHandle]] : null;
+        public object GetRow(int rowHandle) => IsValidDataHandle(rowHandle) && list != null && rows[rowHandle] < list.Count ? list[rows[rowHandle]] : null;
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
         public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
