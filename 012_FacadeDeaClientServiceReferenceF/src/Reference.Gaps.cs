@@ -7375,6 +7375,48 @@ namespace FacadeDeaClient.ServiceReference_FacadeDea {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://CALVITO.BRARAVAN/DealerService")]
     public partial class GetVehiclePcDeaFiveStarListRequest : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private System.Nullable<System.Guid> vehicle_UIDField;
+        
+        private System.Nullable<System.DateTime> dateMinField;
+        
+        private System.Nullable<System.DateTime> dateMaxField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        public System.Nullable<System.Guid> Vehicle_UID {
+            get {
+                return this.vehicle_UIDField;
+            }
+            set {
+                this.vehicle_UIDField = value;
+                this.RaisePropertyChanged("Vehicle_UID");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public System.Nullable<System.DateTime> DateMin {
+            get {
+                return this.dateMinField;
+            }
+            set {
+                this.dateMinField = value;
+                this.RaisePropertyChanged("DateMin");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        public System.Nullable<System.DateTime> DateMax {
+            get {
+                return this.dateMaxField;
+            }
+            set {
+                this.dateMaxField = value;
+                this.RaisePropertyChanged("DateMax");
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -7392,6 +7434,20 @@ namespace FacadeDeaClient.ServiceReference_FacadeDea {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://CALVITO.BRARAVAN/DealerService")]
     public partial class GetVehiclePcDeaFiveStarListResponse : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private VehicleFiveStarToGrid[] vehicleFiveStarToGridsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        public VehicleFiveStarToGrid[] VehicleFiveStarToGrids {
+            get {
+                return this.vehicleFiveStarToGridsField;
+            }
+            set {
+                this.vehicleFiveStarToGridsField = value;
+                this.RaisePropertyChanged("VehicleFiveStarToGrids");
+            }
+        }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         

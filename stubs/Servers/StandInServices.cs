@@ -240,6 +240,14 @@ namespace StandInServers
 					&& (request.DateMin == null || Date(f, "EventDate") >= request.DateMin) && (request.DateMax == null || Date(f, "EventDate") <= request.DateMax)))
 			};
 
+		public GetVehiclePcDeaFiveStarListResponse GetVehiclePcDeaFiveStarList(GetVehiclePcDeaFiveStarListRequest request) =>
+			new GetVehiclePcDeaFiveStarListResponse
+			{
+				VehicleFiveStarToGrids = ToArray<VehicleFiveStarToGrid>(Data.Records("FiveStar").Where(f => vehicles.Any(v => Str(v, "Kind") == "PC" && Uid(v, "Vehicle_UID") == Uid(f, "Vehicle_UID"))
+					&& (request.Vehicle_UID == null || Uid(f, "Vehicle_UID") == request.Vehicle_UID)
+					&& (request.DateMin == null || Date(f, "EventDate") >= request.DateMin) && (request.DateMax == null || Date(f, "EventDate") <= request.DateMax)))
+			};
+
 		/// <summary>The vehicle of the grid with that VIN or order number; editable in the dispo grid until handed over.</summary>
 		public GetVehicleBaseInfoForGridResponse GetVehicleBaseInfoForGrid(GetVehicleBaseInfoForGridRequest request)
 		{

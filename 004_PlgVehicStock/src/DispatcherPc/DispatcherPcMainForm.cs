@@ -195,13 +195,12 @@ namespace Plg_VehicStock.DispatcherPc
               break;
 
             case AgendaVehicStock.VehiclePcFiveStar:
-              // Request and response as those of the VA five-star list (date range in, five-star
-              // rows out); bound late because the client's PC classes carry no members yet.
-              dynamic requestFiveStar = new GetVehiclePcDeaFiveStarListRequest();
-              requestFiveStar.DateMin = (DateTime?)deFiveStarOd.EditValue;
-              requestFiveStar.DateMax = (DateTime?)deFiveStarDo.EditValue;
-              dynamic responseFiveStar = e.ServiceClient.GetVehiclePcDeaFiveStarList(requestFiveStar);
-              dataSource = new BindingList<VehicleFiveStarToGrid>(((VehicleFiveStarToGrid[])responseFiveStar.VehicleFiveStarToGrids ?? new VehicleFiveStarToGrid[0]).ToList());
+              var responseFiveStar = e.ServiceClient.GetVehiclePcDeaFiveStarList(new GetVehiclePcDeaFiveStarListRequest
+              {
+                DateMin = (DateTime?)deFiveStarOd.EditValue,
+                DateMax = (DateTime?)deFiveStarDo.EditValue,
+              });
+              dataSource = new BindingList<VehicleFiveStarToGrid>((responseFiveStar.VehicleFiveStarToGrids ?? new VehicleFiveStarToGrid[0]).ToList());
               break;
           }
         }, MethodBase.GetCurrentMethod(), this);
