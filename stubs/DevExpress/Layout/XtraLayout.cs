@@ -497,6 +497,56 @@ namespace DevExpress.XtraLayout
                 foreach (var li in (h is LayoutGroup hg ? hg.Flatten() : Enumerable.Empty<BaseLayoutItem>()).Append(h).OfType<LayoutControlItem>())
                     if (li.Control != null) li.Control.Visible = false;
         }
+        // The items of a group split into rows or columns (recursively) where no item crosses the
+        // cut; extra room goes to the rows/columns that hold a resizable item, every row gets the
+        // extra width (every column the extra height). Fixed-size items keep their size.
+        sealed class Split
+        {
+            public BaseLayoutItem Item; public Rectangle Orig; public bool Rows; public List<Split> Parts;
+            public bool GrowW => Item != null ? CanGrowW(Item) : Parts != null && Parts.Any(p => p.GrowW);
+            public bool GrowH => Item != null ? CanGrowH(Item) : Parts != null && Parts.Any(p => p.GrowH);
+        }
+        static Split BuildSplit(List<Split> leaves)
+        {
+            if (leaves.Count == 1) return leaves[0];
+            var box = leaves.Select(l => l.Orig).Aggregate(Rectangle.Union);
+            foreach (bool rows in new[] { true, false })
+            {
+                var sorted = leaves.OrderBy(l => rows ? l.Orig.Top : l.Orig.Left).ToList();
+                var parts = new List<List<Split>>(); int edge = int.MinValue;
+                foreach (var l in sorted)
+                {
+                    int a = rows ? l.Orig.Top : l.Orig.Left, b = rows ? l.Orig.Bottom : l.Orig.Right;
+                    if (parts.Count == 0 || a >= edge) parts.Add(new List<Split>());
+                    parts[parts.Count - 1].Add(l);
+                    edge = Math.Max(edge, b);
+                }
+                if (parts.Count > 1) return new Split { Rows = rows, Orig = box, Parts = parts.Select(BuildSplit).ToList() };
+            }
+            return new Split { Orig = box, Parts = null, Rows = true, Item = null };
+        }
+        void PlaceSplit(Split sp, Rectangle target, Dictionary<BaseLayoutItem, Rectangle> result, List<Split> loose)
+        {
+            if (sp.Item != null)
+            {
+                result[sp.Item] = new Rectangle(target.X, target.Y, sp.GrowW ? target.Width : sp.Orig.Width, sp.GrowH ? target.Height : sp.Orig.Height);
+                return;
+            }
+            if (sp.Parts == null) { foreach (var l in loose.Where(l => sp.Orig.Contains(l.Orig))) result[l.Item] = new Rectangle(target.X + l.Orig.X - sp.Orig.X, target.Y + l.Orig.Y - sp.Orig.Y, l.Orig.Width, l.Orig.Height); return; }
+            int extra = sp.Rows ? target.Height - sp.Orig.Height : target.Width - sp.Orig.Width;
+            var growing = sp.Parts.Where(p => sp.Rows ? p.GrowH : p.GrowW).ToList();
+            int given = 0, n = 0;
+            foreach (var p in sp.Parts)
+            {
+                int share = 0;
+                if (extra > 0 && growing.Contains(p)) { n++; share = n == growing.Count ? extra - given : extra / growing.Count; }
+                var r = sp.Rows
+                    ? new Rectangle(target.X + p.Orig.X - sp.Orig.X, target.Y + p.Orig.Y - sp.Orig.Y + given, p.Orig.Width + Math.Max(0, target.Width - sp.Orig.Width), p.Orig.Height + share)
+                    : new Rectangle(target.X + p.Orig.X - sp.Orig.X + given, target.Y + p.Orig.Y - sp.Orig.Y, p.Orig.Width + share, p.Orig.Height + Math.Max(0, target.Height - sp.Orig.Height));
+                given += share;
+                PlaceSplit(p, r, result, loose);
+            }
+        }
         void LayoutGroupAt(LayoutGroup g, Rectangle r)
         {
             placed[g] = r;
@@ -504,18 +554,23 @@ namespace DevExpress.XtraLayout
             var bands = FreeBands(g);
             var content = ContentSize(g);
             int effH = content.Height - Shift(bands, content.Height);
-            int dw = Math.Max(0, r.Width - ins.Horizontal - content.Width), dh = Math.Max(0, r.Height - ins.Vertical - effH);
-            foreach (var i in g.Items)
+            var leaves = g.Items.Where(i => !Hidden(i)).Select(i =>
             {
-                if (Hidden(i)) continue;
-                int y = i.Location.Y - Shift(bands, i.Location.Y);
-                int bottom = i.Location.Y + i.Size.Height - Shift(bands, i.Location.Y + i.Size.Height);
-                int w = i.Size.Width, h = bottom - y;
-                if (i.Location.X + i.Size.Width >= content.Width && CanGrowW(i)) w += dw;
-                if (bottom >= effH && CanGrowH(i)) h += dh;
-                var ir = new Rectangle(r.X + ins.Left + i.Location.X, r.Y + ins.Top + y, w, h);
-                if (i is LayoutGroup sub) LayoutGroupAt(sub, ir);
-                else PlaceItem(i, ir);
+                int top = i.Location.Y - Shift(bands, i.Location.Y), bottom = i.Location.Y + i.Size.Height - Shift(bands, i.Location.Y + i.Size.Height);
+                return new Split { Item = i, Orig = new Rectangle(i.Location.X, top, i.Size.Width, Math.Max(0, bottom - top)) };
+            }).ToList();
+            if (leaves.Count == 0) return;
+            var rects = new Dictionary<BaseLayoutItem, Rectangle>();
+            var tree = BuildSplit(leaves);
+            var avail = new Rectangle(0, 0, Math.Max(content.Width, r.Width - ins.Horizontal), Math.Max(effH, r.Height - ins.Vertical));
+            var treeTarget = new Rectangle(tree.Orig.X, tree.Orig.Y, tree.Orig.Width + (avail.Width - content.Width), tree.Orig.Height + (avail.Height - effH));
+            PlaceSplit(tree, treeTarget, rects, leaves);
+            foreach (var l in leaves)
+            {
+                var ir = rects.TryGetValue(l.Item, out var rr) ? rr : l.Orig;
+                ir.Offset(r.X + ins.Left, r.Y + ins.Top);
+                if (l.Item is LayoutGroup sub) LayoutGroupAt(sub, ir);
+                else PlaceItem(l.Item, ir);
             }
         }
         void PlaceItem(BaseLayoutItem i, Rectangle r)
