@@ -14,7 +14,6 @@ namespace DevExpress.Utils
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }
-    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum Locations { Default, Top, Bottom, Left, Right }
     public enum GroupElementLocation { Default, BeforeText, AfterText }
@@ -38,15 +37,8 @@ namespace DevExpress.Utils
         public HorzAlignment HAlignment { get; set; }
         public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
-        public Trimming Trimming { get; set; }
-        public void Assign(TextOptions o) { HAlignment = o.HAlignment; VAlignment = o.VAlignment; WordWrap = o.WordWrap; Trimming = o.Trimming; }
-        public void Reset() { HAlignment = HorzAlignment.Default; VAlignment = VertAlignment.Default; WordWrap = WordWrap.Default; Trimming = Trimming.Default; }
-        public ContentAlignment ToContentAlignment()
-        {
-            int h = HAlignment == HorzAlignment.Center ? 1 : HAlignment == HorzAlignment.Far ? 2 : 0;
-            int v = VAlignment == VertAlignment.Top ? 0 : VAlignment == VertAlignment.Bottom ? 2 : 1;
-            return (ContentAlignment)(1 << (v * 4 + h));
-        }
+        public void Assign(TextOptions o) { HAlignment = o.HAlignment; VAlignment = o.VAlignment; WordWrap = o.WordWrap; }
+        public void Reset() { HAlignment = HorzAlignment.Default; VAlignment = VertAlignment.Default; WordWrap = WordWrap.Default; }
     }
 
     public class AppearanceOptions
@@ -56,16 +48,14 @@ namespace DevExpress.Utils
         public bool UseBackColor { get; set; }
         public bool UseBorderColor { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseImage { get; set; }
-        public bool HighPriority { get; set; }
-        public void Assign(AppearanceOptions o) { UseFont = o.UseFont; UseForeColor = o.UseForeColor; UseBackColor = o.UseBackColor; UseBorderColor = o.UseBorderColor; UseTextOptions = o.UseTextOptions; UseImage = o.UseImage; HighPriority = o.HighPriority; }
-        public void Reset() { UseFont = UseForeColor = UseBackColor = UseBorderColor = UseTextOptions = UseImage = HighPriority = false; }
+        public void Assign(AppearanceOptions o) { UseFont = o.UseFont; UseForeColor = o.UseForeColor; UseBackColor = o.UseBackColor; UseBorderColor = o.UseBorderColor; UseTextOptions = o.UseTextOptions; }
+        public void Reset() { UseFont = UseForeColor = UseBackColor = UseBorderColor = UseTextOptions = false; }
     }
 
     [Serializable]
-    public class AppearanceObject : ICloneable
+    public class AppearanceObject
     {
-        Font font; Color foreColor, backColor, backColor2, borderColor; Image image;
+        Font font; Color foreColor, backColor, borderColor; Image image;
         public event EventHandler Changed;
         public static AppearanceObject EmptyAppearance { get; } = new AppearanceObject();
         public AppearanceObject() { }
@@ -75,18 +65,13 @@ namespace DevExpress.Utils
         public Font Font { get => font ?? Control.DefaultFont; set { font = value; Options.UseFont = value != null; OnChanged(); } }
         public Color ForeColor { get => foreColor; set { foreColor = value; Options.UseForeColor = !value.IsEmpty; OnChanged(); } }
         public Color BackColor { get => backColor; set { backColor = value; Options.UseBackColor = !value.IsEmpty; OnChanged(); } }
-        public Color BackColor2 { get => backColor2; set { backColor2 = value; OnChanged(); } }
         public Color BorderColor { get => borderColor; set { borderColor = value; Options.UseBorderColor = !value.IsEmpty; OnChanged(); } }
-        public Image Image { get => image; set { image = value; Options.UseImage = value != null; OnChanged(); } }
+        public Image Image { get => image; set { image = value; OnChanged(); } }
         public LinearGradientMode GradientMode { get; set; }
         public float FontSizeDelta { get; set; }
         public FontStyle FontStyleDelta { get; set; }
         public string Name { get; set; }
         public object Tag { get; set; }
-        public bool IsEmpty => font == null && foreColor.IsEmpty && backColor.IsEmpty && borderColor.IsEmpty && image == null;
-        public Color GetForeColor() => foreColor.IsEmpty ? SystemColors.ControlText : foreColor;
-        public Color GetBackColor() => backColor.IsEmpty ? SystemColors.Window : backColor;
-        public Font GetFont() => Font;
         public StringFormat GetStringFormat()
         {
             var sf = new StringFormat();
@@ -98,15 +83,13 @@ namespace DevExpress.Utils
         public virtual void Assign(AppearanceObject source)
         {
             if (source == null) return;
-            font = source.font; foreColor = source.foreColor; backColor = source.backColor; backColor2 = source.backColor2; borderColor = source.borderColor; image = source.image;
+            font = source.font; foreColor = source.foreColor; backColor = source.backColor; borderColor = source.borderColor; image = source.image;
             GradientMode = source.GradientMode; FontSizeDelta = source.FontSizeDelta; FontStyleDelta = source.FontStyleDelta;
             Options.Assign(source.Options); TextOptions.Assign(source.TextOptions); OnChanged();
         }
-        public virtual void Reset() { font = null; foreColor = backColor = backColor2 = borderColor = Color.Empty; image = null; Options.Reset(); TextOptions.Reset(); OnChanged(); }
+        public virtual void Reset() { font = null; foreColor = backColor = borderColor = Color.Empty; image = null; Options.Reset(); TextOptions.Reset(); OnChanged(); }
         public void BeginUpdate() { }
         public void EndUpdate() { OnChanged(); }
-        public SizeF CalcTextSize(Graphics g, string text, int width) => g.MeasureString(text ?? "", Font, width <= 0 ? int.MaxValue : width);
-        public virtual object Clone() { var a = (AppearanceObject)Activator.CreateInstance(GetType()); a.Assign(this); return a; }
         protected void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
         public override string ToString() => Name ?? base.ToString();
     }
@@ -234,31 +217,25 @@ namespace DevExpress.Utils
     public abstract class BaseToolTipItem
     {
         public string Text { get; set; }
-        public bool AllowHtmlText { get; set; }
-        public Image Image { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
-    public class ToolTipItem : BaseToolTipItem { public ToolTipItem() { } public ToolTipItem(string text) { Text = text; } public Image Icon { get; set; } public int LeftIndent { get; set; } }
-    public class ToolTipTitleItem : ToolTipItem { public ToolTipTitleItem() { } public ToolTipTitleItem(string text) : base(text) { } }
+    public class ToolTipItem : BaseToolTipItem { public ToolTipItem(string text) { Text = text; } }
+    public class ToolTipTitleItem : ToolTipItem { public ToolTipTitleItem(string text) : base(text) { } }
     public class ToolTipSeparatorItem : BaseToolTipItem { }
 
     public class ToolTipItemCollection : CollectionBase
     {
         public BaseToolTipItem this[int i] => (BaseToolTipItem)List[i];
         public ToolTipItem Add(string text) { var t = new ToolTipItem(text); List.Add(t); return t; }
-        public BaseToolTipItem Add(BaseToolTipItem item) { List.Add(item); return item; }
         public ToolTipTitleItem AddTitle(string text) { var t = new ToolTipTitleItem(text); List.Add(t); return t; }
         public ToolTipSeparatorItem AddSeparator() { var t = new ToolTipSeparatorItem(); List.Add(t); return t; }
     }
 
+    // Shown as plain text: title, lines and a dashed line for each separator.
     [Serializable]
     public class SuperToolTip
     {
-        public SuperToolTip() { }
         public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
         public DefaultBoolean AllowHtmlText { get; set; } = DefaultBoolean.Default;
-        public int MaxWidth { get; set; }
-        public int FixedTooltipWidth { get; set; }
         public int DistanceBetweenItems { get; set; }
         public bool IsEmpty => Items.Count == 0;
         public override string ToString()
@@ -269,78 +246,40 @@ namespace DevExpress.Utils
         }
     }
 
-
     public class ToolTipControlInfo
     {
-        public ToolTipControlInfo() { }
-        public ToolTipControlInfo(object obj, string text) { Object = obj; Text = text; }
-        public ToolTipControlInfo(object obj, string text, string title) : this(obj, text) { Title = title; }
         public object Object { get; set; }
         public string Text { get; set; }
-        public string Title { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public ToolTipType ToolTipType { get; set; }
         public DefaultBoolean AllowHtmlText { get; set; }
-        public ToolTipIconType IconType { get; set; }
-        public Point ToolTipPosition { get; set; }
-        public bool Interval { get; set; }
-        public bool ImmediateToolTip { get; set; }
-        public string GetText() => SuperTip != null && !SuperTip.IsEmpty ? SuperTip.ToString() : (string.IsNullOrEmpty(Title) ? Text : Title + Environment.NewLine + Text);
+        public string GetText() => SuperTip != null && !SuperTip.IsEmpty ? SuperTip.ToString() : Text;
     }
 
     public class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
     {
-        public ToolTipControllerGetActiveObjectInfoEventArgs(Control control, object selectedObject, ToolTipControlInfo info, Point controlMousePosition)
-        { SelectedControl = control; SelectedObject = selectedObject; Info = info; ControlMousePosition = controlMousePosition; }
+        public ToolTipControllerGetActiveObjectInfoEventArgs(Control control, ToolTipControlInfo info, Point controlMousePosition)
+        { SelectedControl = control; Info = info; ControlMousePosition = controlMousePosition; }
         public Control SelectedControl { get; }
-        public object SelectedObject { get; set; }
         public ToolTipControlInfo Info { get; set; }
         public Point ControlMousePosition { get; }
     }
     public delegate void ToolTipControllerGetActiveObjectInfoEventHandler(object sender, ToolTipControllerGetActiveObjectInfoEventArgs e);
 
-
     // Shows tips through a System.Windows.Forms.ToolTip; the tip text comes from GetActiveObjectInfo
     // handlers asked on mouse move over the controls it watches.
     public class ToolTipController : Component
     {
-        static ToolTipController defaultController;
         readonly System.Windows.Forms.ToolTip tip = new System.Windows.Forms.ToolTip();
         readonly HashSet<Control> watched = new HashSet<Control>();
-        readonly Dictionary<Control, string> texts = new Dictionary<Control, string>();
         object lastObject;
         public ToolTipController() { }
         public ToolTipController(IContainer c) { c?.Add(this); }
-        public static ToolTipController DefaultController => defaultController ?? (defaultController = new ToolTipController());
         public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
         public bool AllowHtmlText { get; set; }
         public bool KeepWhileHovered { get; set; }
-        public bool Active { get => tip.Active; set => tip.Active = value; }
-        public int InitialDelay { get => tip.InitialDelay; set => tip.InitialDelay = value; }
-        public int AutoPopDelay { get => tip.AutoPopDelay; set => tip.AutoPopDelay = value; }
-        public int ReshowDelay { get => tip.ReshowDelay; set => tip.ReshowDelay = value; }
-        public bool Rounded { get; set; }
-        public bool ShowBeak { get; set; }
-        public ToolTipType ToolTipType { get; set; }
-        public ToolTipIconType IconType { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceTitle { get; } = new AppearanceObject();
-        public void SetToolTip(Control c, string text) { texts[c] = text; tip.SetToolTip(c, text); }
-        public string GetToolTip(Control c) => texts.TryGetValue(c, out var s) ? s : null;
-        public void SetTitle(Control c, string title) { }
-        public void SetSuperTip(Control c, SuperToolTip s) { if (s != null) SetToolTip(c, s.ToString()); }
-        public void SetAllowHtmlText(Control c, DefaultBoolean v) { }
-        public void SetToolTipIconType(Control c, ToolTipIconType t) { }
-        public void ShowHint(string text) => ShowHint(text, Control.MousePosition);
-        public void ShowHint(string text, Point screenPoint)
-        {
-            var f = Form.ActiveForm; if (f == null) return;
-            tip.Show(text, f, f.PointToClient(screenPoint), 3000);
-        }
-        public void ShowHint(ToolTipControlInfo info) => ShowHint(info.GetText());
-        public void HideHint() { var f = Form.ActiveForm; if (f != null) tip.Hide(f); }
         // Controls that take part in GetActiveObjectInfo ask for their tip on mouse move.
-        public void AddClientControl(Control c)
+        internal void AddClientControl(Control c)
         {
             if (c == null || !watched.Add(c)) return;
             c.MouseMove += (s, e) => RequestTip(c, e.Location);
@@ -348,7 +287,6 @@ namespace DevExpress.Utils
             foreach (Control child in c.Controls) AddClientControl(child);
             c.ControlAdded += (s, e) => AddClientControl(e.Control);
         }
-        public void RemoveClientControl(Control c) => watched.Remove(c);
         void RequestTip(Control c, Point p)
         {
             if (GetActiveObjectInfo == null) return;
@@ -357,7 +295,7 @@ namespace DevExpress.Utils
             Control target = c; Point at = p;
             while (target != null)
             {
-                var args = new ToolTipControllerGetActiveObjectInfoEventArgs(target, null, null, at);
+                var args = new ToolTipControllerGetActiveObjectInfoEventArgs(target, null, at);
                 GetActiveObjectInfo(this, args);
                 if ((info = args.Info) != null || target.Parent == null || !watched.Contains(target.Parent)) break;
                 at = new Point(at.X + target.Left, at.Y + target.Top);
@@ -372,20 +310,13 @@ namespace DevExpress.Utils
         protected override void Dispose(bool disposing) { if (disposing) tip.Dispose(); base.Dispose(disposing); }
     }
 
-    // Puts one ToolTipController on the form it is sited on; every control of the form takes part.
-    public class DefaultToolTipController : Component, ISupportInitialize
+    // One ToolTipController for the form it is sited on; the controls given to SetAllowHtmlText take part.
+    public class DefaultToolTipController : Component
     {
         readonly ToolTipController controller = new ToolTipController();
-        public DefaultToolTipController() { }
         public DefaultToolTipController(IContainer c) { c?.Add(this); }
         public ToolTipController DefaultController => controller;
         public void SetAllowHtmlText(Control c, DefaultBoolean v) { if (c != null) controller.AddClientControl(c); }
-        public void SetToolTip(Control c, string text) => controller.SetToolTip(c, text);
-        public void SetTitle(Control c, string text) { }
-        public void SetSuperTip(Control c, SuperToolTip s) => controller.SetSuperTip(c, s);
-        public void SetToolTipIconType(Control c, ToolTipIconType t) { }
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 
     // ----- context buttons (list box items) -----
@@ -425,7 +356,6 @@ namespace DevExpress.Utils
         public ContextItemClickEventArgs(ContextItem item, object dataItem) { Item = item; DataItem = dataItem; }
         public ContextItem Item { get; }
         public object DataItem { get; }
-        public Rectangle ItemBounds { get; set; }
         public Rectangle ScreenBounds { get; set; }
     }
     public delegate void ContextItemClickEventHandler(object sender, ContextItemClickEventArgs e);

@@ -21,7 +21,6 @@ namespace DevExpress.Utils.Menu
         public bool BeginGroup { get; set; }
         public object Tag { get; set; }
         public Image Image { get; set; }
-        public Image ImageDisabled { get; set; }
         public Keys Shortcut { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DXMenuItemImageOptions ImageOptions { get; } = new DXMenuItemImageOptions();

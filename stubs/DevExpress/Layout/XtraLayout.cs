@@ -79,15 +79,11 @@ namespace DevExpress.XtraLayout
         public string ToolTipTitle { get; set; }
         public DefaultBoolean AllowHtmlString { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
-        public DefaultBoolean EnableIconToolTip { get; set; }
-        public string IconToolTip { get; set; }
     }
     public class OptionsTableLayoutItem
     {
         public int ColumnIndex { get; set; }
         public int RowIndex { get; set; }
-        public int ColumnSpan { get; set; } = 1;
-        public int RowSpan { get; set; } = 1;
     }
     public class OptionsItemText
     {
@@ -99,7 +95,6 @@ namespace DevExpress.XtraLayout
         public AppearanceObject AppearanceItemControl { get; } = new AppearanceObject();
         public AppearanceObject AppearanceItemText { get; } = new AppearanceObject();
         public AppearanceObject AppearanceGroupCaption { get; } = new AppearanceObject();
-        public bool AllowPrint { get; set; } = true;
     }
     public class OptionsPrintItem : OptionsPrintBase { }
     public class OptionsPrintGroup : OptionsPrintBase { }
@@ -110,8 +105,6 @@ namespace DevExpress.XtraLayout
         public AppearanceObject AppearanceItem { get; } = new AppearanceObject();
         public AppearanceObject AppearanceItemControl { get; } = new AppearanceObject();
         public AppearanceObject AppearanceItemText { get; } = new AppearanceObject();
-        public bool OldPrinting { get; set; }
-        public bool AllowFitToPage { get; set; }
         public TextAlignModeItem TextAlignMode { get; set; }
     }
     public class OptionsView
@@ -119,36 +112,16 @@ namespace DevExpress.XtraLayout
         public bool ShareLookAndFeelWithChildren { get; set; } = true;
         public DefaultBoolean AllowExpandAnimation { get; set; }
         public bool AllowHotTrack { get; set; }
-        public bool UseDefaultDragAndDropRendering { get; set; } = true;
-        public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
-        public bool EnableIndentsInGroupsWithoutBorders { get; set; }
-        public bool HighlightFocusedItem { get; set; }
-        public bool DrawItemBorders { get; set; }
         public bool IsReadOnly { get; set; }
         public bool AutoSizeInLayoutControl { get; set; }
-        public bool AutoSizeModeInLayoutControl { get; set; }
-        public bool UseParentAutoScaleFactor { get; set; }
-        public bool FitControlsToDisplayAreaWidth { get; set; }
-        public bool FitControlsToDisplayAreaHeight { get; set; }
-        public bool ShowItemTooltip { get; set; }
     }
     public class OptionsFocus
     {
         public bool AllowFocusReadonlyEditors { get; set; } = true;
-        public bool AllowFocusGroups { get; set; } = true;
-        public bool AllowFocusTabbedGroups { get; set; } = true;
-        public bool AllowFocusControlOnLabelClick { get; set; }
-        public bool EnableAutoTabOrder { get; set; } = true;
-        public bool ActivateSelectedControlOnGotFocus { get; set; } = true;
-        public bool MoveFocusRightToLeft { get; set; }
     }
     public class OptionsCustomizationForm
     {
         public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
-        public bool ShowPropertyGrid { get; set; }
-        public bool ShowLoadButton { get; set; } = true;
-        public bool ShowSaveButton { get; set; } = true;
-        public bool EnableUndoManager { get; set; } = true;
     }
     public class LayoutAppearanceCollection
     {
@@ -247,10 +220,6 @@ namespace DevExpress.XtraLayout
         }
         public ContentAlignment ControlAlignment { get; set; } = ContentAlignment.MiddleCenter;
         public bool ContentVisible { get => contentVisible; set { contentVisible = value; ApplyState(); } }
-        public Size ControlMaxSize { get; set; }
-        public Size ControlMinSize { get; set; }
-        public bool FillControlToClientArea { get; set; } = true;
-        public bool AllowAutoAlignment { get; set; } = true;
         bool? shownApplied, enabledApplied;
         // The item's state is pushed to its control only when it changes, so the callers' own
         // settings of the control's Visible/Enabled stay in force.
@@ -294,9 +263,7 @@ namespace DevExpress.XtraLayout
         public new OptionsPrintGroup OptionsPrint { get; } = new OptionsPrintGroup();
         public GroupElementLocation HeaderButtonsLocation { get; set; }
         public XtraEditors.ButtonsPanelControl.BaseButtonCollection CustomHeaderButtons { get; } = new XtraEditors.ButtonsPanelControl.BaseButtonCollection();
-        public bool ExpandButtonVisible { get; set; }
         public bool Expanded { get; set; } = true;
-        public Locations CaptionImageLocation { get; set; }
         public XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClickHandlers;
         public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick { add => CustomButtonClickHandlers += value; remove => CustomButtonClickHandlers -= value; }
         public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonChecked;
@@ -370,7 +337,6 @@ namespace DevExpress.XtraLayout
         }
         public HiddenItemsCollection HiddenItems { get; } = new HiddenItemsCollection();
         public bool AllowCustomization { get; set; } = true;
-        public bool AllowCustomizationMenu { get; set; } = true;
         public OptionsView OptionsView { get; } = new OptionsView();
         public OptionsFocus OptionsFocus { get; } = new OptionsFocus();
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();

@@ -30,8 +30,6 @@ namespace DevExpress.XtraNavBar
     public class OptionsNavPane
     {
         public int ExpandedWidth { get; set; }
-        public bool ShowExpandButton { get; set; } = true;
-        public bool ShowOverflowPanel { get; set; } = true;
     }
     public class NavBarImageOptions
     {
@@ -70,7 +68,6 @@ namespace DevExpress.XtraNavBar
         public NavBarItem() { }
         public NavBarItem(string caption) { Caption = caption; }
         public bool Enabled { get; set; } = true;
-        public bool CanDrag { get; set; } = true;
         public event NavBarLinkEventHandler LinkClicked;
         public event NavBarLinkEventHandler LinkPressed;
         internal void RaiseLinkPressed(NavBarItemLink link) => LinkPressed?.Invoke(this, new NavBarLinkEventArgs(link));
@@ -110,7 +107,6 @@ namespace DevExpress.XtraNavBar
         public bool Expanded { get => expanded; set { expanded = value; NavBar?.Invalidate(); } }
         public int SelectedLinkIndex { get; set; } = -1;
         public NavBarItemLink SelectedLink { get => SelectedLinkIndex >= 0 && SelectedLinkIndex < ItemLinks.Count ? ItemLinks[SelectedLinkIndex] : null; set => SelectedLinkIndex = ItemLinks.IndexOf(value); }
-        public bool GroupCaptionUseImage { get; set; }
         public NavBarItemLink AddItem() { var i = new NavBarItem(); NavBar?.Items.Add(i); return ItemLinks.Add(i); }
     }
 
@@ -161,9 +157,7 @@ namespace DevExpress.XtraNavBar
         public object LargeImages { get; set; }
         public bool StoreDefaultPaintStyleName { get; set; }
         public string PaintStyleName { get; set; }
-        public object PaintStyleKind { get; set; }
         public XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        public bool AllowSelectedLink { get; set; } = true;
         public event NavBarLinkEventHandler LinkClicked;
         public event NavBarLinkEventHandler SelectedLinkChanged;
         public void BeginInit() { }

@@ -30,9 +30,6 @@ namespace DevExpress.XtraPrinting
         public TextExportMode TextExportMode { get; set; }
         public bool ShowGridLines { get; set; }
         public string SheetName { get; set; } = "Sheet";
-        public bool ExportHyperlinks { get; set; } = true;
-        public bool RawDataMode { get; set; }
-        public bool FitToPrintedPageWidth { get; set; }
     }
     public class XlsxExportOptions : XlsExportOptions
     {
@@ -42,8 +39,6 @@ namespace DevExpress.XtraPrinting
     public class XlsxExportOptionsEx : XlsxExportOptions
     {
         public DevExpress.Export.ExportType ExportType { get; set; }
-        public bool AllowGrouping { get; set; }
-        public bool AllowFixedColumns { get; set; }
     }
     public class CsvExportOptions : ExportOptionsBase
     {
@@ -54,7 +49,6 @@ namespace DevExpress.XtraPrinting
         public bool QuoteStringsWithSeparators { get; set; } = true;
         public TextExportMode TextExportMode { get; set; }
         public bool SkipEmptyRows { get; set; }
-        public bool SkipEmptyColumns { get; set; }
     }
 
     // Writers that exporting views call with their shown columns and rows: a cell is the raw value
@@ -195,8 +189,6 @@ namespace DevExpress.XtraPrinting
         public PrintingSystem() { }
         public PrintingSystem(IContainer c) { c?.Add(this); }
         public List<LinkBase> Links { get; } = new List<LinkBase>();
-        public bool ShowMarginsWarning { get; set; } = true;
-        public bool ShowPrintStatusDialog { get; set; } = true;
         public string DocumentName { get; set; }
     }
 
@@ -208,9 +200,6 @@ namespace DevExpress.XtraPrinting
         public DevExpress.Drawing.Printing.DXPaperKind PaperKind { get; set; } = DevExpress.Drawing.Printing.DXPaperKind.A4;
         public bool Landscape { get; set; }
         public Margins Margins { get; set; } = new Margins(50, 50, 50, 50);
-        public string PaperName { get; set; }
-        public Size CustomPaperSize { get; set; }
-        public object PageHeaderFooter { get; set; }
         public event EventHandler CreateDocumentEvents;
         internal abstract IEnumerable<Image> RenderParts(int pageWidth);
         public void CreateDocument() => CreateDocumentEvents?.Invoke(this, EventArgs.Empty);

@@ -45,7 +45,6 @@ namespace DevExpress.XtraTab
         public XtraTabPage(string text) : this() { Text = text; }
         [Browsable(true)] public override string Text { get => base.Text; set { base.Text = value; TabControl?.Invalidate(); } }
         public string Tooltip { get => tooltip; set => tooltip = value; }
-        public string TooltipTitle { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public PageAppearance Appearance { get; } = new PageAppearance();
         public XtraTabPageImageOptions ImageOptions { get; } = new XtraTabPageImageOptions();
@@ -146,7 +145,6 @@ namespace DevExpress.XtraTab
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; }
         public XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        public XtraEditors.Controls.BorderStyles BorderStylePage { get; set; }
         public bool MultiLine { get; set; }
         public int TabPageWidth { get; set; }
         public event TabPageChangedEventHandler SelectedPageChanged;

@@ -202,13 +202,11 @@ namespace DevExpress.XtraTreeList
         public bool ShowIndicator { get; set; } = true;
         public bool ShowRoot { get; set; } = true;
         public bool ShowButtons { get; set; } = true;
-        public bool ShowSummaryFooter { get; set; }
         public bool ShowFilterPanelMode { get; set; }
         public bool AutoWidth { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
         public bool ShowPreview { get; set; }
-        public bool ShowCheckBoxes { get; set; }
     }
     public class TreeListAppearanceCollection
     {
@@ -305,13 +303,11 @@ namespace DevExpress.XtraTreeList
         public TreeListMultiSelection Selection { get; }
         public TreeListNodesIterator NodesIterator { get; }
         public string KeyFieldName { get; set; } = "ID";
-        public string ParentFieldName { get; set; } = "ParentID";
         public object DataSource { get; set; }
         public int BandPanelRowHeight { get; set; }
         public int RowHeight { get; set; } = -1;
         public XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public object StateImageList { get; set; }
-        public object SelectImageList { get; set; }
         public TreeListAppearanceCollection Appearance { get; } = new TreeListAppearanceCollection();
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
         public TreeListOptionsClipboard OptionsClipboard { get; } = new TreeListOptionsClipboard();
