@@ -2,16 +2,23 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
 using System.Threading;
 using System.Windows.Forms;
+using CALVITO.Base.SID;
 using CgDfeContext;
 using FacadeDeaClient;
 using FacadeDeaClient.ServiceReference_FacadeDea;
 using FrmWrkCore;
 using Plg_SpareParts;
 using Plg_SpareParts.SpareParts;
+using StandInServers;
 
 namespace SpareParts.Tests
 {
@@ -21,7 +28,7 @@ namespace SpareParts.Tests
     /// </summary>
     class DealerMainForm : Form, IUserContext, IFacadeProvider
     {
-        readonly string dealerAddress;
+        readonly Func<DealerServiceClient> dealerClient;
         public readonly UserContextInternal Internal = new UserContextInternal
         {
             ActivePersonInternal = new ActivePersonInternal(),
@@ -29,15 +36,20 @@ namespace SpareParts.Tests
         };
 
         public DealerMainForm(string dealerAddress, params string[] rights)
+            : this(() => new DealerServiceClient(new BasicHttpBinding(), new EndpointAddress(dealerAddress)), rights)
         {
-            this.dealerAddress = dealerAddress;
+        }
+
+        public DealerMainForm(Func<DealerServiceClient> dealerClient, params string[] rights)
+        {
+            this.dealerClient = dealerClient;
             Internal.UserNameRights.AddRange(rights.Select(r => new UserNameRight { Right_Code = r }));
         }
 
         public UserContext UserContext => Internal.UserContext;
 
         public object GetFacadeDeaCaller(AgendaForm agendaForm) =>
-            new FacadeDeaCallHelper(() => new DealerServiceClient(new BasicHttpBinding(), new EndpointAddress(dealerAddress)), agendaForm);
+            new FacadeDeaCallHelper(dealerClient, agendaForm);
         public object GetFacadeDeaClient() => throw new NotSupportedException();
         public object GetFacadeImpClient() => throw new NotSupportedException();
         public object GetFacadeImpCaller(AgendaForm agendaForm) => throw new NotSupportedException();
@@ -88,6 +100,74 @@ namespace SpareParts.Tests
         public void Dispose() => timer.Dispose();
     }
 
+    /// <summary>
+    /// The stand-in dealer server on loopback with its data fresh, and one session signed in as the
+    /// program's login does it; its clients carry that session's header.
+    /// </summary>
+    sealed class DealerStandIn : IDisposable
+    {
+        readonly StandInHost host;
+        readonly SidSender sender = new SidSender();
+
+        public DealerStandIn()
+        {
+            host = new StandInHost("http://127.0.0.1:" + freePort(), "http://127.0.0.1:" + freePort() + "/",
+                Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "standin-data.json"));
+            host.Start();
+            InitiateOpenIdSessionDeaResponse init = client(new AnonymousHeaderInspector("cs"))
+                .InitiateOpenIdSessionDea(new InitiateOpenIdSessionDeaRequest { AppCode = "CGDFE", AppVer = "1.0", P1 = sender.P1() });
+            sender.Init(new SidServerReply { CID = init.CID.Value, SID = init.SID, PublicKey = init.P2 });
+            new WebClient().DownloadString(init.OpenIdRequestUrl);
+        }
+
+        DealerServiceClient client(HeaderInspector inspector)
+        {
+            var c = new DealerServiceClient(new WSHttpBinding(SecurityMode.None), new EndpointAddress(host.DealerUrl + "/DealerService"));
+            c.Endpoint.EndpointBehaviors.Add(inspector);
+            return c;
+        }
+
+        public DealerServiceClient Client()
+        {
+            var c = client(new SidHeaderInspector(sender));
+            c.Endpoint.EndpointBehaviors.Add(new NoContextBehavior());
+            return c;
+        }
+
+        /// <summary>
+        /// Mono's HTTP client sometimes hands the reply of a call made on the UI thread to that
+        /// thread's SynchronizationContext, which waits for the reply: the call then hangs until
+        /// its timeout. The calls here go out without the context. (The same hang can meet the
+        /// program's own calls from its UI thread.)
+        /// </summary>
+        class NoContextBehavior : IEndpointBehavior, IClientMessageInspector
+        {
+            public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
+            public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime) => clientRuntime.MessageInspectors.Add(this);
+            public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher) { }
+            public void Validate(ServiceEndpoint endpoint) { }
+            public object BeforeSendRequest(ref System.ServiceModel.Channels.Message request, IClientChannel channel)
+            {
+                var old = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(null);
+                return old;
+            }
+            public void AfterReceiveReply(ref System.ServiceModel.Channels.Message reply, object correlationState) =>
+                SynchronizationContext.SetSynchronizationContext((SynchronizationContext)correlationState);
+        }
+
+        static int freePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        public void Dispose() => host.Dispose();
+    }
+
     static class SparePartsUi
     {
         /// <summary>
@@ -127,6 +207,19 @@ namespace SpareParts.Tests
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        /// <summary>
+        /// Lets the UI thread work until the condition holds (background loads), at most 10 s.
+        /// </summary>
+        public static bool WaitFor(Func<bool> condition)
+        {
+            for (int i = 0; i < 200 && !condition(); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            return condition();
         }
 
         public static T Get<T>(this SparePartsMainForm form, string field) =>
