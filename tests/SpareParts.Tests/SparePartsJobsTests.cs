@@ -103,7 +103,6 @@ namespace SpareParts.Tests
                 var order = rows<SpaOrderDeaListItem>(form.Get<GridView>("gvOrders")).Single();
                 Assert.True(form.Get<BarButtonItem>("bbRemoveSP").Enabled);
                 click(form, "bbRemoveSP");
-                Console.WriteLine("SEEN: " + string.Join(" || ", answers.Seen));
                 Assert.Equal("Odstraněno", order.SpaOrderStatus_Text);
                 Assert.True(order.IsRemoved);
                 Assert.False(form.Get<BarButtonItem>("bbRemoveSP").Enabled);
