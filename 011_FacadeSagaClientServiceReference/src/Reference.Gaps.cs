@@ -267,6 +267,50 @@ namespace FacadeSagaClient.ServiceReference_FacadeSaga {
         
         private string cg_CustLangField;
         
+        private string customerNoField;
+        
+        private string customerTypeTextField;
+        
+        private string name1Field;
+        
+        private string name2Field;
+        
+        private string registrationNoField;
+        
+        private string vatRegistrationNoField;
+        
+        private string firstNameField;
+        
+        private string surnameField;
+        
+        private string titleTextField;
+        
+        private string address1Field;
+        
+        private string address2Field;
+        
+        private string cityField;
+        
+        private string postCodeField;
+        
+        private string countryRegionCodeField;
+        
+        private string contTitleField;
+        
+        private string contFirstNameField;
+        
+        private string contLastNameField;
+        
+        private string contPhoneField;
+        
+        private string contMobileField;
+        
+        private string contMailField;
+        
+        private string contLanguageCodeField;
+        
+        private string urlForEditInIncadeaField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string cg_CallatecCustNo_CallatecEndCust {
@@ -516,6 +560,270 @@ namespace FacadeSagaClient.ServiceReference_FacadeSaga {
             set {
                 this.cg_CustLangField = value;
                 this.RaisePropertyChanged("cg_CustLang");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
+        public string CustomerNo {
+            get {
+                return this.customerNoField;
+            }
+            set {
+                this.customerNoField = value;
+                this.RaisePropertyChanged("CustomerNo");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=22)]
+        public string CustomerTypeText {
+            get {
+                return this.customerTypeTextField;
+            }
+            set {
+                this.customerTypeTextField = value;
+                this.RaisePropertyChanged("CustomerTypeText");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=23)]
+        public string Name1 {
+            get {
+                return this.name1Field;
+            }
+            set {
+                this.name1Field = value;
+                this.RaisePropertyChanged("Name1");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=24)]
+        public string Name2 {
+            get {
+                return this.name2Field;
+            }
+            set {
+                this.name2Field = value;
+                this.RaisePropertyChanged("Name2");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=25)]
+        public string RegistrationNo {
+            get {
+                return this.registrationNoField;
+            }
+            set {
+                this.registrationNoField = value;
+                this.RaisePropertyChanged("RegistrationNo");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=26)]
+        public string VatRegistrationNo {
+            get {
+                return this.vatRegistrationNoField;
+            }
+            set {
+                this.vatRegistrationNoField = value;
+                this.RaisePropertyChanged("VatRegistrationNo");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=27)]
+        public string FirstName {
+            get {
+                return this.firstNameField;
+            }
+            set {
+                this.firstNameField = value;
+                this.RaisePropertyChanged("FirstName");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=28)]
+        public string Surname {
+            get {
+                return this.surnameField;
+            }
+            set {
+                this.surnameField = value;
+                this.RaisePropertyChanged("Surname");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=29)]
+        public string TitleText {
+            get {
+                return this.titleTextField;
+            }
+            set {
+                this.titleTextField = value;
+                this.RaisePropertyChanged("TitleText");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=30)]
+        public string Address1 {
+            get {
+                return this.address1Field;
+            }
+            set {
+                this.address1Field = value;
+                this.RaisePropertyChanged("Address1");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=31)]
+        public string Address2 {
+            get {
+                return this.address2Field;
+            }
+            set {
+                this.address2Field = value;
+                this.RaisePropertyChanged("Address2");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=32)]
+        public string City {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+                this.RaisePropertyChanged("City");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=33)]
+        public string PostCode {
+            get {
+                return this.postCodeField;
+            }
+            set {
+                this.postCodeField = value;
+                this.RaisePropertyChanged("PostCode");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=34)]
+        public string CountryRegionCode {
+            get {
+                return this.countryRegionCodeField;
+            }
+            set {
+                this.countryRegionCodeField = value;
+                this.RaisePropertyChanged("CountryRegionCode");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=35)]
+        public string ContTitle {
+            get {
+                return this.contTitleField;
+            }
+            set {
+                this.contTitleField = value;
+                this.RaisePropertyChanged("ContTitle");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=36)]
+        public string ContFirstName {
+            get {
+                return this.contFirstNameField;
+            }
+            set {
+                this.contFirstNameField = value;
+                this.RaisePropertyChanged("ContFirstName");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=37)]
+        public string ContLastName {
+            get {
+                return this.contLastNameField;
+            }
+            set {
+                this.contLastNameField = value;
+                this.RaisePropertyChanged("ContLastName");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=38)]
+        public string ContPhone {
+            get {
+                return this.contPhoneField;
+            }
+            set {
+                this.contPhoneField = value;
+                this.RaisePropertyChanged("ContPhone");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=39)]
+        public string ContMobile {
+            get {
+                return this.contMobileField;
+            }
+            set {
+                this.contMobileField = value;
+                this.RaisePropertyChanged("ContMobile");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=40)]
+        public string ContMail {
+            get {
+                return this.contMailField;
+            }
+            set {
+                this.contMailField = value;
+                this.RaisePropertyChanged("ContMail");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=41)]
+        public string ContLanguageCode {
+            get {
+                return this.contLanguageCodeField;
+            }
+            set {
+                this.contLanguageCodeField = value;
+                this.RaisePropertyChanged("ContLanguageCode");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=42)]
+        public string UrlForEditInIncadea {
+            get {
+                return this.urlForEditInIncadeaField;
+            }
+            set {
+                this.urlForEditInIncadeaField = value;
+                this.RaisePropertyChanged("UrlForEditInIncadea");
             }
         }
         

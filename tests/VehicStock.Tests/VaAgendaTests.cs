@@ -38,7 +38,7 @@ namespace VehicStock.Tests
             return agenda;
         }
 
-        [Fact(Skip = Va.AgendaWaitsForStandIn)]
+        [Fact]
         public void AgendaOpensAndListsVehiclesOfTheSelectedViewsFromTheDealerService()
         {
             using (var server = new VaDealerServer())
@@ -60,7 +60,7 @@ namespace VehicStock.Tests
             }
         }
 
-        [Fact(Skip = Va.AgendaWaitsForStandIn)]
+        [Fact]
         public void OfferedVehiclesListAndTheCardOpensReadOnlyOnTheFocusedOne()
         {
             Guid offered1 = Guid.NewGuid(), offered2 = Guid.NewGuid();

@@ -37,7 +37,7 @@ namespace VehicStock.Tests
             return agenda;
         }
 
-        [Fact(Skip = Va.AgendaWaitsForStandIn)]
+        [Fact]
         public void EditCardOpensOnTheFocusedVehicleAndSavesTheEditToTheDealerService()
         {
             using (var server = new VaDealerServer())
@@ -75,7 +75,7 @@ namespace VehicStock.Tests
             }
         }
 
-        [Fact(Skip = Va.AgendaWaitsForStandIn)]
+        [Fact]
         public void AddedVehicleIsSavedAsAnInsertAndShownInTheList()
         {
             using (var server = new VaDealerServer())
@@ -125,7 +125,7 @@ namespace VehicStock.Tests
             }
         }
 
-        [Fact(Skip = Va.AgendaWaitsForStandIn)]
+        [Fact]
         public void HandoverOfTheFocusedVehicleIsSentWithTheEnteredDate()
         {
             using (var server = new VaDealerServer())

@@ -13,13 +13,7 @@ namespace VehicStock.Tests
 {
     public class VaCustomerTests
     {
-        /// <summary>
-        /// The customer dialog's detail view binds members the Saga client's CustomerDetailFromIncadea
-        /// does not have yet (CustomerNo, Name1, ..., UrlForEditInIncadea).
-        /// </summary>
-        const string WaitsForSagaClient = "FacadeSagaClient: CustomerDetailFromIncadea lacks the members CustomerDetailFromIncadeaDlg binds";
-
-        [Fact(Skip = WaitsForSagaClient)]
+        [Fact]
         public void CustomerLoadedFromIncadeaByCallatecNumberIsSavedOnTheCard()
         {
             using (var server = new VaDealerServer())

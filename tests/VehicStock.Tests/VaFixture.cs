@@ -42,14 +42,6 @@ namespace VehicStock.Tests
 
     static class Va
     {
-        /// <summary>
-        /// Why the tests that open the agenda wait: with the stand-in as it is, building the agenda
-        /// overflows the stack and ends the whole test process.
-        /// </summary>
-        public const string AgendaWaitsForStandIn =
-            "DevExpress stand-in: BarEditItem.CreateView (Grid/Bars.cs) sets each new editor's EditValue with its change events, so while the agenda " +
-            "is built every ribbon redraw runs riAuftrag_EditValueChanged -> onOffActions -> RibbonPageGroup.Visible -> redraw ... until the stack overflows";
-
         public static T Field<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
 

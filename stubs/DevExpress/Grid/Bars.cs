@@ -570,11 +570,13 @@ namespace DevExpress.XtraBars
         protected internal override ToolStripItem CreateView(BarItemLink link, bool inMenu, bool large)
         {
             var el = (BarEditItemLink)link;
-            var editor = edit?.CreateEditor();
+            // The new editor takes the item's value before it gets the repository item's events: showing a value is no change of it.
+            var editor = edit == null ? null : ((DevExpress.XtraEditors.Repository.RepositoryItem)Activator.CreateInstance(edit.GetType())).CreateEditor();
             Control host;
             if (editor != null)
             {
                 editor.EditValue = editValue;
+                editor.Properties.Assign(edit);
                 editor.EditValueChanged += (s, e) => SetValueFromEditor(editor.EditValue);
                 editor.Enter += (s, e) => { if (Manager != null) Manager.ActiveEditItemLinkCore = el; ShownEditor?.Invoke(this, EventArgs.Empty); };
                 editor.Leave += (s, e) => { if (Manager != null && Manager.ActiveEditItemLinkCore == el) Manager.ActiveEditItemLinkCore = null; HiddenEditor?.Invoke(this, EventArgs.Empty); };

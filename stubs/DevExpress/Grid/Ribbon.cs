@@ -223,9 +223,12 @@ namespace DevExpress.XtraBars.Ribbon
 
         void ArrangeHeight() { Height = tabStrip.Height + commandStrip.Height + 2; }
 
+        bool rendering;
         internal void OnPagesChanged()
         {
-            if (initCount > 0 || Manager.IsLoading || IsDisposed) return;
+            if (initCount > 0 || Manager.IsLoading || IsDisposed || rendering) return;
+            rendering = true;
+            try {
             tabStrip.SuspendLayout(); commandStrip.SuspendLayout();
             foreach (ToolStripItem t in tabStrip.Items.Cast<ToolStripItem>().Concat(commandStrip.Items.Cast<ToolStripItem>()).ToList()) t.Dispose();
             tabStrip.Items.Clear(); commandStrip.Items.Clear();
@@ -267,6 +270,7 @@ namespace DevExpress.XtraBars.Ribbon
             }
             tabStrip.ResumeLayout(true); commandStrip.ResumeLayout(true);
             ArrangeHeight();
+            } finally { rendering = false; }
         }
 
         readonly Dictionary<RibbonPageGroup, List<ToolStripItem>> groupItems = new Dictionary<RibbonPageGroup, List<ToolStripItem>>();
