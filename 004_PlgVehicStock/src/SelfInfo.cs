@@ -94,6 +94,19 @@ namespace Plg_VehicStock
     };
 
     /// <summary>
+    /// Adds the glyphs of the plug-in's agendas to the main window's image collections.
+    /// </summary>
+    public static void LoadAgendaVSGlyphs(System.Collections.IList images16, System.Collections.IList images32)
+    {
+      foreach (FrmWrkCore.AgendaIdentity agenda in agendy.Values)
+        if (agenda.Glyph != null)
+        {
+          images16.Add(agenda.Glyph);
+          images32.Add(agenda.LargeGlyph);
+        }
+    }
+
+    /// <summary>
     /// Only the two group entries get right and visibility handlers. The sub-agendas have none
     /// attached here.
     /// </summary>
