@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Drawing;
 using System.Reflection;
 using System.ServiceModel;
@@ -44,6 +45,10 @@ namespace FacadeDeaClient
             Cursor oldCursor = Cursor.Current;
             Form waitForm = null;
             TClient client = null;
+            // Under Mono a WCF call made with the UI thread's synchronization context can wait for
+            // that (blocked) thread until its timeout; the call runs without it.
+            SynchronizationContext syncContext = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
             try
             {
                 if (showWait)
@@ -94,6 +99,7 @@ namespace FacadeDeaClient
                     waitForm.Dispose();
                 }
                 if (showWait) Cursor.Current = oldCursor;
+                SynchronizationContext.SetSynchronizationContext(syncContext);
             }
 
             if (result.Code == CallResultCode.Error && showError)
