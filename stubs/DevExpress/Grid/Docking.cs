@@ -122,10 +122,27 @@ namespace DevExpress.XtraBars.Docking
             foreach (Control c in form.Controls.Cast<Control>().ToList())
                 if (c.Dock == System.Windows.Forms.DockStyle.Fill) c.BringToFront();
         }
-        public void SaveLayoutToXml(string path) { }
-        public void RestoreLayoutFromXml(string path) { }
-        public void SaveLayoutToStream(System.IO.Stream stream) { }
-        public void RestoreLayoutFromStream(System.IO.Stream stream) { }
+        // The layout is each root panel's dock side, size and visibility, by panel name.
+        public void SaveLayoutToXml(string path) { using (var f = System.IO.File.Create(path)) SaveLayoutToStream(f); }
+        public void RestoreLayoutFromXml(string path) { using (var f = System.IO.File.OpenRead(path)) RestoreLayoutFromStream(f); }
+        public void SaveLayoutToStream(System.IO.Stream stream)
+        {
+            new System.Xml.Linq.XElement("DockManager", new System.Xml.Linq.XAttribute("LayoutVersion", LayoutVersion ?? ""),
+                RootPanels.Select(p => new System.Xml.Linq.XElement("Panel", new System.Xml.Linq.XAttribute("Name", p.Name ?? ""),
+                    new System.Xml.Linq.XAttribute("Dock", p.Dock), new System.Xml.Linq.XAttribute("Width", p.OriginalSize.Width),
+                    new System.Xml.Linq.XAttribute("Height", p.OriginalSize.Height), new System.Xml.Linq.XAttribute("Visibility", p.Visibility)))).Save(stream);
+        }
+        public void RestoreLayoutFromStream(System.IO.Stream stream)
+        {
+            foreach (var e in System.Xml.Linq.XElement.Load(stream).Elements("Panel"))
+            {
+                var p = RootPanels.FirstOrDefault(x => x.Name == (string)e.Attribute("Name"));
+                if (p == null) continue;
+                p.Dock = (DockingStyle)Enum.Parse(typeof(DockingStyle), (string)e.Attribute("Dock"));
+                p.OriginalSize = new Size((int)e.Attribute("Width"), (int)e.Attribute("Height"));
+                p.Visibility = (DockVisibility)Enum.Parse(typeof(DockVisibility), (string)e.Attribute("Visibility"));
+            }
+        }
         public void BeginInit() { }
         public void EndInit() => PlacePanels();
         public void BeginUpdate() { }
