@@ -237,8 +237,8 @@ namespace CylaRa.Main
 
                 AgendaIdentity agIdentity;
                 // The button Tag holds the agenda ID set in loadPlugin. An unknown ID or an entry
-                // without a form ends in the error below.
-                if (CylaRa.Common.Vars.Agendy.TryGetValue((int)e.Item.Tag, out agIdentity) && agIdentity.FormType != null)
+                // that is not of type Agenda ends in the error below.
+                if (CylaRa.Common.Vars.Agendy.TryGetValue((int)e.Item.Tag, out agIdentity) && agIdentity.AgendaType == AgendaType.Agenda)
                 {
                     if (agIdentity.Instance == null)
                     {
@@ -551,7 +551,7 @@ namespace CylaRa.Main
                 {
                     AgendaIdentity ai = entry.Value;
 
-                    if (ai.FormType != null)
+                    if (ai.AgendaType == AgendaType.Agenda)
                     {
                         BarButtonItem ageBarButtonItem = new BarButtonItem();
                         ageBarButtonItem.Caption = ai.Nazev;
