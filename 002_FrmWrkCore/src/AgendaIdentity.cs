@@ -18,7 +18,13 @@ namespace FrmWrkCore
 		public int IDRodic { get; set; }
 		public AgendaType AgendaType { get; set; }
 		public string Nazev { get; set; }
-		public Type FormType { get; set; }
+		/// <summary>
+		/// The entry named by IDRodic, set when the agendas are registered. An agenda without a
+		/// form of its own opens its parent's form and takes the parent's rights and visibility.
+		/// </summary>
+		public AgendaIdentity Parent { get; set; }
+		private Type formType;
+		public Type FormType { get => formType ?? Parent?.FormType; set => formType = value; }
 		public Image Glyph { get; set; }
 		public Image LargeGlyph { get; set; }
 
@@ -35,6 +41,8 @@ namespace FrmWrkCore
 		{
 			get
 			{
+				if (HasRightEvent == null && Parent != null)
+					return Parent.HasRight;
 				HasRightEventArgs e = new HasRightEventArgs();
 				HasRightEvent?.Invoke(this, e);
 				return e.HasRight;
@@ -48,6 +56,8 @@ namespace FrmWrkCore
 		{
 			get
 			{
+				if (IsVisibleEvent == null && Parent != null)
+					return Parent.IsVisible;
 				IsVisibleEventArgs e = new IsVisibleEventArgs();
 				IsVisibleEvent?.Invoke(this, e);
 				return e.IsVisible;

@@ -13,7 +13,8 @@ namespace CylaRa.Common
 
         /// <summary>
         /// Registers the agendas with the main form, whose user context decides their rights and
-        /// visibility. An agenda registered again replaces the earlier entry.
+        /// visibility, each linked to its parent (IDRodic). An agenda registered again replaces the
+        /// earlier entry.
         /// </summary>
         public static void AgendyAdd(Dictionary<int, AgendaIdentity> agendy, Form mainForm)
         {
@@ -22,6 +23,9 @@ namespace CylaRa.Common
                 entry.Value.MainFormInstance = mainForm;
                 Agendy[entry.Key] = entry.Value;
             }
+            foreach (AgendaIdentity agenda in agendy.Values)
+                if (agenda.IDRodic != agenda.ID && Agendy.TryGetValue(agenda.IDRodic, out AgendaIdentity parent))
+                    agenda.Parent = parent;
         }
     }
 }
