@@ -704,8 +704,10 @@ namespace DevExpress.XtraBars
         public Bar this[string name] => Find(b => b.BarName == name);
     }
 
-    public class BarAndDockingController : Component
+    public class BarAndDockingController : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public BarAndDockingController() { }
         public BarAndDockingController(IContainer container) { container?.Add(this); }
         public DockingAppearances AppearancesDocking { get; } = new DockingAppearances();
