@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 using CylaRa.Main;
@@ -18,6 +20,10 @@ namespace Main.Tests
     {
         /// <summary>What was on the modal windows answered: "caption: texts".</summary>
         public readonly List<string> Seen = new List<string>();
+        /// <summary>
+        /// The answer to a window: None leaves it for a later look, Ignore means the answer has
+        /// acted on the window itself.
+        /// </summary>
         public Func<Form, string, DialogResult> Answer = (form, text) => DialogResult.OK;
         readonly Queue<Action<MainForm>> steps = new Queue<Action<MainForm>>();
         /// <summary>Steps start once this holds, e.g. after the first login attempt.</summary>
@@ -30,6 +36,9 @@ namespace Main.Tests
 
         public void Run()
         {
+            // Mono keeps two connections per host; calls left hanging by an earlier run in this
+            // process would otherwise hold up this one.
+            System.Net.ServicePointManager.DefaultConnectionLimit = 32;
             Exception error = null;
             var thread = new Thread(() =>
             {
@@ -48,7 +57,7 @@ namespace Main.Tests
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            if (!thread.Join(TimeSpan.FromMinutes(2))) throw new TimeoutException("The program did not end: " + string.Join(" | ", Seen));
+            if (!thread.Join(TimeSpan.FromSeconds(90))) throw new TimeoutException("The program did not end: " + string.Join(" | ", Seen));
             if (error != null) throw new Exception(error.Message, error);
         }
 
@@ -70,7 +79,13 @@ namespace Main.Tests
                     return;
                 }
                 DialogResult answer = Answer(top, text);
-                if (answer != DialogResult.None)
+                if (answer == DialogResult.Ignore)
+                {
+                    // The answer has acted on the window itself.
+                    Seen.Add(text);
+                    answered.Add(top);
+                }
+                else if (answer != DialogResult.None)
                 {
                     Seen.Add(text);
                     answered.Add(top);
@@ -100,6 +115,26 @@ namespace Main.Tests
 
         public static T Field<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+
+        /// <summary>
+        /// Starts the stand-in dealer and Saga servers with their start script unless they are
+        /// answering already; returns the id of the server process when this call started it.
+        /// </summary>
+        public static int? StartServers([CallerFilePath] string thisFile = null)
+        {
+            if (answers()) return null;
+            string script = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(thisFile), "../../stubs/Servers/start.sh"));
+            using (var start = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("bash", "\"" + script + "\"") { UseShellExecute = false }))
+                start.WaitForExit();
+            if (!answers()) throw new InvalidOperationException("The stand-in servers did not start");
+            return int.Parse(File.ReadAllText(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".cache/cylara-standin/server.pid")).Trim());
+        }
+
+        static bool answers()
+        {
+            try { using (new TcpClient("127.0.0.1", 9528)) return true; }
+            catch (SocketException) { return false; }
+        }
 
         /// <summary>
         /// Logs and layouts of the run go to a folder of the test's own.

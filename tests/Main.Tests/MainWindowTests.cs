@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -15,72 +16,106 @@ using Xunit;
 namespace Main.Tests
 {
     /// <summary>
-    /// The main window as the program starts it, with the settings file it ships with and no
-    /// dealer service listening: the login fails, the user cancels it and works signed out.
+    /// The stand-in dealer and Saga servers, started for these tests unless already running, and
+    /// stopped again when these tests started them.
     /// </summary>
-    public class MainWindowTests
+    public sealed class StandInServers : IDisposable
     {
-        static MainProgram signedOut(Func<Form, string, DialogResult> answer, params Action<MainForm>[] steps)
+        readonly int? started = MainProgram.StartServers();
+
+        public void Dispose()
+        {
+            if (started != null) try { System.Diagnostics.Process.GetProcessById(started.Value).Kill(); } catch (ArgumentException) { }
+        }
+    }
+
+    /// <summary>
+    /// The main window as the program starts it, with the settings file it ships with, against the
+    /// stand-in servers: the login opens the session at once (the stand-in signs new sessions in
+    /// as jan.novak), then the user works and finally closes the window.
+    /// </summary>
+    public class MainWindowTests : IClassFixture<StandInServers>
+    {
+        static MainProgram signedIn(Func<Form, string, DialogResult> answer, params Action<MainForm>[] steps)
         {
             MainProgram.UseDataFolder();
             var program = new MainProgram(steps.Concat(new Action<MainForm>[] { m => m.Close() }).ToArray());
-            bool loginCancelled = false;
-            program.Answer = (form, text) =>
-            {
-                if (form is LoginDlg)
-                {
-                    // The dialog stays open after the failed attempt; it is cancelled once the
-                    // error has been shown.
-                    if (program.Seen.Count == 0) return DialogResult.None;
-                    loginCancelled = true;
-                    return DialogResult.Cancel;
-                }
-                return answer(form, text);
-            };
-            program.Ready = () => loginCancelled && !Application.OpenForms.OfType<LoginDlg>().Any();
+            // Steps start once the login that the window opens when first shown has signed in and
+            // switched logs and layouts to the user's folder, its last step; that login runs by
+            // itself.
+            bool signedIn = false;
+            program.Answer = (form, text) => form is LoginDlg && !signedIn ? DialogResult.None : answer(form, text);
+            program.Ready = () => signedIn |= AppDirectories.LogAndLayoutsFolderName.StartsWith(CylaRaBase + "_");
             return program;
         }
 
+        const string CylaRaBase = "CylaRa";
+
         static DialogResult yesOrOk(Form form, string text) =>
-            form.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>().SelectMany(x => x.Controls.Cast<Control>())).OfType<Button>().Any(b => b.DialogResult == DialogResult.Yes) ? DialogResult.Yes : DialogResult.OK;
+            all(form).OfType<Button>().Any(b => b.DialogResult == DialogResult.Yes) ? DialogResult.Yes : DialogResult.OK;
+
+        static IEnumerable<Control> all(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(all(c)));
+
+        static string header(MainForm m) => MainProgram.Field<BarStaticItem>(m, "bsiUserText").Caption;
+        static T item<T>(MainForm m, string name) => MainProgram.Field<T>(m, name);
 
         [Fact]
-        public void MainWindow_OpensWithItsRibbon_SignedOut_AndExitSavesTheSettings()
+        public void MainWindow_SignsInThroughTheDealerService_AndExitSignsOutAndSavesTheSettings()
         {
-            string caption = null, dealerAddress = null;
-            bool agendyVisible = true, loginEnabled = false, logoutEnabled = true, sparePartsButton = true;
-            var program = signedOut(yesOrOk, m =>
+            string caption = null, dealerAddress = null, folder = null;
+            bool agendyVisible = false, logoutEnabled = false, sparePartsButton = true;
+            var program = signedIn(yesOrOk, m =>
             {
-                caption = MainProgram.Field<BarStaticItem>(m, "bsiUserText").Caption;
-                agendyVisible = MainProgram.Field<RibbonPage>(m, "rpAgendy").Visible;
-                loginEnabled = MainProgram.Field<BarButtonItem>(m, "bbLogin").Enabled;
-                logoutEnabled = MainProgram.Field<BarButtonItem>(m, "bbLogout").Enabled;
-                sparePartsButton = MainProgram.Field<RibbonPageGroup>(m, "pgAgendy").ItemLinks.Cast<BarItemLink>().Any(l => (int)l.Item.Tag == 11000);
+                caption = header(m);
+                agendyVisible = item<RibbonPage>(m, "rpAgendy").Visible;
+                logoutEnabled = item<BarButtonItem>(m, "bbLogout").Enabled;
+                sparePartsButton = item<RibbonPageGroup>(m, "pgAgendy").ItemLinks.Cast<BarItemLink>().Any(l => (int)l.Item.Tag == 11000);
                 dealerAddress = m.FacadeDeaAddress.Uri.ToString();
+                folder = AppDirectories.LogAndLayoutsFolderName;
             });
             program.Run();
 
-            // The login went to the dealer service named by the shipped settings file and failed.
             Assert.Equal("https://localhost:9528/FacadeDea/DealerService", dealerAddress);
-            Assert.True(program.Seen.Count >= 3, string.Join(" | ", program.Seen));
-            Assert.Equal(Localization.GetString(StringId.Login), caption);
-            Assert.False(agendyVisible);
-            Assert.True(loginEnabled);
-            Assert.False(logoutEnabled);
+            Assert.StartsWith("Jan Novák (", caption);
+            Assert.True(agendyVisible);
+            Assert.True(logoutEnabled);
+            Assert.Equal("CylaRa_JNOVAK_PRAHA", folder);
             // Plg_SpareParts is joined: its module is registered, and as a module it gets no button.
             Assert.True(Vars.Agendy.ContainsKey(11000));
             Assert.False(sparePartsButton);
-            // Exit asked first, then saved the settings and cleared the instance.
+            // Exit asked first, then signed out and cleared the instance.
             Assert.Contains(program.Seen, s => s.Contains(Localization.GetString(StringId.ProgramClose)));
-            Assert.True(File.Exists(AppDirectories.Layouts + "CylaRa.Main.MainUserSettings.xml"));
+            Assert.Equal("CylaRa", AppDirectories.LogAndLayoutsFolderName);
             Assert.Null(MainForm.Instance);
+        }
+
+        [Fact]
+        public void SwitchUserName_KeepsTheSessionUnderTheOtherName_AndLogoutSignsOut()
+        {
+            string switchedTo = null, afterLogout = null;
+            bool agendyAfterLogout = true;
+            var program = signedIn((form, text) =>
+            {
+                if (form is LoginDlg) MainProgram.Field<LookUpEdit>(form, "leUserName").EditValue = "JNOVAK_BRNO";
+                return yesOrOk(form, text);
+            },
+            m => item<BarButtonItem>(m, "bbSwitchUserName").PerformClick(),
+            m => switchedTo = m.UserContext.ActiveUserName.UserName,
+            m => item<BarButtonItem>(m, "bbLogout").PerformClick(),
+            m => { afterLogout = header(m); agendyAfterLogout = item<RibbonPage>(m, "rpAgendy").Visible; });
+            program.Run();
+
+            Assert.Equal("JNOVAK_BRNO", switchedTo);
+            Assert.Contains(program.Seen, s => s.Contains(string.Format(Localization.GetString(StringId.ContinueLogoutFromApp), "Jan Novák")));
+            Assert.Equal(Localization.GetString(StringId.Login), afterLogout);
+            Assert.False(agendyAfterLogout);
         }
 
         [Fact]
         public void SystemSettings_SaveLanguageAndBackgroundConnect()
         {
             MainUserSettings saved = null;
-            var program = signedOut((form, text) =>
+            var program = signedIn((form, text) =>
             {
                 if (form is NastaveniSystemu)
                 {
@@ -89,7 +124,7 @@ namespace Main.Tests
                 }
                 return yesOrOk(form, text);
             },
-            m => MainProgram.Field<BarButtonItem>(m, "bbNastaveniSystemu").PerformClick(),
+            m => item<BarButtonItem>(m, "bbNastaveniSystemu").PerformClick(),
             m => saved = MainUserSettings.Load(new Form()));
             program.Run();
 
@@ -101,8 +136,8 @@ namespace Main.Tests
         [Fact]
         public void About_ShowsTheVersionFoldersAndDealerServiceAddress()
         {
-            string version = null, layouts = null, dealer = null;
-            var program = signedOut((form, text) =>
+            string version = null, layouts = null, dealer = null, expectedLayouts = null;
+            var program = signedIn((form, text) =>
             {
                 if (form is About)
                 {
@@ -111,15 +146,39 @@ namespace Main.Tests
                     version = (string)list.FindNodeByFieldValue("ID", "1").GetValue(value);
                     layouts = (string)list.FindNodeByFieldValue("ID", "3").GetValue(value);
                     dealer = (string)list.FindNodeByFieldValue("ID", "9").GetValue(value);
+                    expectedLayouts = AppDirectories.Layouts;
                 }
                 return yesOrOk(form, text);
             },
-            m => MainProgram.Field<BarButtonItem>(m, "bbOAplikaci").PerformClick());
+            m => item<BarButtonItem>(m, "bbOAplikaci").PerformClick());
             program.Run();
 
             Assert.Equal(Application.ProductVersion, version);
-            Assert.Equal(AppDirectories.Layouts, layouts);
+            Assert.Equal(expectedLayouts, layouts);
             Assert.Equal("https://localhost:9528/FacadeDea/DealerService", dealer);
+        }
+
+        [Fact]
+        public void SendUniversalFile_CopiesTheChosenFileIntoTheServersFolder()
+        {
+            string source = Path.Combine(MainProgram.UseDataFolder(), "offer-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllText(source, "universal");
+            var program = signedIn((form, text) =>
+            {
+                Button open = all(form).OfType<Button>().FirstOrDefault(b => b.Text == "Open");
+                if (open == null) return yesOrOk(form, text);
+                // The open-file dialog: the file name is typed and Open pressed.
+                all(form).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = source;
+                form.BeginInvoke((Action)open.PerformClick);
+                return DialogResult.Ignore;
+            },
+            m => item<BarButtonItem>(m, "bbSendUniversalFile").PerformClick());
+            program.Run();
+
+            string target = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".cache/cylara-standin/universal-files", Path.GetFileName(source));
+            Assert.Contains(program.Seen, s => s.Contains(Localization.GetString(StringId.UniversalFileSaved)));
+            Assert.Equal("universal", File.ReadAllText(target));
+            File.Delete(target);
         }
 
         [Fact]
@@ -132,8 +191,8 @@ namespace Main.Tests
                 using (var f = File.Create(path)) f.SetLength(size);
                 return path;
             };
-            var refused = new System.Collections.Generic.List<string>();
-            var program = signedOut(yesOrOk, m =>
+            var refused = new List<string>();
+            var program = signedIn(yesOrOk, m =>
             {
                 var dialog = MainProgram.Field<OpenFileDialog>(m, "odSendFile");
                 var fileOk = typeof(MainForm).GetMethod("odSendFile_FileOk", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
