@@ -36,9 +36,10 @@ namespace Main.Tests
 
         public void Run()
         {
-            // Mono keeps two connections per host; calls left hanging by an earlier run in this
-            // process would otherwise hold up this one.
-            System.Net.ServicePointManager.DefaultConnectionLimit = 32;
+            // Each run starts on fresh connections: Mono's reuse of a kept-alive connection of an
+            // earlier run in this process can leave a call hanging.
+            System.Net.ServicePointManager.FindServicePoint(new Uri("https://localhost:9528/")).CloseConnectionGroup(null);
+            System.Net.ServicePointManager.MaxServicePointIdleTime = 0;
             Exception error = null;
             var thread = new Thread(() =>
             {
