@@ -22,7 +22,7 @@ PY
   ); do
     ok=0
     for try in 1 2; do
-      if timeout 600 xvfb-run -a mono "$runner" "$dll" -noshadow -parallel none -method "*.$m" -xml "$out/$n.$m.xml" > "$out/$n.$m.log" 2>&1 \
+      if timeout 240 xvfb-run -a mono "$runner" "$dll" -noshadow -parallel none -method "*.$m" -xml "$out/$n.$m.xml" > "$out/$n.$m.log" 2>&1 \
          && grep -q 'passed="1"' "$out/$n.$m.xml"; then ok=1; break; fi
       echo "$n $m: failed on try $try"
     done

@@ -89,6 +89,27 @@ namespace Main.Tests
             Assert.Null(MainForm.Instance);
         }
 
+        static void openAgenda(MainForm m, string formTypeName) =>
+            ((BarButtonItem)item<RibbonPageGroup>(m, "pgAgendy").ItemLinks.Cast<BarItemLink>()
+                .First(l => Vars.Agendy[(int)l.Item.Tag].FormType?.Name == formTypeName).Item).PerformClick();
+
+        [Fact]
+        public void AgendaButtons_OpenThePluginFormsAsDocuments_AndCloseAllClosesThem()
+        {
+            string[] opened = null;
+            int leftOpen = -1;
+            var program = signedIn(yesOrOk,
+                m => openAgenda(m, "DispatcherVaMainForm"),
+                m => openAgenda(m, "SparePartsMainForm"),
+                m => opened = m.MdiChildren.Select(f => f.GetType().Name).OrderBy(n => n).ToArray(),
+                m => item<BarButtonItem>(m, "bbZavritVse").PerformClick(),
+                m => leftOpen = m.MdiChildren.Length);
+            program.Run();
+
+            Assert.Equal(new[] { "DispatcherVaMainForm", "SparePartsMainForm" }, opened);
+            Assert.Equal(0, leftOpen);
+        }
+
         [Fact]
         public void SwitchUserName_KeepsTheSessionUnderTheOtherName_AndLogoutSignsOut()
         {
