@@ -40,7 +40,12 @@ namespace VehicStock.Tests
             host = new ServiceHost(serviceType, new Uri($"http://127.0.0.1:{port}/Services/"));
             host.AddServiceEndpoint(typeof(IDealerService), binding(), address.Uri);
             host.AddServiceEndpoint(typeof(ISagaService), binding(), sagaAddress.Uri);
+            // Opened without the UI thread's context, so that calls are not dispatched to the
+            // thread that waits for them.
+            var context = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             host.Open();
+            System.Threading.SynchronizationContext.SetSynchronizationContext(context);
             current = this;
         }
 
