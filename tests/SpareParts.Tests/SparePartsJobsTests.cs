@@ -12,6 +12,7 @@ using DevExpress.XtraTab;
 using FacadeDeaClient.ServiceReference_FacadeDea;
 using Plg_SpareParts;
 using Plg_SpareParts.SpareParts;
+using StandInServers.Tests;
 using Xunit;
 
 namespace SpareParts.Tests

@@ -19,6 +19,7 @@ using FrmWrkCore;
 using Plg_SpareParts;
 using Plg_SpareParts.SpareParts;
 using StandInServers;
+using StandInServers.Tests;
 
 namespace SpareParts.Tests
 {
@@ -98,74 +99,6 @@ namespace SpareParts.Tests
             parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(allControls(c)));
 
         public void Dispose() => timer.Dispose();
-    }
-
-    /// <summary>
-    /// The stand-in dealer server on loopback with its data fresh, and one session signed in as the
-    /// program's login does it; its clients carry that session's header.
-    /// </summary>
-    sealed class DealerStandIn : IDisposable
-    {
-        readonly StandInHost host;
-        readonly SidSender sender = new SidSender();
-
-        public DealerStandIn()
-        {
-            host = new StandInHost("http://127.0.0.1:" + freePort(), "http://127.0.0.1:" + freePort() + "/",
-                Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "standin-data.json"));
-            host.Start();
-            InitiateOpenIdSessionDeaResponse init = client(new AnonymousHeaderInspector("cs"))
-                .InitiateOpenIdSessionDea(new InitiateOpenIdSessionDeaRequest { AppCode = "CGDFE", AppVer = "1.0", P1 = sender.P1() });
-            sender.Init(new SidServerReply { CID = init.CID.Value, SID = init.SID, PublicKey = init.P2 });
-            new WebClient().DownloadString(init.OpenIdRequestUrl);
-        }
-
-        DealerServiceClient client(HeaderInspector inspector)
-        {
-            var c = new DealerServiceClient(new WSHttpBinding(SecurityMode.None), new EndpointAddress(host.DealerUrl + "/DealerService"));
-            c.Endpoint.EndpointBehaviors.Add(inspector);
-            return c;
-        }
-
-        public DealerServiceClient Client()
-        {
-            var c = client(new SidHeaderInspector(sender));
-            c.Endpoint.EndpointBehaviors.Add(new NoContextBehavior());
-            return c;
-        }
-
-        /// <summary>
-        /// Mono's HTTP client sometimes hands the reply of a call made on the UI thread to that
-        /// thread's SynchronizationContext, which waits for the reply: the call then hangs until
-        /// its timeout. The calls here go out without the context. (The same hang can meet the
-        /// program's own calls from its UI thread.)
-        /// </summary>
-        class NoContextBehavior : IEndpointBehavior, IClientMessageInspector
-        {
-            public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
-            public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime) => clientRuntime.MessageInspectors.Add(this);
-            public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher) { }
-            public void Validate(ServiceEndpoint endpoint) { }
-            public object BeforeSendRequest(ref System.ServiceModel.Channels.Message request, IClientChannel channel)
-            {
-                var old = SynchronizationContext.Current;
-                SynchronizationContext.SetSynchronizationContext(null);
-                return old;
-            }
-            public void AfterReceiveReply(ref System.ServiceModel.Channels.Message reply, object correlationState) =>
-                SynchronizationContext.SetSynchronizationContext((SynchronizationContext)correlationState);
-        }
-
-        static int freePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
-        public void Dispose() => host.Dispose();
     }
 
     static class SparePartsUi
