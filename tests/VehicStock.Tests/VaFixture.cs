@@ -4,18 +4,21 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CgDfeContext;
+using FacadeDeaClient;
 using FacadeDeaClient.ServiceReference_FacadeDea;
+using FacadeSagaClient;
 using FrmWrkCore;
+using StandInServers.Tests;
 
 namespace VehicStock.Tests
 {
     /// <summary>
-    /// The main window as the VA agenda sees it: it hands out the dealer service caller of the test
-    /// server and the user context.
+    /// The main window as the VA agenda sees it: it hands out the dealer and Saga service callers of
+    /// the server and the user context.
     /// </summary>
     class VaMainForm : Form, IFacadeProvider, IUserContext
     {
-        readonly VaDealerServer server;
+        readonly Func<AgendaForm, object> dealerCaller, sagaCaller;
         public readonly UserContextInternal Internal = new UserContextInternal
         {
             ActivePersonInternal = new ActivePersonInternal(),
@@ -23,19 +26,31 @@ namespace VehicStock.Tests
         };
 
         public VaMainForm(VaDealerServer server, params string[] rights)
+            : this(f => server.NewCaller(), f => null, rights)
         {
-            this.server = server;
+        }
+
+        /// <summary>Against the stand-in dealer and Saga servers (stubs/Servers).</summary>
+        public VaMainForm(DealerStandIn server, params string[] rights)
+            : this(f => new FacadeDeaCallHelper(server.Client, f), f => new FacadeSagaCallHelper(server.SagaClient, f), rights)
+        {
+        }
+
+        VaMainForm(Func<AgendaForm, object> dealerCaller, Func<AgendaForm, object> sagaCaller, string[] rights)
+        {
+            this.dealerCaller = dealerCaller;
+            this.sagaCaller = sagaCaller;
             Internal.UserNameRights.AddRange(rights.Select(r => new UserNameRight { Right_Code = r }));
         }
 
         public UserContext UserContext => Internal.UserContext;
-        public object GetFacadeDeaCaller(AgendaForm agendaForm) => server.NewCaller();
+        public object GetFacadeDeaCaller(AgendaForm agendaForm) => dealerCaller(agendaForm);
         public object GetFacadeDeaClient() => null;
         public object GetFacadeImpClient() => null;
         public object GetFacadeImpCaller(AgendaForm agendaForm) => null;
         public object GetCgDmsDataServiceClient() => null;
         public object GetCgDmsDataServiceCaller(AgendaForm agendaForm) => null;
-        public object GetFacadeSagaCaller(AgendaForm agendaForm) => null;
+        public object GetFacadeSagaCaller(AgendaForm agendaForm) => sagaCaller(agendaForm);
         public object GetCgTorDataServiceClient() => null;
         public object GetCgTorDataServiceCaller(AgendaForm agendaForm) => null;
     }
