@@ -111,6 +111,22 @@ namespace Main.Tests
         }
 
         [Fact]
+        public void CloseWindow_ClosesTheActiveDocumentOnly()
+        {
+            string active = null;
+            string[] left = null;
+            var program = signedIn(yesOrOk,
+                m => openAgenda(m, "DispatcherVaMainForm"),
+                m => openAgenda(m, "SparePartsMainForm"),
+                m => { active = m.ActiveMdiChild?.GetType().Name; item<BarButtonItem>(m, "bbZavritOkno").PerformClick(); },
+                m => left = m.MdiChildren.Select(f => f.GetType().Name).ToArray());
+            program.Run();
+
+            Assert.Equal("SparePartsMainForm", active);
+            Assert.Equal(new[] { "DispatcherVaMainForm" }, left);
+        }
+
+        [Fact]
         public void SwitchUserName_KeepsTheSessionUnderTheOtherName_AndLogoutSignsOut()
         {
             string switchedTo = null, afterLogout = null;
