@@ -127,6 +127,23 @@ namespace Main.Tests
         }
 
         [Fact]
+        public void AgendaSettings_AreStoredOnTheServerWhileSignedIn_AndComeBackFromThere()
+        {
+            bool before = false, after = false, file = true;
+            Func<MainForm, DevExpress.XtraNavBar.NavBarGroup> group = m => MainProgram.Field<DevExpress.XtraNavBar.NavBarGroup>(m.ActiveMdiChild, "nbgSpareParts");
+            var program = signedIn(yesOrOk,
+                m => openAgenda(m, "SparePartsMainForm"),
+                m => { before = group(m).Expanded; group(m).Expanded = !before; item<BarButtonItem>(m, "bbZavritOkno").PerformClick(); },
+                m => { file = File.Exists(AppDirectories.Layouts + "Plg_SpareParts.SpMainFormSettings.xml"); openAgenda(m, "SparePartsMainForm"); },
+                m => after = group(m).Expanded);
+            program.Run();
+
+            // Closing saved the collapsed group to the server, not to a file, and opening read it back.
+            Assert.False(file);
+            Assert.Equal(!before, after);
+        }
+
+        [Fact]
         public void SwitchUserName_KeepsTheSessionUnderTheOtherName_AndLogoutSignsOut()
         {
             string switchedTo = null, afterLogout = null;
