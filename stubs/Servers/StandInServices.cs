@@ -139,6 +139,8 @@ namespace StandInServers
 		public GetSuppDataForVehicleVaDeaDispoDialogResponse GetSuppDataForVehicleVaDeaDispoDialog(GetSuppDataForVehicleVaDeaDispoDialogRequest request) => To<GetSuppDataForVehicleVaDeaDispoDialogResponse>(lookups);
 		public GetSuppDataForVehicleVaOfferedDialogResponse GetSuppDataForVehicleVaOfferedDialog(GetSuppDataForVehicleVaOfferedDialogRequest request) => To<GetSuppDataForVehicleVaOfferedDialogResponse>(lookups);
 		public GetSuppDataForVehicleVaInsertBaumusterDialogResponse GetSuppDataForVehicleVaInsertBaumusterDialog(GetSuppDataForVehicleVaInsertBaumusterDialogRequest request) => To<GetSuppDataForVehicleVaInsertBaumusterDialogResponse>(lookups);
+		public GetSuppDataForVehiclePcDeaDispoDialogResponse GetSuppDataForVehiclePcDeaDispoDialog(GetSuppDataForVehiclePcDeaDispoDialogRequest request) => To<GetSuppDataForVehiclePcDeaDispoDialogResponse>(lookups);
+		public GetSuppDataForVehiclePcOfferedDialogResponse GetSuppDataForVehiclePcOfferedDialog(GetSuppDataForVehiclePcOfferedDialogRequest request) => To<GetSuppDataForVehiclePcOfferedDialogResponse>(lookups);
 		public GetSuppDataForPriceOfferDlgResponse GetSuppDataForPriceOfferDlg(GetSuppDataForPriceOfferDlgRequest request) => To<GetSuppDataForPriceOfferDlgResponse>(lookups);
 
 		public GetSuppDataForVehicleSalesCaseDeaResponse GetSuppDataForVehicleSalesCaseDea(GetSuppDataForVehicleSalesCaseDeaRequest request)
@@ -223,7 +225,14 @@ namespace StandInServers
 				request.Vehicle_UID, request.UpperViewKey, request.BottomViewKey, request.SalesMode, request.LimitedDateFieldName, request.DateMin, request.DateMax, request.EmptyDateOnly, request.WantedOptionCodes);
 			if (!string.IsNullOrEmpty(request.SearchedFieldName1) && request.WantedValues1?.Length > 0)
 				list = list.Where(v => request.WantedValues1.Any(w => string.Equals(w.WantedValue, Str(v, request.SearchedFieldName1), StringComparison.OrdinalIgnoreCase)));
-			return new GetVehicleVaDeaDispoListResponse { VehicleVaDeaDispoToGrids = ToArray<VehicleVaDeaDispoToGrid>(list.Select(row)) };
+			// A row can be edited and its offering changed until the car is handed over; handed over once it is in the dealer's stock.
+			return new GetVehicleVaDeaDispoListResponse { VehicleVaDeaDispoToGrids = list.Select(v =>
+			{
+				JsonObject r = row(v);
+				r["EditingEnabled"] = r["OfferingEnabled"] = !handedOver(v);
+				r["HandoverEnabled"] = !handedOver(v) && Str(v, "LogisticState") == "DealerStock";
+				return To<VehicleVaDeaDispoToGrid>(r);
+			}).ToArray() };
 		}
 
 		public GetVehicleVaOfferedListResponse GetVehicleVaOfferedList(GetVehicleVaOfferedListRequest request) =>
@@ -246,6 +255,29 @@ namespace StandInServers
 				VehicleFiveStarToGrids = ToArray<VehicleFiveStarToGrid>(Data.Records("FiveStar").Where(f => vehicles.Any(v => Str(v, "Kind") == "PC" && Uid(v, "Vehicle_UID") == Uid(f, "Vehicle_UID"))
 					&& (request.Vehicle_UID == null || Uid(f, "Vehicle_UID") == request.Vehicle_UID)
 					&& (request.DateMin == null || Date(f, "EventDate") >= request.DateMin) && (request.DateMax == null || Date(f, "EventDate") <= request.DateMax)))
+			};
+
+		/// <summary>The dealer's PC cars: editable until handed over, taken over into the dealer's stock when they arrive, handed over from there.</summary>
+		public GetVehiclePcDeaDispoListResponse GetVehiclePcDeaDispoList(GetVehiclePcDeaDispoListRequest request) =>
+			new GetVehiclePcDeaDispoListResponse
+			{
+				VehiclePcDeaDispoToGrids = filter(vehicles.Where(v => Str(v, "Kind") == "PC" && Flag(v, "Dispo") && (request.ArchivedVehicleToo == true || !handedOver(v))),
+					request.Vehicle_UID, request.UpperViewKey, request.BottomViewKey, request.SalesMode, request.LimitedDateFieldName, request.DateMin, request.DateMax, request.EmptyDateOnly, request.WantedOptionCodes).Select(v =>
+				{
+					JsonObject r = row(v);
+					bool inStock = Str(v, "LogisticState") == "DealerStock";
+					r["EditingEnabled"] = !handedOver(v);
+					r["TakingOverEnabled"] = !handedOver(v) && !inStock;
+					r["HandoverEnabled"] = !handedOver(v) && inStock;
+					return To<VehiclePcDeaDispoToGrid>(r);
+				}).ToArray()
+			};
+
+		public GetVehiclePcOfferedListResponse GetVehiclePcOfferedList(GetVehiclePcOfferedListRequest request) =>
+			new GetVehiclePcOfferedListResponse
+			{
+				VehiclePcOfferedToGrids = ToArray<VehiclePcOfferedToGrid>(filter(vehicles.Where(v => Str(v, "Kind") == "PC" && offered(v) && !handedOver(v)),
+					request.Vehicle_UID, request.UpperViewKey, request.BottomViewKey, request.SalesMode, request.LimitedDateFieldName, request.DateMin, request.DateMax, request.EmptyDateOnly, request.WantedOptionCodes).Select(row))
 			};
 
 		/// <summary>The vehicle of the grid with that VIN or order number; editable in the dispo grid until handed over.</summary>
@@ -284,8 +316,14 @@ namespace StandInServers
 			return new UpdateVehicleOfferingResponse();
 		}
 
-		public GetVehicleVaDeaDispoDetailResponse GetVehicleVaDeaDispoDetail(GetVehicleVaDeaDispoDetailRequest request) =>
-			new GetVehicleVaDeaDispoDetailResponse { VehicleVaDeaDispoDetail = To<VehicleVaDeaDispoDetail>(vehicle(request.Vehicle_UID, "VA")) };
+		/// <summary>The card, with the count of the vehicle's attachments; the info box lists them when there are any.</summary>
+		public GetVehicleVaDeaDispoDetailResponse GetVehicleVaDeaDispoDetail(GetVehicleVaDeaDispoDetailRequest request)
+		{
+			var detail = To<VehicleVaDeaDispoDetail>(vehicle(request.Vehicle_UID, "VA"));
+			detail.CountOfAttachments = Data.Records("Attachments").Count(a => Uid(a, "Vehicle_UID") == request.Vehicle_UID);
+			detail.InfoboxEnabled = detail.CountOfAttachments > 0;
+			return new GetVehicleVaDeaDispoDetailResponse { VehicleVaDeaDispoDetail = detail };
+		}
 
 		JsonObject editable(Guid? uid, string kind)
 		{
@@ -364,13 +402,12 @@ namespace StandInServers
 			return new HandoverVehiclePcDeaResponse();
 		}
 
-		/// <summary>An offered car enters the dealer's stock.</summary>
+		/// <summary>A car ordered for the dealer arrives in the dealer's stock.</summary>
 		public TakeOverVehiclePcDeaResponse TakeOverVehiclePcDea(TakeOverVehiclePcDeaRequest request)
 		{
-			JsonObject v = vehicle(request.Vehicle_UID, "PC");
-			if (Flag(v, "Dispo")) throw fault(409, "Vehicle " + Str(v, "Auftrag") + " is already in the dealer's stock");
+			JsonObject v = editable(request.Vehicle_UID, "PC");
+			if (Str(v, "LogisticState") == "DealerStock") throw fault(409, "Vehicle " + Str(v, "Auftrag") + " is already in the dealer's stock");
 			if (request.DealerStockEnterDate == null) throw fault(400, "Stock entry date is required");
-			v["Dispo"] = true;
 			v["DealerStockEnterDate"] = request.DealerStockEnterDate;
 			v["LogisticState"] = "DealerStock";
 			history(v, "Taken over");
@@ -528,7 +565,9 @@ namespace StandInServers
 			detail.AvailableFrom = active == null ? DateTime.Today : Date(active, "Finished");
 			detail.NrOfWaiting = queue(request.Vehicle_UID).Count(r => Str(r, "ReservationState") == "Waiting");
 			detail.NewReservationEnabled = !handedOver(v) && !Flag(v, "Sold");
-			detail.LocateEnabled = Str(v, "SalesManForLocate_UID") == null && !handedOver(v);
+			// The car is located once, to the sales man of the active reservation.
+			detail.SalesManForLocate_UID = Uid(v, "SalesManForLocate_UID") ?? (active == null ? null : Uid(active, "SalesMan_UID"));
+			detail.LocateEnabled = Str(v, "SalesManForLocate_UID") == null && active != null && !handedOver(v);
 			detail.StopOfferingEnabled = Flag(v, "IsOfferedInISME");
 			detail.DialogCaption = Str(v, "Auftrag") + " " + Str(v, "TypeName");
 			var texts = lookups["ReservationStateTexts"] as JsonObject ?? new JsonObject();
@@ -642,6 +681,7 @@ namespace StandInServers
 			JsonObject man = salesMan(request.SalesMan_UID) ?? throw fault(400, "Sales man is required");
 			v["SalesManForLocate_UID"] = request.SalesMan_UID.ToString();
 			v["AssignedStock"] = Str(man, "VehicleStock");
+			v["AssignedStock_Text"] = Str(man, "VehicleStock");
 			history(v, "Located to " + Str(man, "DisplayText"));
 			return new ReservationDeaLocateResponse();
 		}

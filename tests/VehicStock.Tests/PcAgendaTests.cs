@@ -10,51 +10,27 @@ using FacadeDeaClient.ServiceReference_FacadeDea;
 using FrmWrkCore;
 using Plg_VehicStock;
 using Plg_VehicStock.DispatcherPc;
+using StandInServers.Tests;
 using Xunit;
 
 namespace VehicStock.Tests
 {
     /// <summary>
-    /// The PC agenda as the main window opens it (SelfInfo's PC group), against the dealer service
-    /// on loopback: its lists and the dialogs its ribbon opens on the focused vehicle.
+    /// The PC agenda as the main window opens it (SelfInfo's PC group), against the stand-in dealer
+    /// server, whose PC cars are 20000005 (in the dealer's stock), 20000006 (offered, reserved) and
+    /// 20000007 (the dealer's, still in the central stock): its lists and the dialogs its ribbon
+    /// opens on the focused vehicle.
     /// </summary>
     public class PcAgendaTests
     {
-        static readonly Guid uid1 = Guid.NewGuid(), uid2 = Guid.NewGuid();
-        const string rights = "OpenAgenda_VehicStockDispoPcDlr";
-
-        static void serve(VaDealerServer server)
-        {
-            server.Handlers["GetSuppDataForVehiclePcDeaDispoDialog"] = r => Va.Filled<GetSuppDataForVehiclePcDeaDispoDialogResponse>();
-            server.Handlers["GetVehiclePcDeaDispoList"] = r => new GetVehiclePcDeaDispoListResponse
-            {
-                VehiclePcDeaDispoToGrids = new[]
-                {
-                    new VehiclePcDeaDispoToGrid { Vehicle_UID = uid1, Auftrag = "1234567890", EditingEnabled = true, TakingOverEnabled = true },
-                    new VehiclePcDeaDispoToGrid { Vehicle_UID = uid2, Auftrag = "1234567891", EditingEnabled = true, HandoverEnabled = true },
-                }
-            };
-            server.Handlers["GetVehiclePcDeaDispoDetail"] = r => new GetVehiclePcDeaDispoDetailResponse
-            {
-                VehiclePcDeaDispoDetail = new VehiclePcDeaDispoDetail
-                {
-                    Vehicle_UID = ((GetVehiclePcDeaDispoDetailRequest)r).Vehicle_UID,
-                    Auftrag = "1234567891",
-                    SalesMode = "Stock",
-                    LogisticState = "DealerStock",
-                    SalesManLastName = "Novak",
-                    TechCertWanted = true,
-                }
-            };
-        }
+        internal const string Rights = "OpenAgenda_VehicStockDispoPcDlr";
 
         /// <summary>
         /// Opens the agenda as the main window does (the form type of the PC group, created with its
-        /// identity), shows it and waits for no message.
+        /// identity); it opens on the stock page, listed.
         /// </summary>
-        static DispatcherPcMainForm openAgenda(VaDealerServer server, VaMainForm main)
+        internal static DispatcherPcMainForm OpenAgenda(VaMainForm main)
         {
-            serve(server);
             AgendaIdentity identity = SelfInfo.Agendy[(int)AgendaVehicStock.VehicStockDispoPcDlr];
             identity.MainFormInstance = main;
             DispatcherPcMainForm agenda = null;
@@ -68,101 +44,116 @@ namespace VehicStock.Tests
             return agenda;
         }
 
-        static void click(object owner, string item) =>
+        internal static List<T> Rows<T>(DispatcherPcMainForm agenda, string grid)
+        {
+            GridView view = Va.Field<GridView>(agenda, grid);
+            return Enumerable.Range(0, view.RowCount).Select(i => (T)view.GetRow(i)).ToList();
+        }
+
+        internal static VehiclePcDeaDispoToGrid Stock(DispatcherPcMainForm agenda, string auftrag) =>
+            Rows<VehiclePcDeaDispoToGrid>(agenda, "gvVehiclePcStock").SingleOrDefault(r => r.Auftrag == auftrag);
+
+        /// <summary>Focuses the stock page's row of the car with that order number.</summary>
+        internal static void Focus(DispatcherPcMainForm agenda, string auftrag) =>
+            Va.Field<GridView>(agenda, "gvVehiclePcStock").FocusedRowHandle = Rows<VehiclePcDeaDispoToGrid>(agenda, "gvVehiclePcStock").FindIndex(r => r.Auftrag == auftrag);
+
+        internal static void Click(object owner, string item) =>
             Va.Field<BarButtonItem>(owner, item).PerformClick();
 
+        internal static List<string> OpenPage(DispatcherPcMainForm agenda, string item) =>
+            Va.WithDialogs<Form>(() => Va.Field<NavBarItem>(agenda, item).Links.Single().PerformClick(), f => { });
+
         [Fact]
-        public void StockAndOfferedPagesListThePcVehiclesOfTheDealerService()
+        public void StockOfferedAndFiveStarPagesListThePcVehiclesOfTheDealerService()
         {
-            using (var server = new VaDealerServer())
-            using (var main = new VaMainForm(server, rights))
-            using (DispatcherPcMainForm agenda = openAgenda(server, main))
+            using (var server = new DealerStandIn())
+            using (var main = new VaMainForm(server, Rights))
+            using (DispatcherPcMainForm agenda = OpenAgenda(main))
             {
-                server.Handlers["GetVehiclePcOfferedList"] = r => new GetVehiclePcOfferedListResponse
-                {
-                    VehiclePcOfferedToGrids = new[] { new VehiclePcOfferedToGrid { Vehicle_UID = uid1, Auftrag = "1234567899" } }
-                };
+                Assert.Equal(new[] { "20000005", "20000007" }, Rows<VehiclePcDeaDispoToGrid>(agenda, "gvVehiclePcStock").Select(r => r.Auftrag));
 
-                GridView stock = Va.Field<GridView>(agenda, "gvVehiclePcStock");
-                Assert.Equal(new[] { "1234567890", "1234567891" }, Enumerable.Range(0, stock.RowCount).Select(i => ((VehiclePcDeaDispoToGrid)stock.GetRow(i)).Auftrag));
-
-                List<string> messages = Va.WithDialogs<Form>(() => Va.Field<NavBarItem>(agenda, "nbiVehiclePcOffered").Links.Single().PerformClick(), f => { });
-
-                Assert.Empty(messages);
+                Assert.Empty(OpenPage(agenda, "nbiVehiclePcOffered"));
                 Assert.Equal((int)AgendaVehicStock.VehiclePcOffered, agenda.CurrentSubAgendID);
-                GridView offered = Va.Field<GridView>(agenda, "gvVehiclePcOffered");
-                Assert.Equal("1234567899", ((VehiclePcOfferedToGrid)offered.GetRow(0)).Auftrag);
-                Assert.Single(server.RequestsOf<GetVehiclePcOfferedListRequest>());
+                Assert.Equal(new[] { "20000006" }, Rows<VehiclePcOfferedToGrid>(agenda, "gvVehiclePcOffered").Select(r => r.Auftrag));
+
+                // Only the PC car's event; the VA car's is not on the PC page.
+                Assert.Empty(OpenPage(agenda, "nbiVehiclePcFiveStar"));
+                Assert.Equal(new[] { "W1K2050421F100005" }, Rows<VehicleFiveStarToGrid>(agenda, "gvVehiclePcFiveStar").Select(r => r.VIN));
             }
         }
 
         [Fact]
         public void EditedCardOfTheFocusedVehicleIsSavedToTheDealerService()
         {
-            using (var server = new VaDealerServer())
-            using (var main = new VaMainForm(server, rights))
-            using (DispatcherPcMainForm agenda = openAgenda(server, main))
+            using (var server = new DealerStandIn())
+            using (var main = new VaMainForm(server, Rights))
+            using (DispatcherPcMainForm agenda = OpenAgenda(main))
             {
-                Va.Field<GridView>(agenda, "gvVehiclePcStock").FocusedRowHandle = 1;
+                Focus(agenda, "20000005");
+                string typeShown = null;
 
-                List<string> messages = Va.WithDialogs<VehiclePcDeaDispoDlg>(() => click(agenda, "bbEditVehicleCard"), dlg =>
+                List<string> messages = Va.WithDialogs<VehiclePcDeaDispoDlg>(() => Click(agenda, "bbEditVehicleCard"), dlg =>
                 {
+                    typeShown = (string)Va.Field<TextEdit>(dlg, "edTypeName").EditValue;
                     Va.Field<MemoEdit>(dlg, "meRemarkDealer").EditValue = "checked by the dealer";
                     Va.Field<SimpleButton>(dlg, "buOK").PerformClick();
                 });
 
                 Assert.Empty(messages);
-                UpdateVehiclePcDeaRequest saved = server.RequestsOf<UpdateVehiclePcDeaRequest>().Single();
-                Assert.Equal(uid2, saved.Vehicle_UID);
-                Assert.Equal("checked by the dealer", saved.RemarkDealer);
-                Assert.Equal("Novak", saved.SalesManLastName);
+                Assert.Equal("C 200 4MATIC", typeShown);
+                // The saved card comes back with the list the agenda reloads.
+                Assert.Equal("checked by the dealer", Stock(agenda, "20000005").RemarkDealer);
             }
         }
 
         [Fact]
         public void TakeOverOfTheFocusedVehicleIsSentWithTheEnteredDate()
         {
-            using (var server = new VaDealerServer())
-            using (var main = new VaMainForm(server, rights))
-            using (DispatcherPcMainForm agenda = openAgenda(server, main))
+            using (var server = new DealerStandIn())
+            using (var main = new VaMainForm(server, Rights))
+            using (DispatcherPcMainForm agenda = OpenAgenda(main))
             {
-                Va.Field<GridView>(agenda, "gvVehiclePcStock").FocusedRowHandle = 0;
+                Focus(agenda, "20000007");
 
-                List<string> messages = Va.WithDialogs<TakeOverVehiclePcDlg>(() => click(agenda, "bbTakeOverVehicle"), dlg =>
+                List<string> messages = Va.WithDialogs<TakeOverVehiclePcDlg>(() => Click(agenda, "bbTakeOverVehicle"), dlg =>
                 {
                     Va.Field<DateEdit>(dlg, "deTakeOverVehicle").EditValue = new DateTime(2026, 12, 1);
                     Va.Field<SimpleButton>(dlg, "buOK").PerformClick();
                 });
 
                 Assert.Empty(messages);
-                TakeOverVehiclePcDeaRequest takeOver = server.RequestsOf<TakeOverVehiclePcDeaRequest>().Single();
-                Assert.Equal(uid1, takeOver.Vehicle_UID);
-                Assert.Equal(new DateTime(2026, 12, 1), takeOver.DealerStockEnterDate);
+                VehiclePcDeaDispoToGrid taken = Stock(agenda, "20000007");
+                Assert.Equal("DealerStock", taken.LogisticState);
+                Assert.Equal(new DateTime(2026, 12, 1), taken.DealerStockEnterDate);
+                // Now in stock, the car can be handed over and no longer taken over.
+                Assert.False(Va.Field<BarButtonItem>(agenda, "bbTakeOverVehicle").Enabled);
+                Assert.True(Va.Field<BarButtonItem>(agenda, "bbHandoverVehicle").Enabled);
             }
         }
 
         [Fact]
         public void HandoverIsOfferedOnlyWhereTheListAllowsItAndSentWithTheEnteredDate()
         {
-            using (var server = new VaDealerServer())
-            using (var main = new VaMainForm(server, rights))
-            using (DispatcherPcMainForm agenda = openAgenda(server, main))
+            using (var server = new DealerStandIn())
+            using (var main = new VaMainForm(server, Rights))
+            using (DispatcherPcMainForm agenda = OpenAgenda(main))
             {
-                GridView stock = Va.Field<GridView>(agenda, "gvVehiclePcStock");
-                stock.FocusedRowHandle = 0;
+                Focus(agenda, "20000007");
                 Assert.False(Va.Field<BarButtonItem>(agenda, "bbHandoverVehicle").Enabled);
-                stock.FocusedRowHandle = 1;
+                Focus(agenda, "20000005");
 
-                List<string> messages = Va.WithDialogs<HandoverVehiclePcDlg>(() => click(agenda, "bbHandoverVehicle"), dlg =>
+                List<string> messages = Va.WithDialogs<HandoverVehiclePcDlg>(() => Click(agenda, "bbHandoverVehicle"), dlg =>
                 {
                     Va.Field<DateEdit>(dlg, "deHandoverVehicle").EditValue = new DateTime(2026, 12, 2);
                     Va.Field<SimpleButton>(dlg, "buOK").PerformClick();
                 });
 
                 Assert.Empty(messages);
-                HandoverVehiclePcDeaRequest handover = server.RequestsOf<HandoverVehiclePcDeaRequest>().Single();
-                Assert.Equal(uid2, handover.Vehicle_UID);
-                Assert.Equal(new DateTime(2026, 12, 2), handover.HandoverDate);
+                Assert.Null(Stock(agenda, "20000005"));
+                // Archived cars too: the handed-over car with its date.
+                Va.Field<BarEditItem>(agenda, "leArchivedVehicleToo").EditValue = true;
+                Click(agenda, "bbRefresh");
+                Assert.Equal(new DateTime(2026, 12, 2), Stock(agenda, "20000005").HandoverDate);
             }
         }
     }

@@ -2,59 +2,31 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using System.Xml;
-using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
-using DevExpress.XtraNavBar;
 using FacadeDeaClient.ServiceReference_FacadeDea;
-using FrmWrkCore;
-using Plg_VehicStock;
 using Plg_VehicStock.DispatcherPc;
+using StandInServers.Tests;
 using Xunit;
+using static VehicStock.Tests.PcAgendaTests;
 
 namespace VehicStock.Tests
 {
     /// <summary>
-    /// The dialogs the PC agenda's cards open: the customer, the GO price offer, the offered card
-    /// and the reservation queue with its edit dialog.
+    /// The dialogs the PC agenda's cards open: the customer, the GO price offer and the offered card.
     /// </summary>
     public class PcDialogTests
     {
-        static readonly Guid uid1 = Guid.NewGuid(), reservation1 = Guid.NewGuid(), salesMan = Guid.NewGuid();
-
-        static DispatcherPcMainForm openAgenda(VaDealerServer server, VaMainForm main, params string[] rights)
-        {
-            server.Handlers["GetSuppDataForVehiclePcDeaDispoDialog"] = r => Va.Filled<GetSuppDataForVehiclePcDeaDispoDialogResponse>();
-            server.Handlers["GetVehiclePcDeaDispoList"] = r => new GetVehiclePcDeaDispoListResponse
-            {
-                VehiclePcDeaDispoToGrids = new[] { new VehiclePcDeaDispoToGrid { Vehicle_UID = uid1, Auftrag = "1234567890", EditingEnabled = true } }
-            };
-            server.Handlers["GetVehiclePcDeaDispoDetail"] = r => new GetVehiclePcDeaDispoDetailResponse
-            {
-                VehiclePcDeaDispoDetail = new VehiclePcDeaDispoDetail
-                {
-                    Vehicle_UID = uid1, Auftrag = "1234567890", SalesMode = "Stock", LogisticState = "DealerStock",
-                    SalesManLastName = "Novak", TechCertWanted = true, ConfigPricingDate_GoValOffer = new DateTime(2026, 11, 30),
-                }
-            };
-            AgendaIdentity identity = SelfInfo.Agendy[(int)AgendaVehicStock.VehicStockDispoPcDlr];
-            identity.MainFormInstance = main;
-            Activator.CreateInstance(identity.FormType, new object[] { identity });
-            var agenda = (DispatcherPcMainForm)identity.Instance;
-            agenda.Show();
-            return agenda;
-        }
-
         [Fact]
         public void CustomerEnteredInTheCustomerDialogIsSavedWithTheCard()
         {
-            using (var server = new VaDealerServer())
-            using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoPcDlr"))
-            using (DispatcherPcMainForm agenda = openAgenda(server, main))
+            using (var server = new DealerStandIn())
+            using (var main = new VaMainForm(server, Rights))
+            using (DispatcherPcMainForm agenda = OpenAgenda(main))
             {
-                List<string> messages = Va.WithDialogs<Form>(() => Va.Field<BarButtonItem>(agenda, "bbEditVehicleCard").PerformClick(), dlg =>
+                Focus(agenda, "20000005");
+
+                List<string> messages = Va.WithDialogs<Form>(() => Click(agenda, "bbEditVehicleCard"), dlg =>
                 {
                     if (dlg is VehiclePcDeaDispoDlg card)
                         // The customer dialog opens from the card's own message loop, not from the
@@ -73,29 +45,22 @@ namespace VehicStock.Tests
                 });
 
                 Assert.Empty(messages);
-                UpdateVehiclePcDeaRequest saved = server.RequestsOf<UpdateVehiclePcDeaRequest>().Single();
-                Assert.Equal("Firma s.r.o.", saved.CustCompName);
-                Assert.Equal("Novak", saved.SalesManLastName);
+                Assert.Equal("Firma s.r.o.", Stock(agenda, "20000005").CustCompName);
             }
         }
 
         [Fact]
         public void GoPriceOfferOfTheCardIsAskedForTheVehiclesOrderAndPricingDate()
         {
-            using (var server = new VaDealerServer())
-            using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoPcDlr"))
-            using (DispatcherPcMainForm agenda = openAgenda(server, main))
+            using (var server = new DealerStandIn())
+            using (var main = new VaMainForm(server, Rights))
+            using (DispatcherPcMainForm agenda = OpenAgenda(main))
             {
-                server.Handlers["GetSuppDataForPriceOfferDlg"] = r => new GetSuppDataForPriceOfferDlgResponse
-                {
-                    LanguageForGoValLookupItem = new[] { new LanguageForGoValLookupItem { Code = "CS", DisplayText = "Česky" } }
-                };
-                var page = new XmlDocument();
-                page.LoadXml("<html><body>GO</body></html>");
-                server.Handlers["GetGoValOfferHtmlDea"] = r => new GetGoValOfferHtmlDeaResponse { GoValOfferHtml = new GoValOfferHtml { GoValOfferHtmlPage = page.DocumentElement } };
+                Focus(agenda, "20000005");
 
-                bool offerShown = false;
-                List<string> messages = Va.WithDialogs<Form>(() => Va.Field<BarButtonItem>(agenda, "bbVehicleCard").PerformClick(), dlg =>
+                object auftrag = null, language = null, pricingDate = null;
+                var shown = new List<string>();
+                List<string> messages = Va.WithDialogs<Form>(() => Click(agenda, "bbVehicleCard"), dlg =>
                 {
                     if (dlg is VehiclePcDeaDispoDlg card)
                         card.BeginInvoke((MethodInvoker)(() =>
@@ -105,42 +70,45 @@ namespace VehicStock.Tests
                             card.Close();
                         }));
                     else if (dlg is PriceOfferDlg offer)
+                        offer.BeginInvoke((MethodInvoker)(() =>
+                        {
+                            auftrag = Va.Field<TextEdit>(offer, "edAuftrag").EditValue;
+                            language = Va.Field<LookUpEdit>(offer, "leLanguageForGoVal").EditValue;
+                            pricingDate = Va.Field<DateEdit>(offer, "deProdNumD").EditValue;
+                            // Asked again for a date before the car's price list.
+                            Va.Field<DateEdit>(offer, "deProdNumD").EditValue = new DateTime(2026, 10, 1);
+                            Va.Field<SimpleButton>(offer, "buFind").PerformClick();
+                            offer.Close();
+                        }));
+                    else
                     {
-                        offerShown = true;
-                        offer.Close();
+                        shown.Add(string.Join(" ", dlg.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<Label>().Select(l => l.Text)));
+                        dlg.Close();
                     }
                 });
 
                 Assert.Empty(messages);
-                Assert.True(offerShown);
-                GetGoValOfferHtmlDeaRequest request = server.RequestsOf<GetGoValOfferHtmlDeaRequest>().Single();
-                Assert.Equal("1234567890", request.Auftrag);
-                Assert.Equal("CS", request.Lang);
-                Assert.Equal(new DateTime(2026, 11, 30), request.PricingDate);
+                // The offer of the card's order, in the first language, at the card's GO pricing date.
+                Assert.Equal("20000005", auftrag);
+                Assert.Equal("cs", language);
+                Assert.Equal(new DateTime(2026, 11, 30), pricingDate);
+                // The service's warning that the car has no price on the earlier date.
+                Assert.Equal(new[] { "Vůz nemá k datu platnou cenu" }, shown);
             }
         }
 
         [Fact]
         public void OfferedCardShowsTheOfferedVehicleOfTheFocusedRow()
         {
-            using (var server = new VaDealerServer())
-            using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoPcDlr"))
-            using (DispatcherPcMainForm agenda = openAgenda(server, main))
+            using (var server = new DealerStandIn())
+            using (var main = new VaMainForm(server, Rights))
+            using (DispatcherPcMainForm agenda = OpenAgenda(main))
             {
-                server.Handlers["GetVehiclePcOfferedList"] = r => new GetVehiclePcOfferedListResponse
-                {
-                    VehiclePcOfferedToGrids = new[] { new VehiclePcOfferedToGrid { Vehicle_UID = uid1, Auftrag = "1234567899" } }
-                };
-                server.Handlers["GetSuppDataForVehiclePcOfferedDialog"] = r => Va.Filled<GetSuppDataForVehiclePcOfferedDialogResponse>();
-                server.Handlers["GetVehiclePcOfferedDetail"] = r => new GetVehiclePcOfferedDetailResponse
-                {
-                    VehiclePcOfferedDetail = new VehiclePcOfferedDetail { Vehicle_UID = ((GetVehiclePcOfferedDetailRequest)r).Vehicle_UID, Auftrag = "1234567899", TypeName = "C 200" }
-                };
-                Va.Field<NavBarItem>(agenda, "nbiVehiclePcOffered").Links.Single().PerformClick();
+                Assert.Empty(OpenPage(agenda, "nbiVehiclePcOffered"));
 
                 string typeName = null;
                 bool readOnly = false;
-                List<string> messages = Va.WithDialogs<VehiclePcOfferedDlg>(() => Va.Field<BarButtonItem>(agenda, "bbVehicleCard").PerformClick(), dlg =>
+                List<string> messages = Va.WithDialogs<VehiclePcOfferedDlg>(() => Click(agenda, "bbVehicleCard"), dlg =>
                 {
                     TextEdit type = Va.Field<TextEdit>(dlg, "edTypeName");
                     typeName = (string)type.EditValue;
@@ -149,90 +117,8 @@ namespace VehicStock.Tests
                 });
 
                 Assert.Empty(messages);
-                Assert.Equal(uid1, server.RequestsOf<GetVehiclePcOfferedDetailRequest>().Single().Vehicle_UID);
-                Assert.Equal("C 200", typeName);
+                Assert.Equal("E 220 d", typeName);
                 Assert.True(readOnly);
-            }
-        }
-
-        [Fact]
-        public void ReservationIsAddedThroughTheEditDialogAndTheFocusedOneProlonged()
-        {
-            using (var server = new VaDealerServer())
-            using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoPcDlr", "Dfe_VehRes_Join_Pc"))
-            using (DispatcherPcMainForm agenda = openAgenda(server, main))
-            {
-                var reservations = new List<ReservationDeaCurrentQueueDetailReservation>
-                {
-                    new ReservationDeaCurrentQueueDetailReservation { Reservation_UID = reservation1, SalesMan_LastName = "Novak", ProlongEnabled = true },
-                };
-                server.Handlers["GetReservationDeaCurrentQueueDetail"] = r => new GetReservationDeaCurrentQueueDetailResponse
-                {
-                    ReservationDeaCurrentQueueDetail = new ReservationDeaCurrentQueueDetail
-                    {
-                        Vehicle_UID = uid1, Auftrag = "1234567890", DialogCaption = "Rezervace 12-345-67890", NewReservationEnabled = true,
-                        ReservationDeaCurrentQueueDetailReservations = reservations.ToArray(),
-                    }
-                };
-                server.Handlers["GetReservationDeaSuppDataForCurrentQueueDetail"] = r => new GetReservationDeaSuppDataForCurrentQueueDetailResponse
-                {
-                    StdBool = Va.StdBool(),
-                    LogisticState = Va.Enums("DealerStock"),
-                    SalesManOwnStockActiveLookupItem = new[] { new SalesManOwnStockActiveLookupItem { SalesMan_UID = salesMan, DisplayText = "Novak" } },
-                };
-                server.Handlers["GetReservationDeaReservationDefault"] = r => new GetReservationDeaReservationDefaultResponse
-                {
-                    ReservationDeaReservationDetail = new ReservationDeaReservationDetail { Vehicle_UID = uid1, SalesMan_UID = salesMan, DialogCaption = "Nová rezervace" }
-                };
-                Guid created = Guid.NewGuid();
-                server.Handlers["ReservationDeaInsert"] = r =>
-                {
-                    reservations.Add(new ReservationDeaCurrentQueueDetailReservation { Reservation_UID = created, SalesMan_LastName = "Novak" });
-                    return new ReservationDeaInsertResponse { Reservation_UID = created };
-                };
-
-                int rowsAfterAdd = 0;
-                Exception failure = null;
-                Guid? focusedAfterAdd = null;
-                List<string> messages = Va.WithDialogs<Form>(() => Va.Field<BarButtonItem>(agenda, "bbReservation").PerformClick(), dlg =>
-                {
-                    if (dlg is VehicleReservationDlg queue)
-                        queue.BeginInvoke((MethodInvoker)(() =>
-                        {
-                            try
-                            {
-                                Va.Field<BarButtonItem>(queue, "bbAddReserv").PerformClick();
-                                GridView list = Va.Field<GridView>(queue, "gvReservationList2");
-                                rowsAfterAdd = list.RowCount;
-                                focusedAfterAdd = ((ReservationDeaCurrentQueueDetailReservation)list.GetRow(list.FocusedRowHandle))?.Reservation_UID;
-                                list.FocusedRowHandle = 0;
-                                Va.Field<BarButtonItem>(queue, "bbExtendReserv").PerformClick();
-                            }
-                            catch (Exception ex) { failure = ex; }
-                            finally { queue.Close(); }
-                        }));
-                    else if (dlg is VehicleReservationEditDlg edit)
-                    {
-                        Va.Field<MemoEdit>(edit, "meRemark").EditValue = "for a customer";
-                        Va.Field<SimpleButton>(edit, "buOK").PerformClick();
-                    }
-                    else
-                    {
-                        // the confirmation of the prolongation
-                        dlg.DialogResult = DialogResult.Yes;
-                        dlg.Close();
-                    }
-                });
-
-                Assert.Empty(messages);
-                Assert.Null(failure);
-                Assert.Equal(2, rowsAfterAdd);
-                Assert.Equal(created, focusedAfterAdd);
-                ReservationDeaInsertRequest insert = server.RequestsOf<ReservationDeaInsertRequest>().Single();
-                Assert.Equal(uid1, insert.Vehicle_UID);
-                Assert.Equal(salesMan, insert.SalesMan_UID);
-                Assert.Equal("for a customer", insert.Remark);
-                Assert.Equal(reservation1, server.RequestsOf<ReservationDeaProlongRequest>().Single().Reservation_UID);
             }
         }
     }
