@@ -145,8 +145,9 @@ namespace CylaRa.Main {
       }
       // The message data is built only on the first sign-in. On a switch, respInit and
       // completedOpenIdLoginDea are null, so the existing SID and login data are kept and only
-      // UserName is replaced.
-      if (userContextInternal.MessageUserDataExtern == null) {
+      // UserName is replaced. Logging in again after an expiry brings a new session (respInit),
+      // whose SID and expiration replace those of the expired one.
+      if (userContextInternal.MessageUserDataExtern == null || respInit != null) {
         userContextInternal.MessageUserDataExtern = new MessageUserDataExtern {
           LoginName = completedOpenIdLoginDea?.LoginName,
           LoginDomain_Code = completedOpenIdLoginDea?.LoginDomain_Code,

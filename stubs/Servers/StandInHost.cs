@@ -5,7 +5,8 @@
 // https. The service class is emitted so that every operation of both contracts exists; an
 // operation is served by the method of the same name in StandInServices, any other one answers
 // with a FaultMessage. The loader's GetAppVerLast/GetApp share the dealer service's address. The
-// sign-in page is a plain HTTP listener on loopback.
+// sign-in page is a plain HTTP listener on loopback. A session past its ExpirationTime (10 hours,
+// or STANDIN_SESSION_SECONDS from its opening) answers every call with fault 440.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -47,6 +48,8 @@ namespace StandInServers
 		public readonly string DealerUrl, SagaUrl, SignInUrl;
 		/// <summary>A login signed in at the provider already: new sessions are activated with it at once.</summary>
 		public string AutoSignInLogin;
+		/// <summary>How long a session lasts from its opening: STANDIN_SESSION_SECONDS, else 10 hours.</summary>
+		public TimeSpan SessionLifetime = TimeSpan.FromSeconds(int.TryParse(Environment.GetEnvironmentVariable("STANDIN_SESSION_SECONDS"), out int seconds) ? seconds : 36000);
 		readonly ServiceHost host;
 		readonly HttpListener signIn = new HttpListener();
 		readonly Dictionary<Guid, Session> sessions = new Dictionary<Guid, Session>();
@@ -97,7 +100,7 @@ namespace StandInServers
 		public Session OpenSession(byte[] p1, out byte[] p2)
 		{
 			var ecdh = new EcdhP256();
-			var session = new Session { CID = Guid.NewGuid(), SID = Guid.NewGuid().ToString("N"), ExpirationTime = DateTime.Now.AddHours(10) };
+			var session = new Session { CID = Guid.NewGuid(), SID = Guid.NewGuid().ToString("N"), ExpirationTime = DateTime.Now + SessionLifetime };
 			(session.EncKey, session.MacKey) = AesCbcHmacHelper.DeriveKeys(ecdh.DeriveSharedKey(p1));
 			p2 = ecdh.PublicKeyBlob;
 			lock (sessions) sessions[session.CID] = session;

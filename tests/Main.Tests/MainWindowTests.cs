@@ -36,7 +36,7 @@ namespace Main.Tests
     /// </summary>
     public class MainWindowTests : IClassFixture<StandInServers>
     {
-        static MainProgram signedIn(Func<Form, string, DialogResult> answer, params Action<MainForm>[] steps)
+        internal static MainProgram signedIn(Func<Form, string, DialogResult> answer, params Action<MainForm>[] steps)
         {
             MainProgram.UseDataFolder();
             var program = new MainProgram(steps.Concat(new Action<MainForm>[] { m => m.Close() }).ToArray());
@@ -51,13 +51,13 @@ namespace Main.Tests
 
         const string CylaRaBase = "CylaRa";
 
-        static DialogResult yesOrOk(Form form, string text) =>
+        internal static DialogResult yesOrOk(Form form, string text) =>
             all(form).OfType<Button>().Any(b => b.DialogResult == DialogResult.Yes) ? DialogResult.Yes : DialogResult.OK;
 
         static IEnumerable<Control> all(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(all(c)));
 
         static string header(MainForm m) => MainProgram.Field<BarStaticItem>(m, "bsiUserText").Caption;
-        static T item<T>(MainForm m, string name) => MainProgram.Field<T>(m, name);
+        internal static T item<T>(MainForm m, string name) => MainProgram.Field<T>(m, name);
 
         [Fact]
         public void MainWindow_SignsInThroughTheDealerService_AndExitSignsOutAndSavesTheSettings()
@@ -89,7 +89,7 @@ namespace Main.Tests
             Assert.Null(MainForm.Instance);
         }
 
-        static void openAgenda(MainForm m, string formTypeName) =>
+        internal static void openAgenda(MainForm m, string formTypeName) =>
             ((BarButtonItem)item<RibbonPageGroup>(m, "pgAgendy").ItemLinks.Cast<BarItemLink>()
                 .First(l => Vars.Agendy[(int)l.Item.Tag].FormType?.Name == formTypeName).Item).PerformClick();
 
@@ -262,6 +262,68 @@ namespace Main.Tests
 
             Assert.Equal(new[] { "!a.txt", "~b.txt", "big.bin" }, refused);
             Assert.Contains(program.Seen, s => s.Contains(Localization.GetString(StringId.UniversalFileMaxSize)));
+        }
+    }
+
+    /// <summary>
+    /// Stand-in servers of their own whose sessions last 8 seconds (a server already running with
+    /// other sessions is refused).
+    /// </summary>
+    public sealed class ShortSessionServers : IDisposable
+    {
+        readonly int? started;
+
+        public ShortSessionServers()
+        {
+            Environment.SetEnvironmentVariable("STANDIN_SESSION_SECONDS", "8");
+            try { started = MainProgram.StartServers(); }
+            finally { Environment.SetEnvironmentVariable("STANDIN_SESSION_SECONDS", null); }
+            if (started == null) throw new InvalidOperationException("Stand-in servers are running already; these tests need their own");
+        }
+
+        public void Dispose()
+        {
+            try { System.Diagnostics.Process.GetProcessById(started.Value).Kill(); } catch (ArgumentException) { }
+        }
+    }
+
+    public class SessionExpiryTests : IClassFixture<ShortSessionServers>
+    {
+        [Fact]
+        public void ExpiredSession_StatusBarDoubleClickLogsInAgain_AndCallsWorkAgain()
+        {
+            string expired = Localization.GetString(StringId.SessionExpired);
+            int errorsBefore = -1, errorsAfter = -1;
+            string headerAfter = null, sidBefore = null, sidAfter = null;
+            MainProgram program = null;
+            Func<int> errors = () => program.Seen.Count(s => s.Contains("Session finished or expired"));
+            program = MainWindowTests.signedIn((form, text) => text.Contains(expired) ? DialogResult.Retry : MainWindowTests.yesOrOk(form, text),
+                m =>
+                {
+                    sidBefore = m.UserContext.MessageUserDataExtern.SID;
+                    // The session's end as the server told it at login.
+                    System.Threading.Thread.Sleep(m.UserContext.MessageUserDataExtern.ExpirationTime.Value - DateTime.Now + TimeSpan.FromSeconds(1));
+                    MainWindowTests.openAgenda(m, "SparePartsMainForm");
+                },
+                m => { errorsBefore = errors(); MainWindowTests.item<BarButtonItem>(m, "bbZavritVse").PerformClick(); },
+                // The user double-clicks the status bar: the session-expired question, Retry, the login.
+                m => typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(MainWindowTests.item<RibbonStatusBar>(m, "ribbonStatusBar1"), new object[] { EventArgs.Empty }),
+                m =>
+                {
+                    headerAfter = MainProgram.Field<BarStaticItem>(m, "bsiUserText").Caption;
+                    sidAfter = m.UserContext.MessageUserDataExtern.SID;
+                    MainWindowTests.openAgenda(m, "SparePartsMainForm");
+                },
+                m => errorsAfter = errors());
+            program.Run();
+
+            Assert.True(errorsBefore > 0);
+            Assert.Contains(program.Seen, s => s.Contains(expired));
+            Assert.StartsWith("Jan Novák (", headerAfter);
+            // The agenda's calls go through again, and logout will name the new session.
+            Assert.Equal(errorsBefore, errorsAfter);
+            Assert.NotEqual(sidBefore, sidAfter);
         }
     }
 }
