@@ -229,7 +229,8 @@ namespace StandInServers
 			return new GetVehicleVaDeaDispoListResponse { VehicleVaDeaDispoToGrids = list.Select(v =>
 			{
 				JsonObject r = row(v);
-				r["EditingEnabled"] = r["OfferingEnabled"] = !handedOver(v);
+				r["EditingEnabled"] = !handedOver(v);
+				r["OfferingEnabled"] = !handedOver(v);
 				r["HandoverEnabled"] = !handedOver(v) && Str(v, "LogisticState") == "DealerStock";
 				return To<VehicleVaDeaDispoToGrid>(r);
 			}).ToArray() };
