@@ -237,5 +237,27 @@ namespace VehicStock.Tests
                 Assert.Contains("10000001", Enumerable.Range(0, offered.RowCount).Select(i => ((VehicleVaOfferedToGrid)offered.GetRow(i)).Auftrag));
             }
         }
+
+        [Fact]
+        public void VehicleFoundByItsOrderNumberOpensInTheCardAndItsRowShowsTheSavedEdit()
+        {
+            using (var server = new DealerStandIn())
+            using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoVaDlr", "WriteAgenda_VehicStockDispoVaDlr"))
+            using (DispatcherVaMainForm agenda = openAgenda(main, "10000001"))
+            {
+                Va.Field<BarEditItem>(agenda, "beAuftrag").EditValue = "10-000-002";
+                List<string> messages = Va.WithDialogs<VehicleVaDeaDispoDlg>(() => click(agenda, "bbFindVehicle"), card =>
+                {
+                    Va.Field<MemoEdit>(card, "meRemarkDealer").EditValue = "found and checked";
+                    Va.Field<SimpleButton>(card, "buOK").PerformClick();
+                });
+
+                Assert.Empty(messages);
+                GridView grid = Va.Field<GridView>(agenda, "gvDispoOverviewVa");
+                var focused = (VehicleVaDeaDispoToGrid)grid.GetRow(grid.FocusedRowHandle);
+                Assert.Equal("10000002", focused.Auftrag);
+                Assert.Equal("found and checked", focused.RemarkDealer);
+            }
+        }
     }
 }
