@@ -28,6 +28,8 @@ namespace Main.Tests
         readonly Queue<Action<MainForm>> steps = new Queue<Action<MainForm>>();
         /// <summary>Steps start once this holds, e.g. after the first login attempt.</summary>
         public Func<bool> Ready = () => true;
+        /// <summary>Runs the program as its domain's entry assembly, as when started from its version folder.</summary>
+        public bool AsEntryAssembly;
 
         public MainProgram(params Action<MainForm>[] steps)
         {
@@ -52,7 +54,11 @@ namespace Main.Tests
                         catch (Exception ex) { failed(ex); }
                     };
                     timer.Start();
-                    try { typeof(MainForm).Assembly.EntryPoint.Invoke(null, null); }
+                    try
+                    {
+                        if (AsEntryAssembly) AppDomain.CurrentDomain.ExecuteAssembly(typeof(MainForm).Assembly.Location);
+                        else typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
+                    }
                     catch (TargetInvocationException ex) { error = error ?? ex.InnerException; }
                 }
             });

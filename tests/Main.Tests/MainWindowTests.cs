@@ -143,6 +143,54 @@ namespace Main.Tests
             Assert.Equal(!before, after);
         }
 
+        static void compile(string exe, string source, params string[] references)
+        {
+            var parameters = new System.CodeDom.Compiler.CompilerParameters(references) { GenerateExecutable = true, OutputAssembly = exe };
+            var result = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(parameters, source);
+            Assert.False(result.Errors.HasErrors, string.Join("\n", result.Errors.Cast<System.CodeDom.Compiler.CompilerError>()));
+        }
+
+        /// <summary>
+        /// The program in a process of its own, started from version folder loader/CylaRa/1 (Run.exe
+        /// there executes it as the entry assembly of a domain); folder 2 holds a newer
+        /// CylaRa.Main.exe that only notes its start. The checker's first look, a minute after the
+        /// start, finds folder 2: the user clicks the alert and answers the restart question Yes.
+        /// </summary>
+        [Fact]
+        public void NewVersionFolder_AlertClickRestartsIntoIt()
+        {
+            string versions = Path.Combine(MainProgram.UseDataFolder(), "loader", "CylaRa"), v1 = Path.Combine(versions, "1"), started = Path.Combine(versions, "started.txt");
+            Directory.CreateDirectory(v1);
+            Directory.CreateDirectory(Path.Combine(versions, "2"));
+            foreach (string file in Directory.GetFiles(Path.GetDirectoryName(typeof(MainForm).Assembly.Location)).Where(f => !f.EndsWith(".pdb")))
+                File.Copy(file, Path.Combine(v1, Path.GetFileName(file)));
+            compile(Path.Combine(versions, "2", "CylaRa.Main.exe"), "class P { static void Main() { System.IO.File.WriteAllText(@\"" + started + "\", System.Environment.CurrentDirectory); } }");
+            compile(Path.Combine(v1, "Run.exe"), "class R { static void Main() { var setup = new System.AppDomainSetup { ApplicationBase = System.AppDomain.CurrentDomain.BaseDirectory };"
+                + " System.AppDomain.CreateDomain(\"CylaRa\", null, setup).DoCallBack(global::Main.Tests.MainWindowTests.RunFromVersionFolder); } }", Path.Combine(v1, "Main.Tests.dll"), Path.Combine(v1, "xunit.core.dll"));
+            using (var run = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", "\"" + Path.Combine(v1, "Run.exe") + "\"") { UseShellExecute = false, WorkingDirectory = v1 }))
+            {
+                if (!run.WaitForExit(150000)) run.Kill();
+            }
+
+            // The old process ended and the newer version was started (in the old one's folder).
+            for (int i = 0; i < 100 && !File.Exists(started); i++) System.Threading.Thread.Sleep(100);
+            Assert.Equal(v1, File.ReadAllText(started));
+            Directory.Delete(versions, true);
+        }
+
+        public static void RunFromVersionFolder()
+        {
+            var program = new MainProgram(m =>
+            {
+                var alert = Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>().First();
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(all(alert).OfType<Label>().First(), new object[] { EventArgs.Empty });
+            }) { AsEntryAssembly = true };
+            program.Answer = (form, text) => form is LoginDlg ? DialogResult.None : yesOrOk(form, text);
+            program.Ready = () => Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>().Any();
+            program.Run();
+        }
+
         [Fact]
         public void SwitchUserName_KeepsTheSessionUnderTheOtherName_AndLogoutSignsOut()
         {
