@@ -31,6 +31,10 @@ namespace CylaRa.Main
             // Takes this instance's number among the instances started from this folder.
             SingleInstanceByDir singleInstance = SingleInstanceByDir.Instance;
 
+            // The language chosen in the system settings (a culture name) is the UI language from
+            // the start on; changing it asks for a restart.
+            using (Form form = new Form()) System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(MainUserSettings.Load(form).AppLangCode);
+
             AppSplashScreen.ShowForm(new CALVITO.Definitions.ProgramDefinition().AssemblyTitle);
 
             MainForm.Instance = new MainForm(settings);

@@ -236,6 +236,18 @@ namespace Main.Tests
         }
 
         [Fact]
+        public void StoredLanguage_IsTheUiLanguageFromTheStart()
+        {
+            MainProgram.UseDataFolder();
+            new MainUserSettings { AppLangCode = "Pt" }.SaveAsUnloggedUser(CylaRaBase);
+            string uiCulture = null;
+            var program = signedIn(yesOrOk, m => uiCulture = System.Threading.Thread.CurrentThread.CurrentUICulture.Name);
+            program.Run();
+
+            Assert.Equal("pt", uiCulture);
+        }
+
+        [Fact]
         public void About_ShowsTheVersionFoldersAndDealerServiceAddress()
         {
             string version = null, layouts = null, dealer = null, expectedLayouts = null;
