@@ -347,6 +347,10 @@ namespace Main.Tests
         }
     }
 
+    /// <summary>
+    /// A session past its time: the server answers the agenda's calls as expired; the status bar's
+    /// double-click (MainForm.DoLoginAgain) asks, and Retry logs the same user in again.
+    /// </summary>
     public class SessionExpiryTests : IClassFixture<ShortSessionServers>
     {
         [Fact]
@@ -362,7 +366,9 @@ namespace Main.Tests
                 {
                     sidBefore = m.UserContext.MessageUserDataExtern.SID;
                     // The session's end as the server told it at login.
-                    System.Threading.Thread.Sleep(m.UserContext.MessageUserDataExtern.ExpirationTime.Value - DateTime.Now + TimeSpan.FromSeconds(1));
+                    TimeSpan left = m.UserContext.MessageUserDataExtern.ExpirationTime.Value - DateTime.Now;
+                    if (left > TimeSpan.FromSeconds(8)) throw new InvalidOperationException("The stand-in's sessions last " + left + ": StandInServers.exe predates STANDIN_SESSION_SECONDS");
+                    System.Threading.Thread.Sleep(left + TimeSpan.FromSeconds(1));
                     MainWindowTests.openAgenda(m, "SparePartsMainForm");
                 },
                 m => { errorsBefore = errors(); MainWindowTests.item<BarButtonItem>(m, "bbZavritVse").PerformClick(); },
