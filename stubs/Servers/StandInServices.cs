@@ -221,7 +221,8 @@ namespace StandInServers
 
 		public GetVehicleVaDeaDispoListResponse GetVehicleVaDeaDispoList(GetVehicleVaDeaDispoListRequest request)
 		{
-			var list = filter(vehicles.Where(v => Str(v, "Kind") == "VA" && Flag(v, "Dispo") && (request.ArchivedVehicleToo == true || !handedOver(v))),
+			// A row asked for by its UID (the program reads a row again after a job) comes archived too.
+			var list = filter(vehicles.Where(v => Str(v, "Kind") == "VA" && Flag(v, "Dispo") && (request.ArchivedVehicleToo == true || request.Vehicle_UID != null || !handedOver(v))),
 				request.Vehicle_UID, request.UpperViewKey, request.BottomViewKey, request.SalesMode, request.LimitedDateFieldName, request.DateMin, request.DateMax, request.EmptyDateOnly, request.WantedOptionCodes);
 			if (!string.IsNullOrEmpty(request.SearchedFieldName1) && request.WantedValues1?.Length > 0)
 				list = list.Where(v => request.WantedValues1.Any(w => string.Equals(w.WantedValue, Str(v, request.SearchedFieldName1), StringComparison.OrdinalIgnoreCase)));
@@ -358,6 +359,8 @@ namespace StandInServers
 		{
 			JsonObject r = baumusterDefaults(request.Baumuster);
 			r["TypeName"] = request.TypeName;
+			// The new order is the signed-in user's sale.
+			r["SalesManLastName"] = Str(Data.Find("SalesMen", "UserName", session.UserName) ?? new JsonObject(), "LastName");
 			return new GetVehicleVaDeaDefaultByBaumusterResponse { VehicleVaDeaDispoDetail = To<VehicleVaDeaDispoDetail>(r) };
 		}
 

@@ -1,33 +1,27 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using FacadeDeaClient;
 using FacadeDeaClient.ServiceReference_FacadeDea;
 using FrmWrkCore;
 using Plg_VehicStock;
 using Plg_VehicStock.DispatcherVa;
+using StandInServers.Tests;
 using Xunit;
 
 namespace VehicStock.Tests
 {
+    /// <summary>
+    /// The card jobs of the VA agenda against the stand-in dealer server, whose dealer stock holds
+    /// 10000001 (in the dealer's stock, sold to a customer) and 10000002 (ordered).
+    /// </summary>
     public class VaCardTests
     {
-        static readonly Guid uid1 = Guid.NewGuid(), uid2 = Guid.NewGuid();
-
-        readonly List<VehicleVaDeaDispoToGrid> rows = new List<VehicleVaDeaDispoToGrid>
+        DispatcherVaMainForm openListedAgenda(VaMainForm main)
         {
-            new VehicleVaDeaDispoToGrid { Vehicle_UID = uid1, Auftrag = "1234567890", EditingEnabled = true, HandoverEnabled = true },
-            new VehicleVaDeaDispoToGrid { Vehicle_UID = uid2, Auftrag = "1234567891", EditingEnabled = true },
-        };
-
-        DispatcherVaMainForm openListedAgenda(VaDealerServer server, VaMainForm main)
-        {
-            Va.ServeListSuppData(server);
-            Va.ServeDispoList(server, rows);
-            server.Handlers["GetSuppDataForVehicleVaDeaDispoDialog"] = r => Va.Filled<GetSuppDataForVehicleVaDeaDispoDialogResponse>();
             AgendaIdentity identity = SelfInfo.Agendy[(int)AgendaVehicStock.VehicStockDispoVaDlr];
             identity.MainFormInstance = main;
             Activator.CreateInstance(identity.FormType, new object[] { identity });
@@ -37,102 +31,71 @@ namespace VehicStock.Tests
             return agenda;
         }
 
+        static VehicleVaDeaDispoToGrid focused(GridView grid) => (VehicleVaDeaDispoToGrid)grid.GetRow(grid.FocusedRowHandle);
+
         [Fact]
         public void EditCardOpensOnTheFocusedVehicleAndSavesTheEditToTheDealerService()
         {
-            using (var server = new VaDealerServer())
+            using (var server = new DealerStandIn())
             using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoVaDlr", "WriteAgenda_VehicStockDispoVaDlr"))
-            using (DispatcherVaMainForm agenda = openListedAgenda(server, main))
+            using (DispatcherVaMainForm agenda = openListedAgenda(main))
             {
-                server.Handlers["GetVehicleVaDeaDispoDetail"] = r => new GetVehicleVaDeaDispoDetailResponse
-                {
-                    VehicleVaDeaDispoDetail = new VehicleVaDeaDispoDetail
-                    {
-                        Vehicle_UID = ((GetVehicleVaDeaDispoDetailRequest)r).Vehicle_UID,
-                        Auftrag = "1234567891",
-                        SalesManLastName = "Novak",
-                        TechCertWanted = true,
-                    }
-                };
-                Va.Field<GridView>(agenda, "gvDispoOverviewVa").FocusedRowHandle = 1;
+                GridView grid = Va.Field<GridView>(agenda, "gvDispoOverviewVa");
+                grid.FocusedRowHandle = 1;
 
-                VehicleVaDeaDispoDlg card = null;
+                string shownAuftrag = null;
                 List<string> messages = Va.WithDialogs<VehicleVaDeaDispoDlg>(
                     () => Va.Field<BarButtonItem>(agenda, "bbEditVehicleCard").PerformClick(),
                     dlg =>
                     {
-                        card = dlg;
+                        shownAuftrag = (string)Va.Field<TextEdit>(dlg, "edAuftrag").EditValue;
                         Va.Field<MemoEdit>(dlg, "meRemarkDealer").EditValue = "checked by the dealer";
                         Va.Field<SimpleButton>(dlg, "buOK").PerformClick();
                     });
 
                 Assert.Empty(messages);
-                Assert.NotNull(card);
-                UpdateVehicleVaDeaRequest saved = server.RequestsOf<UpdateVehicleVaDeaRequest>().Single();
-                Assert.Equal(uid2, saved.Vehicle_UID);
-                Assert.Equal("checked by the dealer", saved.RemarkDealer);
-                Assert.Equal("Novak", saved.SalesManLastName);
+                Assert.Equal("10000002", shownAuftrag);
+                // The row is read again from the server after the save.
+                Assert.Equal("checked by the dealer", focused(grid).RemarkDealer);
             }
         }
 
         [Fact]
         public void AddedVehicleIsSavedAsAnInsertAndShownInTheList()
         {
-            using (var server = new VaDealerServer())
+            using (var server = new DealerStandIn())
             using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoVaDlr", "WriteAgenda_VehicStockDispoVaDlr"))
-            using (DispatcherVaMainForm agenda = openListedAgenda(server, main))
+            using (DispatcherVaMainForm agenda = openListedAgenda(main))
             {
-                Guid created = Guid.NewGuid();
-                server.Handlers["GetSuppDataForVehicleVaInsertBaumusterDialog"] = r => new GetSuppDataForVehicleVaInsertBaumusterDialogResponse
-                {
-                    BaumusterForOrderLookupValues = new[] { new BaumusterForOrderLookupItem { BM4 = "9076", MakeDivision_Code = "VAN", Class_Code = "SPR", Class_Name = "Sprinter" } }
-                };
-                server.Handlers["GetVehicleVaDeaDefaultByBaumuster"] = r => new GetVehicleVaDeaDefaultByBaumusterResponse
-                {
-                    VehicleVaDeaDispoDetail = new VehicleVaDeaDispoDetail
-                    {
-                        Baumuster = ((GetVehicleVaDeaDefaultByBaumusterRequest)r).Baumuster,
-                        TypeName = ((GetVehicleVaDeaDefaultByBaumusterRequest)r).TypeName,
-                        SalesManLastName = "Novak",
-                        TechCertWanted = true,
-                    }
-                };
-                server.Handlers["InsertVehicleVaDea"] = r =>
-                {
-                    var insert = (InsertVehicleVaDeaRequest)r;
-                    rows.Add(new VehicleVaDeaDispoToGrid { Vehicle_UID = created, Auftrag = "1234567892", Baumuster = insert.Baumuster, TypeName = insert.TypeName });
-                    return new InsertVehicleVaDeaResponse { Vehicle_UID = created };
-                };
-
                 List<string> messages = Va.WithDialogs<Form>(() => Va.Field<BarButtonItem>(agenda, "bbAddVehicle").PerformClick(), dlg =>
                 {
                     if (dlg is NewVehCardVaDlg baumuster)
                     {
-                        Va.Field<TextEdit>(baumuster, "edBaumuster").EditValue = "907.633-13";
+                        Va.Field<TextEdit>(baumuster, "edBaumuster").EditValue = "906.633-13";
                         Va.Field<TextEdit>(baumuster, "edTypeName").EditValue = "Sprinter 316";
-                        Va.Field<SimpleButton>(baumuster, "buOK").PerformClick();
                     }
-                    else Va.Field<SimpleButton>(dlg, "buOK").PerformClick();
+                    Va.Field<SimpleButton>(dlg, "buOK").PerformClick();
                 });
 
                 Assert.Empty(messages);
-                InsertVehicleVaDeaRequest saved = server.RequestsOf<InsertVehicleVaDeaRequest>().Single();
-                Assert.Equal("90763313", saved.Baumuster);
-                Assert.Equal("Sprinter 316", saved.TypeName);
                 GridView grid = Va.Field<GridView>(agenda, "gvDispoOverviewVa");
                 Assert.Equal(3, grid.RowCount);
-                Assert.Equal(created, ((VehicleVaDeaDispoToGrid)grid.GetRow(grid.FocusedRowHandle)).Vehicle_UID);
+                // The new vehicle, as the server lists it with its new order number, is focused.
+                VehicleVaDeaDispoToGrid added = focused(grid);
+                Assert.Equal(new[] { "90663313", "Sprinter 316", "Objednáno" }, new[] { added.Baumuster, added.TypeName, added.LogisticState_Text });
+                Assert.NotNull(added.Auftrag);
             }
         }
 
         [Fact]
         public void HandoverOfTheFocusedVehicleIsSentWithTheEnteredDate()
         {
-            using (var server = new VaDealerServer())
+            using (var server = new DealerStandIn())
             using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoVaDlr", "WriteAgenda_VehicStockDispoVaDlr"))
-            using (DispatcherVaMainForm agenda = openListedAgenda(server, main))
+            using (DispatcherVaMainForm agenda = openListedAgenda(main))
             {
-                Va.Field<GridView>(agenda, "gvDispoOverviewVa").FocusedRowHandle = 0;
+                GridView grid = Va.Field<GridView>(agenda, "gvDispoOverviewVa");
+                grid.FocusedRowHandle = 0;
 
                 List<string> messages = Va.WithDialogs<HandoverVehicleVaDlg>(
                     () => Va.Field<BarButtonItem>(agenda, "bbHandoverVehicle").PerformClick(),
@@ -143,41 +106,39 @@ namespace VehicStock.Tests
                     });
 
                 Assert.Empty(messages);
-                HandoverVehicleVaDeaRequest handover = server.RequestsOf<HandoverVehicleVaDeaRequest>().Single();
-                Assert.Equal(uid1, handover.Vehicle_UID);
-                Assert.Equal(new DateTime(2026, 12, 1), handover.HandoverDate);
+                // The row is read again from the server: handed over on that date, no more handover.
+                VehicleVaDeaDispoToGrid row = focused(grid);
+                Assert.Equal("10000001", row.Auftrag);
+                Assert.Equal(new DateTime(2026, 12, 1), row.HandoverDate);
+                Assert.False(Va.Field<BarButtonItem>(agenda, "bbHandoverVehicle").Enabled);
             }
         }
 
         [Fact]
         public void NewVehicleCardIsSavedAsAnInsertAndGivesTheNewVehiclesUid()
         {
-            using (var server = new VaDealerServer())
-            using (var main = new VaMainForm(server, "WriteAgenda_VehicStockDispoVaDlr"))
+            using (var server = new DealerStandIn())
+            using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoVaDlr", "WriteAgenda_VehicStockDispoVaDlr"))
             {
-                Guid created = Guid.NewGuid();
-                server.Handlers["GetSuppDataForVehicleVaDeaDispoDialog"] = r => Va.Filled<GetSuppDataForVehicleVaDeaDispoDialogResponse>();
-                server.Handlers["GetVehicleVaDeaDefaultByBaumuster"] = r => new GetVehicleVaDeaDefaultByBaumusterResponse
-                {
-                    VehicleVaDeaDispoDetail = new VehicleVaDeaDispoDetail { Baumuster = ((GetVehicleVaDeaDefaultByBaumusterRequest)r).Baumuster, SalesManLastName = "Novak", TechCertWanted = true }
-                };
-                server.Handlers["InsertVehicleVaDea"] = r => new InsertVehicleVaDeaResponse { Vehicle_UID = created };
-
                 // The card as the agenda's Add vehicle opens it after the Baumuster dialog.
                 Guid? newRecordUID = null;
                 List<string> messages = Va.WithDialogs<VehicleVaDeaDispoDlg>(() =>
                 {
-                    using (var dlg = new VehicleVaDeaDispoDlg(server.NewCaller(), null, main.UserContext, DialogShowStyle.NewRecordEditor))
+                    using (var dlg = new VehicleVaDeaDispoDlg(new FacadeDeaCallHelper(server.Client), null, main.UserContext, DialogShowStyle.NewRecordEditor))
                     {
-                        Assert.True(dlg.DialogPrepared(null, new TrackedClassByBaumuster { Baumuster = "907.633-13", TypeName = "Sprinter" }, DialogViewStyle.Maximized));
+                        Assert.True(dlg.DialogPrepared(null, new TrackedClassByBaumuster { Baumuster = "447.035-13", TypeName = "Vito 116" }, DialogViewStyle.Maximized));
                         Assert.Equal(DialogResult.OK, dlg.ShowDialog());
                         newRecordUID = dlg.NewRecordUID;
                     }
                 }, dlg => Va.Field<SimpleButton>(dlg, "buOK").PerformClick());
 
                 Assert.Empty(messages);
-                Assert.Equal("90763313", server.RequestsOf<InsertVehicleVaDeaRequest>().Single().Baumuster);
-                Assert.Equal(created, newRecordUID);
+                // The card opened on that UID shows the new vehicle.
+                using (var card = new VehicleVaDeaDispoDlg(new FacadeDeaCallHelper(server.Client), null, main.UserContext, DialogShowStyle.OneRecordEditor))
+                {
+                    Assert.True(card.DialogPrepared(newRecordUID, null, DialogViewStyle.Maximized));
+                    Assert.Equal(new[] { "44703513", "Vito 116" }, new[] { card.RecordDetail.Baumuster, card.RecordDetail.TypeName });
+                }
             }
         }
     }
