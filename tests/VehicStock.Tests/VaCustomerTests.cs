@@ -2,11 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using FacadeDeaClient.ServiceReference_FacadeDea;
-using FacadeSagaClient.ServiceReference_FacadeSaga;
+using FacadeDeaClient;
+using FacadeSagaClient;
 using FrmWrkCore;
 using Plg_VehicStock;
 using Plg_VehicStock.DispatcherVa;
+using StandInServers.Tests;
 using Xunit;
 
 namespace VehicStock.Tests
@@ -16,40 +17,28 @@ namespace VehicStock.Tests
         [Fact]
         public void CustomerLoadedFromIncadeaByCallatecNumberIsSavedOnTheCard()
         {
-            using (var server = new VaDealerServer())
+            using (var server = new DealerStandIn())
             using (var main = new VaMainForm(server, "WriteAgenda_VehicStockDispoVaDlr", "CustomerFromIncadeaOnly"))
             {
-                Guid uid = Guid.NewGuid();
-                server.Handlers["GetSuppDataForVehicleVaDeaDispoDialog"] = r => Va.Filled<GetSuppDataForVehicleVaDeaDispoDialogResponse>();
-                server.Handlers["GetVehicleVaDeaDispoDetail"] = r => new GetVehicleVaDeaDispoDetailResponse
-                {
-                    VehicleVaDeaDispoDetail = new VehicleVaDeaDispoDetail { Vehicle_UID = uid, SalesManLastName = "Novak", TechCertWanted = true }
-                };
-                server.Handlers["GetCustomerDetailFromIncadeaByCallatecCustNo"] = r => new GetCustomerDetailFromIncadeaByCallatecCustNoResponse
-                {
-                    CustomerDetailFromIncadea = new CustomerDetailFromIncadea
-                    {
-                        cg_CallatecCustNo_CallatecEndCust = ((GetCustomerDetailFromIncadeaByCallatecCustNoRequest)r).CallatecCustNo,
-                        cg_CustomerType = "Individual",
-                        cg_CustPersLastName = "Dvorak",
-                    }
-                };
+                Guid? uid = new Guid("00000000-0000-4000-8000-000000000002"); // 10000002, no customer yet
+                Func<DialogShowStyle, VehicleVaDeaDispoDlg> card = style =>
+                    new VehicleVaDeaDispoDlg(new FacadeDeaCallHelper(server.Client), new FacadeSagaCallHelper(server.SagaClient), main.UserContext, style);
 
                 // Card -> customer -> Callatec number -> Incadea detail, each confirmed.
                 List<string> messages = Va.WithDialogs<Form>(() =>
                 {
-                    using (var card = new VehicleVaDeaDispoDlg(server.NewCaller(), server.NewSagaCaller(), main.UserContext, DialogShowStyle.OneRecordEditor))
+                    using (VehicleVaDeaDispoDlg dlg = card(DialogShowStyle.OneRecordEditor))
                     {
-                        Assert.True(card.DialogPrepared(uid, null, DialogViewStyle.Maximized));
-                        Assert.Equal(DialogResult.OK, card.ShowDialog());
+                        Assert.True(dlg.DialogPrepared(uid, null, DialogViewStyle.Maximized));
+                        Assert.Equal(DialogResult.OK, dlg.ShowDialog());
                     }
                 }, dlg =>
                 {
-                    if (dlg is VehicleVaDeaDispoDlg card)
+                    if (dlg is VehicleVaDeaDispoDlg cardDlg)
                     {
-                        ButtonEdit customer = Va.Field<ButtonEdit>(card, "beCustForVehicCard");
+                        ButtonEdit customer = Va.Field<ButtonEdit>(cardDlg, "beCustForVehicCard");
                         customer.PerformClick(customer.Properties.Buttons[0]);
-                        Va.Field<SimpleButton>(card, "buOK").PerformClick();
+                        Va.Field<SimpleButton>(cardDlg, "buOK").PerformClick();
                     }
                     else if (dlg is CustomerVaDlg customerDlg)
                     {
@@ -59,17 +48,19 @@ namespace VehicStock.Tests
                     }
                     else if (dlg is GetCustomerDetailFromIncadeaByCallatec number)
                     {
-                        Va.Field<TextEdit>(number, "edCustNo").Text = "50012345";
+                        Va.Field<TextEdit>(number, "edCustNo").Text = "C100300";
                         Va.Field<SimpleButton>(number, "buFind").PerformClick();
                     }
                     else Va.Field<SimpleButton>(dlg, "buOK").PerformClick();
                 });
 
                 Assert.Empty(messages);
-                Assert.Equal("50012345", server.RequestsOf<GetCustomerDetailFromIncadeaByCallatecCustNoRequest>()[0].CallatecCustNo);
-                UpdateVehicleVaDeaRequest saved = server.RequestsOf<UpdateVehicleVaDeaRequest>()[0];
-                Assert.Equal("50012345", saved.CallatecCustNo);
-                Assert.Equal("Dvorak", saved.CustPersLastName);
+                // The card read again from the server holds the Incadea customer.
+                using (VehicleVaDeaDispoDlg dlg = card(DialogShowStyle.OneRecordEditor))
+                {
+                    Assert.True(dlg.DialogPrepared(uid, null, DialogViewStyle.Maximized));
+                    Assert.Equal(new[] { "C100300", "Malý", "Petr" }, new[] { dlg.RecordDetail.CallatecCustNo, dlg.RecordDetail.CustPersLastName, dlg.RecordDetail.CustPersFirstName });
+                }
             }
         }
     }

@@ -92,48 +92,6 @@ namespace VehicStock.Tests
         }
 
         /// <summary>
-        /// The supporting data of the dispo list as the dealer service gives it: one view key in
-        /// each filter strip, one column group and one searchable field.
-        /// </summary>
-        public static void ServeListSuppData(VaDealerServer server)
-        {
-            server.Handlers["GetSuppDataForVehicleVaDeaDispoList"] = r => new GetSuppDataForVehicleVaDeaDispoListResponse
-            {
-                UpperViewKeyValues = new[] { new ViewKeyItem { DisplayText = "All", ViewKey = "ALL" } },
-                BottomViewKeyValues = new[] { new ViewKeyItem { DisplayText = "Stock", ViewKey = "STOCK" } },
-                ColumnGroupValues = new[] { new ColumnGroupItem { DisplayText = "Basic", ColumnGroup = "BASIC" } },
-                SalesModeVa = Enums("Stock", "Demo"),
-                StdBool = StdBool(),
-                LimitedDateFieldNameLookupValues = new[] { new LimitedDateFieldNameLookupItem { LimitedDateFieldName = "OrderEntryDate", FieldCaption = "Order entry" } },
-                SearchedFieldNameLookupValues = new[] { new FacadeDeaClient.ServiceReference_FacadeDea.SearchedFieldNameLookupItem { SearchedFieldName = "VIN", FieldCaption = "VIN" } },
-            };
-            server.Handlers["GetSuppDataForVehicleVaOfferedList"] = r => new GetSuppDataForVehicleVaOfferedListResponse
-            {
-                UpperViewKeyValues = new[] { new ViewKeyItem { DisplayText = "All", ViewKey = "ALL" } },
-                BottomViewKeyValues = new[] { new ViewKeyItem { DisplayText = "Offered", ViewKey = "OFFERED" } },
-                ColumnGroupValues = new[] { new ColumnGroupItem { DisplayText = "Basic", ColumnGroup = "BASIC" } },
-                SalesModeVa = Enums("Stock", "Demo"),
-                StdBool = StdBool(),
-                LimitedDateFieldNameLookupValues = new[] { new LimitedDateFieldNameLookupItem { LimitedDateFieldName = "OrderEntryDate", FieldCaption = "Order entry" } },
-            };
-        }
-
-        /// <summary>
-        /// Serves the dispo list from the given rows; a request for one vehicle gets that vehicle.
-        /// </summary>
-        public static void ServeDispoList(VaDealerServer server, List<VehicleVaDeaDispoToGrid> rows)
-        {
-            server.Handlers["GetVehicleVaDeaDispoList"] = r =>
-            {
-                var request = (GetVehicleVaDeaDispoListRequest)r;
-                return new GetVehicleVaDeaDispoListResponse
-                {
-                    VehicleVaDeaDispoToGrids = rows.Where(x => request.Vehicle_UID == null || x.Vehicle_UID == request.Vehicle_UID).ToArray()
-                };
-            };
-        }
-
-        /// <summary>
         /// Runs trigger (which opens modal dialogs) and hands each dialog of type TDialog, once
         /// shown, to onDialog. Any other window that opens (an error message) is closed and its
         /// text returned, as is an error of onDialog, so a failure ends the test instead of waiting

@@ -10,8 +10,8 @@ namespace VehicStock.Tests
         public void VaGroupOpensWithItsOwnRightAndShowsWithShowDisabledItems()
         {
             AgendaIdentity group = SelfInfo.Agendy[(int)AgendaVehicStock.VehicStockDispoVaDlr];
-            using (var server = new VaDealerServer())
-            using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoPcDlr", "EveryShowDisabledItems"))
+            // Only the main window's user context is asked; no server is called.
+            using (var main = new VaMainForm((StandInServers.Tests.DealerStandIn)null, "OpenAgenda_VehicStockDispoPcDlr", "EveryShowDisabledItems"))
             {
                 group.MainFormInstance = main;
                 Assert.False(group.HasRight);
