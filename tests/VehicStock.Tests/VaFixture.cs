@@ -25,21 +25,11 @@ namespace VehicStock.Tests
             UserNameRights = new List<UserNameRight>()
         };
 
-        public VaMainForm(VaDealerServer server, params string[] rights)
-            : this(f => server.NewCaller(), f => null, rights)
-        {
-        }
-
         /// <summary>Against the stand-in dealer and Saga servers (stubs/Servers).</summary>
         public VaMainForm(DealerStandIn server, params string[] rights)
-            : this(f => new FacadeDeaCallHelper(server.Client, f), f => new FacadeSagaCallHelper(server.SagaClient, f), rights)
         {
-        }
-
-        VaMainForm(Func<AgendaForm, object> dealerCaller, Func<AgendaForm, object> sagaCaller, string[] rights)
-        {
-            this.dealerCaller = dealerCaller;
-            this.sagaCaller = sagaCaller;
+            dealerCaller = f => new FacadeDeaCallHelper(server.Client, f);
+            sagaCaller = f => new FacadeSagaCallHelper(server.SagaClient, f);
             Internal.UserNameRights.AddRange(rights.Select(r => new UserNameRight { Right_Code = r }));
         }
 

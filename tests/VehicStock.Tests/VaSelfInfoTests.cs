@@ -11,7 +11,7 @@ namespace VehicStock.Tests
         {
             AgendaIdentity group = SelfInfo.Agendy[(int)AgendaVehicStock.VehicStockDispoVaDlr];
             // Only the main window's user context is asked; no server is called.
-            using (var main = new VaMainForm((StandInServers.Tests.DealerStandIn)null, "OpenAgenda_VehicStockDispoPcDlr", "EveryShowDisabledItems"))
+            using (var main = new VaMainForm(null, "OpenAgenda_VehicStockDispoPcDlr", "EveryShowDisabledItems"))
             {
                 group.MainFormInstance = main;
                 Assert.False(group.HasRight);
