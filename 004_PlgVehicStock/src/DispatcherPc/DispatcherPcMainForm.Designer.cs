@@ -336,6 +336,7 @@ namespace Plg_VehicStock.DispatcherPc
       // 
       this.gvVehiclePcStock.GridControl = this.gcVehiclePcStock;
       this.gvVehiclePcStock.Name = "gvVehiclePcStock";
+      this.gvVehiclePcStock.OptionsView.ColumnAutoWidth = false;
       this.gvVehiclePcStock.OptionsBehavior.Editable = false;
       this.gvVehiclePcStock.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvVehicles_FocusedRowChanged);
       this.gvVehiclePcStock.DoubleClick += new System.EventHandler(this.gvVehicles_DoubleClick);
@@ -359,6 +360,7 @@ namespace Plg_VehicStock.DispatcherPc
       // 
       this.gvVehiclePcOffered.GridControl = this.gcVehiclePcOffered;
       this.gvVehiclePcOffered.Name = "gvVehiclePcOffered";
+      this.gvVehiclePcOffered.OptionsView.ColumnAutoWidth = false;
       this.gvVehiclePcOffered.OptionsBehavior.Editable = false;
       this.gvVehiclePcOffered.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvVehicles_FocusedRowChanged);
       this.gvVehiclePcOffered.DoubleClick += new System.EventHandler(this.gvVehicles_DoubleClick);
@@ -382,6 +384,7 @@ namespace Plg_VehicStock.DispatcherPc
       // 
       this.gvVehiclePcFiveStar.GridControl = this.gcVehiclePcFiveStar;
       this.gvVehiclePcFiveStar.Name = "gvVehiclePcFiveStar";
+      this.gvVehiclePcFiveStar.OptionsView.ColumnAutoWidth = false;
       this.gvVehiclePcFiveStar.OptionsBehavior.Editable = false;
       // 
       // DispatcherPcMainForm
