@@ -80,6 +80,9 @@ namespace VehicStock.Tests
                     }
                     else if (all(dlg).OfType<Button>().FirstOrDefault(b => b.Text == "Save") is Button save)
                     {
+                        // Mono's file dialog lists the folder on a thread that calls back into the UI
+                        // thread; Save while it runs deadlocks, so the listing ends first.
+                        for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
                         all(dlg).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
                         save.PerformClick();
                     }
