@@ -247,17 +247,20 @@ namespace StandInServers
 		public GetVehicleVaDeaFiveStarListResponse GetVehicleVaDeaFiveStarList(GetVehicleVaDeaFiveStarListRequest request) =>
 			new GetVehicleVaDeaFiveStarListResponse
 			{
-				VehicleFiveStarToGrids = ToArray<VehicleFiveStarToGrid>(Data.Records("FiveStar").Where(f => (request.Vehicle_UID == null || Uid(f, "Vehicle_UID") == request.Vehicle_UID)
-					&& (request.DateMin == null || Date(f, "EventDate") >= request.DateMin) && (request.DateMax == null || Date(f, "EventDate") <= request.DateMax)))
+				VehicleFiveStarToGrids = fiveStar(request.Vehicle_UID, request.DateMin, request.DateMax)
 			};
 
 		public GetVehiclePcDeaFiveStarListResponse GetVehiclePcDeaFiveStarList(GetVehiclePcDeaFiveStarListRequest request) =>
 			new GetVehiclePcDeaFiveStarListResponse
 			{
-				VehicleFiveStarToGrids = ToArray<VehicleFiveStarToGrid>(Data.Records("FiveStar").Where(f => vehicles.Any(v => Str(v, "Kind") == "PC" && Uid(v, "Vehicle_UID") == Uid(f, "Vehicle_UID"))
-					&& (request.Vehicle_UID == null || Uid(f, "Vehicle_UID") == request.Vehicle_UID)
-					&& (request.DateMin == null || Date(f, "EventDate") >= request.DateMin) && (request.DateMax == null || Date(f, "EventDate") <= request.DateMax)))
+				VehicleFiveStarToGrids = fiveStar(request.Vehicle_UID, request.DateMin, request.DateMax, "PC")
 			};
+
+		/// <summary>Five-star events of the vehicle (all if none is named) between the dates, of the given kind's vehicles only when a kind is named.</summary>
+		VehicleFiveStarToGrid[] fiveStar(Guid? vehicleUid, DateTime? min, DateTime? max, string kind = null) =>
+			ToArray<VehicleFiveStarToGrid>(Data.Records("FiveStar").Where(f => (kind == null || vehicles.Any(v => Str(v, "Kind") == kind && Uid(v, "Vehicle_UID") == Uid(f, "Vehicle_UID")))
+				&& (vehicleUid == null || Uid(f, "Vehicle_UID") == vehicleUid)
+				&& (min == null || Date(f, "EventDate") >= min) && (max == null || Date(f, "EventDate") <= max)));
 
 		/// <summary>The dealer's PC cars: editable until handed over, taken over into the dealer's stock when they arrive, handed over from there.</summary>
 		public GetVehiclePcDeaDispoListResponse GetVehiclePcDeaDispoList(GetVehiclePcDeaDispoListRequest request) =>
