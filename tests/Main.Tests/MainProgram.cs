@@ -76,7 +76,7 @@ namespace Main.Tests
             Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
             if (top != null)
             {
-                string text = top.Text + ": " + string.Join(" ", allControls(top).OfType<Label>().Select(l => l.Text));
+                string text = top.Text + ": " + string.Join(" ", AllControls(top).OfType<Label>().Select(l => l.Text));
                 if (top.GetType().Name == "MessageBoxForm")
                 {
                     // Mono's own message box keeps its text in msgbox_text and is answered by closing it.
@@ -117,8 +117,8 @@ namespace Main.Tests
             }
         }
 
-        static IEnumerable<Control> allControls(Control parent) =>
-            parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(allControls(c)));
+        internal static IEnumerable<Control> AllControls(Control parent) =>
+            parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
 
         public static T Field<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);

@@ -52,9 +52,7 @@ namespace Main.Tests
         const string CylaRaBase = "CylaRa";
 
         internal static DialogResult yesOrOk(Form form, string text) =>
-            all(form).OfType<Button>().Any(b => b.DialogResult == DialogResult.Yes) ? DialogResult.Yes : DialogResult.OK;
-
-        static IEnumerable<Control> all(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(all(c)));
+            MainProgram.AllControls(form).OfType<Button>().Any(b => b.DialogResult == DialogResult.Yes) ? DialogResult.Yes : DialogResult.OK;
 
         static string header(MainForm m) => MainProgram.Field<BarStaticItem>(m, "bsiUserText").Caption;
         internal static T item<T>(MainForm m, string name) => MainProgram.Field<T>(m, name);
@@ -184,7 +182,7 @@ namespace Main.Tests
             {
                 var alert = Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>().First();
                 typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(all(alert).OfType<Label>().First(), new object[] { EventArgs.Empty });
+                    .Invoke(MainProgram.AllControls(alert).OfType<Label>().First(), new object[] { EventArgs.Empty });
             }) { AsEntryAssembly = true };
             program.Answer = (form, text) => form is LoginDlg ? DialogResult.None : yesOrOk(form, text);
             program.Ready = () => Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>().Any();
@@ -279,10 +277,10 @@ namespace Main.Tests
             File.WriteAllText(source, "universal");
             var program = signedIn((form, text) =>
             {
-                Button open = all(form).OfType<Button>().FirstOrDefault(b => b.Text == "Open");
+                Button open = MainProgram.AllControls(form).OfType<Button>().FirstOrDefault(b => b.Text == "Open");
                 if (open == null) return yesOrOk(form, text);
                 // The open-file dialog: the file name is typed and Open pressed.
-                all(form).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = source;
+                MainProgram.AllControls(form).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = source;
                 form.BeginInvoke((Action)open.PerformClick);
                 return DialogResult.Ignore;
             },

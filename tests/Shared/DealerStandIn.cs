@@ -3,10 +3,6 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
-using System.ServiceModel.Description;
-using System.ServiceModel.Dispatcher;
-using System.Threading;
 using CALVITO.Base.SID;
 using FacadeDeaClient;
 using FacadeDeaClient.ServiceReference_FacadeDea;
@@ -43,42 +39,15 @@ namespace StandInServers.Tests
 
         public StandInServices Services => host.Services;
 
-        public DealerServiceClient Client()
-        {
-            var c = client(new SidHeaderInspector(sender));
-            c.Endpoint.EndpointBehaviors.Add(new NoContextBehavior());
-            return c;
-        }
+        /// <summary>
+        /// The dealer service's client with the session's header. (The program's call helpers make
+        /// their calls without the UI thread's context, as Mono needs.)
+        /// </summary>
+        public DealerServiceClient Client() => client(new SidHeaderInspector(sender));
 
         /// <summary>The Saga service's client; the Saga service takes no SID header.</summary>
-        public SagaServiceClient SagaClient()
-        {
-            var c = new SagaServiceClient(new BasicHttpBinding(BasicHttpSecurityMode.None), new EndpointAddress(host.SagaUrl + "/SagaService"));
-            c.Endpoint.EndpointBehaviors.Add(new NoContextBehavior());
-            return c;
-        }
-
-        /// <summary>
-        /// Mono's HTTP client sometimes hands the reply of a call made on the UI thread to that
-        /// thread's SynchronizationContext, which waits for the reply: the call then hangs until
-        /// its timeout. The calls here go out without the context. (The same hang can meet the
-        /// program's own calls from its UI thread.)
-        /// </summary>
-        class NoContextBehavior : IEndpointBehavior, IClientMessageInspector
-        {
-            public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
-            public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime) => clientRuntime.MessageInspectors.Add(this);
-            public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher) { }
-            public void Validate(ServiceEndpoint endpoint) { }
-            public object BeforeSendRequest(ref System.ServiceModel.Channels.Message request, IClientChannel channel)
-            {
-                var old = SynchronizationContext.Current;
-                SynchronizationContext.SetSynchronizationContext(null);
-                return old;
-            }
-            public void AfterReceiveReply(ref System.ServiceModel.Channels.Message reply, object correlationState) =>
-                SynchronizationContext.SetSynchronizationContext((SynchronizationContext)correlationState);
-        }
+        public SagaServiceClient SagaClient() =>
+            new SagaServiceClient(new BasicHttpBinding(BasicHttpSecurityMode.None), new EndpointAddress(host.SagaUrl + "/SagaService"));
 
         static int freePort()
         {

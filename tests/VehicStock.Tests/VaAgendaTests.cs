@@ -16,27 +16,12 @@ namespace VehicStock.Tests
 {
     public class VaAgendaTests
     {
-        /// <summary>
-        /// Opens the VA agenda as the main window does (the form type of SelfInfo's VA group,
-        /// created with its identity) and shows it.
-        /// </summary>
-        static DispatcherVaMainForm openAgenda(VaMainForm main)
-        {
-            AgendaIdentity identity = SelfInfo.Agendy[(int)AgendaVehicStock.VehicStockDispoVaDlr];
-            identity.MainFormInstance = main;
-            Activator.CreateInstance(identity.FormType, new object[] { identity });
-            var agenda = (DispatcherVaMainForm)identity.Instance;
-            agenda.Show();
-            Application.DoEvents();
-            return agenda;
-        }
-
         [Fact]
         public void AgendaOpensAndListsVehiclesOfTheSelectedViewsFromTheDealerService()
         {
             using (var server = new DealerStandIn())
             using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoVaDlr", "WriteAgenda_VehicStockDispoVaDlr"))
-            using (DispatcherVaMainForm agenda = openAgenda(main))
+            using (DispatcherVaMainForm agenda = Va.OpenVaAgenda(main))
             {
                 GridView grid = Va.Field<GridView>(agenda, "gvDispoOverviewVa");
                 // The rows a user sees in the list, top to bottom.
@@ -62,7 +47,7 @@ namespace VehicStock.Tests
         {
             using (var server = new DealerStandIn())
             using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoVaDlr", "WriteAgenda_VehicStockDispoVaDlr"))
-            using (DispatcherVaMainForm agenda = openAgenda(main))
+            using (DispatcherVaMainForm agenda = Va.OpenVaAgenda(main))
             {
                 GridView offered = Va.Field<GridView>(agenda, "gvVehicleVaOffered");
                 string shownAuftrag = null;

@@ -20,17 +20,6 @@ namespace VehicStock.Tests
     /// </summary>
     public class VaCardTests
     {
-        DispatcherVaMainForm openListedAgenda(VaMainForm main)
-        {
-            AgendaIdentity identity = SelfInfo.Agendy[(int)AgendaVehicStock.VehicStockDispoVaDlr];
-            identity.MainFormInstance = main;
-            Activator.CreateInstance(identity.FormType, new object[] { identity });
-            var agenda = (DispatcherVaMainForm)identity.Instance;
-            agenda.Show();
-            Assert.Empty(Va.WithDialogs<Form>(() => Va.Field<BarButtonItem>(agenda, "buAktualizovat").PerformClick(), f => { }));
-            return agenda;
-        }
-
         static VehicleVaDeaDispoToGrid focused(GridView grid) => (VehicleVaDeaDispoToGrid)grid.GetRow(grid.FocusedRowHandle);
 
         [Fact]
@@ -38,7 +27,7 @@ namespace VehicStock.Tests
         {
             using (var server = new DealerStandIn())
             using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoVaDlr", "WriteAgenda_VehicStockDispoVaDlr"))
-            using (DispatcherVaMainForm agenda = openListedAgenda(main))
+            using (DispatcherVaMainForm agenda = Va.OpenListedVaAgenda(main))
             {
                 GridView grid = Va.Field<GridView>(agenda, "gvDispoOverviewVa");
                 grid.FocusedRowHandle = 1;
@@ -65,7 +54,7 @@ namespace VehicStock.Tests
         {
             using (var server = new DealerStandIn())
             using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoVaDlr", "WriteAgenda_VehicStockDispoVaDlr"))
-            using (DispatcherVaMainForm agenda = openListedAgenda(main))
+            using (DispatcherVaMainForm agenda = Va.OpenListedVaAgenda(main))
             {
                 List<string> messages = Va.WithDialogs<Form>(() => Va.Field<BarButtonItem>(agenda, "bbAddVehicle").PerformClick(), dlg =>
                 {
@@ -92,7 +81,7 @@ namespace VehicStock.Tests
         {
             using (var server = new DealerStandIn())
             using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoVaDlr", "WriteAgenda_VehicStockDispoVaDlr"))
-            using (DispatcherVaMainForm agenda = openListedAgenda(main))
+            using (DispatcherVaMainForm agenda = Va.OpenListedVaAgenda(main))
             {
                 GridView grid = Va.Field<GridView>(agenda, "gvDispoOverviewVa");
                 grid.FocusedRowHandle = 0;

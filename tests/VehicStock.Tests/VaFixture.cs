@@ -7,8 +7,12 @@ using CgDfeContext;
 using FacadeDeaClient;
 using FacadeDeaClient.ServiceReference_FacadeDea;
 using FacadeSagaClient;
+using DevExpress.XtraBars;
 using FrmWrkCore;
+using Plg_VehicStock;
+using Plg_VehicStock.DispatcherVa;
 using StandInServers.Tests;
+using Xunit;
 
 namespace VehicStock.Tests
 {
@@ -49,6 +53,29 @@ namespace VehicStock.Tests
     {
         public static T Field<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+
+        /// <summary>
+        /// Opens the VA agenda as the main window does (the form type of SelfInfo's VA group,
+        /// created with its identity) and shows it.
+        /// </summary>
+        public static DispatcherVaMainForm OpenVaAgenda(VaMainForm main)
+        {
+            AgendaIdentity identity = SelfInfo.Agendy[(int)AgendaVehicStock.VehicStockDispoVaDlr];
+            identity.MainFormInstance = main;
+            Activator.CreateInstance(identity.FormType, new object[] { identity });
+            var agenda = (DispatcherVaMainForm)identity.Instance;
+            agenda.Show();
+            Application.DoEvents();
+            return agenda;
+        }
+
+        /// <summary>Opens the VA agenda and lists its dispo vehicles (Refresh), with no message shown.</summary>
+        public static DispatcherVaMainForm OpenListedVaAgenda(VaMainForm main)
+        {
+            DispatcherVaMainForm agenda = OpenVaAgenda(main);
+            Assert.Empty(WithDialogs<Form>(() => Field<BarButtonItem>(agenda, "buAktualizovat").PerformClick(), f => { }));
+            return agenda;
+        }
 
         public static EnumValue[] Enums(params string[] keys) => keys.Select(k => new EnumValue { Key = k, Caption = k }).ToArray();
 

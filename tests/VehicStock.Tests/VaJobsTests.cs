@@ -26,12 +26,7 @@ namespace VehicStock.Tests
         /// </summary>
         static DispatcherVaMainForm openAgenda(VaMainForm main, string auftrag)
         {
-            AgendaIdentity identity = SelfInfo.Agendy[(int)AgendaVehicStock.VehicStockDispoVaDlr];
-            identity.MainFormInstance = main;
-            Activator.CreateInstance(identity.FormType, new object[] { identity });
-            var agenda = (DispatcherVaMainForm)identity.Instance;
-            agenda.Show();
-            Assert.Empty(Va.WithDialogs<Form>(() => click(agenda, "buAktualizovat"), f => { }));
+            DispatcherVaMainForm agenda = Va.OpenListedVaAgenda(main);
             GridView grid = Va.Field<GridView>(agenda, "gvDispoOverviewVa");
             grid.FocusedRowHandle = rows(grid).FindIndex(r => r.Auftrag == auftrag);
             return agenda;
