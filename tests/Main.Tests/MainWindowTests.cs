@@ -127,18 +127,21 @@ namespace Main.Tests
         [Fact]
         public void AgendaSettings_AreStoredOnTheServerWhileSignedIn_AndComeBackFromThere()
         {
-            bool before = false, after = false, file = true;
+            bool before = false, after = false, file = true, shown = false, shownAfter = false;
             Func<MainForm, DevExpress.XtraNavBar.NavBarGroup> group = m => MainProgram.Field<DevExpress.XtraNavBar.NavBarGroup>(m.ActiveMdiChild, "nbgSpareParts");
+            Func<MainForm, DevExpress.XtraGrid.Columns.GridColumn> column = m => MainProgram.Field<DevExpress.XtraGrid.Columns.GridColumn>(m.ActiveMdiChild, "colSpaOrderNumber");
             var program = signedIn(yesOrOk,
                 m => openAgenda(m, "SparePartsMainForm"),
-                m => { before = group(m).Expanded; group(m).Expanded = !before; item<BarButtonItem>(m, "bbZavritOkno").PerformClick(); },
+                m => { before = group(m).Expanded; group(m).Expanded = !before; shown = column(m).Visible; column(m).Visible = !shown; item<BarButtonItem>(m, "bbZavritOkno").PerformClick(); },
                 m => { file = File.Exists(AppDirectories.Layouts + "Plg_SpareParts.SpMainFormSettings.xml"); openAgenda(m, "SparePartsMainForm"); },
-                m => after = group(m).Expanded);
+                m => { after = group(m).Expanded; shownAfter = column(m).Visible; });
             program.Run();
 
-            // Closing saved the collapsed group to the server, not to a file, and opening read it back.
+            // Closing saved the collapsed group and the Orders grid's layout to the server, not to a
+            // file, and opening read them back.
             Assert.False(file);
             Assert.Equal(!before, after);
+            Assert.Equal(!shown, shownAfter);
         }
 
         static void compile(string exe, string source, params string[] references)

@@ -391,10 +391,26 @@ namespace DevExpress.XtraBars.Docking2010.Views
             DocumentClosing?.Invoke(this, a);
             if (a.Cancel) return false;
             closingByController = true;
-            try { doc.Form?.Close(); if (doc.Form == null) { doc.Control?.Dispose(); Unregister(doc); } }
+            try
+            {
+                // The form's FormClosing and FormClosed come first, with its controls still there, as
+                // .NET raises them before disposing; Mono's MDI child would dispose itself before
+                // FormClosed. Then the form is disposed without raising them again.
+                if (doc.Form is Form form)
+                {
+                    var closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
+                    raise<FormClosingEventArgs>(form, "OnFormClosing", closing);
+                    if (closing.Cancel) return false;
+                    raise<FormClosedEventArgs>(form, "OnFormClosed", new FormClosedEventArgs(CloseReason.UserClosing));
+                    form.Dispose();
+                }
+                else { doc.Control?.Dispose(); Unregister(doc); }
+            }
             finally { closingByController = false; }
             return !Documents.Contains(doc) && !FloatDocuments.Contains(doc);
         }
+        static void raise<T>(Form form, string method, T e) =>
+            ((Action<T>)Delegate.CreateDelegate(typeof(Action<T>), form, typeof(Form).GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)))(e);
         protected void RaiseLayout() => Layout?.Invoke(this, EventArgs.Empty);
         protected void RaiseFloating(BaseDocument d) { Floating?.Invoke(this, new DocumentEventArgs(d)); EndFloating?.Invoke(this, new DocumentEventArgs(d)); }
         protected void RaiseEndDocking(BaseDocument d) => EndDocking?.Invoke(this, new DocumentEventArgs(d));
