@@ -250,6 +250,9 @@ namespace CylaRa.Main
                         // agIdentity.Instance, because the next line adds exactly that instance as
                         // a document.
                         Activator.CreateInstance(agIdentity.FormType, new object[] { agIdentity });
+                        // The designers set the form's Tag to its group ID; it takes the clicked
+                        // button's agenda ID, by which its toolbar link is found again.
+                        agIdentity.Instance.Tag = e.Item.Tag;
                         tabbedView.AddDocument(agIdentity.Instance);
 
                         // Each open agenda gets a quick-access toolbar link. DocumentClosing

@@ -95,17 +95,19 @@ namespace Main.Tests
         public void AgendaButtons_OpenThePluginFormsAsDocuments_AndCloseAllClosesThem()
         {
             string[] opened = null;
-            int leftOpen = -1;
+            int leftOpen = -1, links = -1;
             var program = signedIn(yesOrOk,
                 m => openAgenda(m, "DispatcherVaMainForm"),
                 m => openAgenda(m, "SparePartsMainForm"),
                 m => opened = m.MdiChildren.Select(f => f.GetType().Name).OrderBy(n => n).ToArray(),
                 m => item<BarButtonItem>(m, "bbZavritVse").PerformClick(),
-                m => leftOpen = m.MdiChildren.Length);
+                m => { leftOpen = m.MdiChildren.Length; links = item<RibbonControl>(m, "ribbon").Toolbar.ItemLinks.Count; });
             program.Run();
 
             Assert.Equal(new[] { "DispatcherVaMainForm", "SparePartsMainForm" }, opened);
             Assert.Equal(0, leftOpen);
+            // Closing removed the agendas' toolbar links.
+            Assert.Equal(0, links);
         }
 
         [Fact]
