@@ -341,7 +341,8 @@ namespace StandInServers
 		{
 			need("WriteAgenda_VehicStockDispoVaDlr");
 			JsonObject v = editable(request.Vehicle_UID, "VA");
-			Store(v, request, "Vehicle_UID");
+			// The card carries every member but the offering, which UpdateVehicleOffering changes.
+			Store(v, request, "Vehicle_UID", "VehOffering");
 			history(v, "Updated");
 			return new UpdateVehicleVaDeaResponse();
 		}
@@ -431,7 +432,8 @@ namespace StandInServers
 		public UpdateVehiclePcDeaResponse UpdateVehiclePcDea(UpdateVehiclePcDeaRequest request)
 		{
 			JsonObject v = editable(request.Vehicle_UID, "PC");
-			Store(v, request, "Vehicle_UID");
+			// The card carries every member but the offering, which a card save keeps.
+			Store(v, request, "Vehicle_UID", "VehOffering");
 			history(v, "Updated");
 			return new UpdateVehiclePcDeaResponse();
 		}

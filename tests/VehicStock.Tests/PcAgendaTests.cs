@@ -101,8 +101,9 @@ namespace VehicStock.Tests
 
                 Assert.Empty(messages);
                 Assert.Equal("C 200 4MATIC", typeShown);
-                // The saved card comes back with the list the agenda reloads.
+                // The saved card comes back with the list the agenda reloads, its offering kept.
                 Assert.Equal("checked by the dealer", Stock(agenda, "20000005").RemarkDealer);
+                Assert.Equal("NotOffered", Stock(agenda, "20000005").VehOffering);
             }
         }
 

@@ -44,8 +44,9 @@ namespace VehicStock.Tests
 
                 Assert.Empty(messages);
                 Assert.Equal("10000002", shownAuftrag);
-                // The row is read again from the server after the save.
+                // The row is read again from the server after the save, with the offering the card doesn't carry.
                 Assert.Equal("checked by the dealer", focused(grid).RemarkDealer);
+                Assert.Equal("OfferedInland", focused(grid).VehOffering);
             }
         }
 
