@@ -247,7 +247,7 @@ namespace StandInServers
 		public GetVehicleVaDeaFiveStarListResponse GetVehicleVaDeaFiveStarList(GetVehicleVaDeaFiveStarListRequest request) =>
 			new GetVehicleVaDeaFiveStarListResponse
 			{
-				VehicleFiveStarToGrids = fiveStar(request.Vehicle_UID, request.DateMin, request.DateMax)
+				VehicleFiveStarToGrids = fiveStar(request.Vehicle_UID, request.DateMin, request.DateMax, "VA")
 			};
 
 		public GetVehiclePcDeaFiveStarListResponse GetVehiclePcDeaFiveStarList(GetVehiclePcDeaFiveStarListRequest request) =>

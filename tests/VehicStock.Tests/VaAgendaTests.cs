@@ -39,6 +39,12 @@ namespace VehicStock.Tests
                     Va.Field<BarButtonItem>(agenda, "buAktualizovat").PerformClick();
                 }, f => { }));
                 Assert.Equal(new[] { "10000001" }, listed());
+
+                // The five-star page holds the VA car's event only, not the PC car's.
+                Va.Field<DevExpress.XtraNavBar.NavBarItem>(agenda, "nbiFiveStar").Links[0].PerformClick();
+                Assert.Empty(Va.WithDialogs<Form>(() => Va.Field<BarButtonItem>(agenda, "buAktualizovat").PerformClick(), f => { }));
+                GridView fiveStar = Va.Field<GridView>(agenda, "gvVehicFiveStar1");
+                Assert.Equal(new[] { "WDB9066331S100003" }, Enumerable.Range(0, fiveStar.RowCount).Select(i => ((VehicleFiveStarToGrid)fiveStar.GetRow(i)).VIN));
             }
         }
 
