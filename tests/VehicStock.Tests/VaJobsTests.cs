@@ -47,6 +47,10 @@ namespace VehicStock.Tests
                 else throw new InvalidOperationException(dlg.Text);
             });
 
+        /// <summary>The rights the server gives the session's user switched to that user name.</summary>
+        static string[] rightsOf(DealerStandIn server, string userName) =>
+            server.Client().SwitchUserForSession(new SwitchUserForSessionRequest { UserName = userName }).RightToContextDeaListItems.Select(r => r.Right_Code).ToArray();
+
         static void headerButton(DevExpress.XtraLayout.LayoutControlGroup group) =>
             group.CustomButtonClickHandlers(group, new DevExpress.XtraBars.Docking2010.BaseButtonEventArgs(group.CustomHeaderButtons[0]));
 
@@ -96,8 +100,9 @@ namespace VehicStock.Tests
         [Fact]
         public void CustomerCopiedFromOneCardIsPastedIntoAnotherAndComesBackInTheList()
         {
+            // As the user name the README names for this job.
             using (var server = new DealerStandIn())
-            using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoVaDlr", "WriteAgenda_VehicStockDispoVaDlr"))
+            using (var main = new VaMainForm(server, rightsOf(server, "JNOVAK_BRNO")))
             using (DispatcherVaMainForm agenda = openAgenda(main, "10000001"))
             {
                 var boxes = new List<string>();
