@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraTab;
 using Plg_SpareParts;
@@ -100,6 +101,9 @@ namespace SpareParts.Tests
                     File.WriteAllLines(file, new[] { GoodLine });
                     form.Get<BarButtonItem>("bbReadFileV").PerformClick();
                     Assert.Equal(1, form.Get<DataTable>("dtV4098A").Rows.Count);
+                    // The grid's headers are the table's column captions, not its field names.
+                    Assert.Equal(new[] { "Druh - kód", "Druh", "Kód dealera", "Sklad ND", "Číslo objednávky", "Č.ř. obj.", "Kód dílu", "Počet", "Popis chyby od serveru", "Řádek v souboru" },
+                        form.Get<GridView>("gvImportOrders").VisibleColumns.Select(c => c.GetCaption()));
                     Assert.True(form.Get<BarButtonItem>("bbTestFileV").Enabled);
                     Assert.False(form.Get<BarButtonItem>("bbImportFileV").Enabled);
 

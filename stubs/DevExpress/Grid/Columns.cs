@@ -294,7 +294,7 @@ namespace DevExpress.XtraGrid.Columns
             c.view = null;
             view.OnColumnsChanged();
         }
-        protected override void OnClear() { foreach (GridColumn c in InnerList) c.view = null; }
+        protected override void OnClear() { foreach (GridColumn c in InnerList) { if (c.Visible) view.SetColumnVisible(c, false, -1); c.view = null; } }
         protected override void OnClearComplete() { view.SortInfo.Clear(); view.OnColumnsChanged(); }
         public new IEnumerator<GridColumn> GetEnumerator() { foreach (GridColumn c in InnerList.ToArray()) yield return c; }
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();

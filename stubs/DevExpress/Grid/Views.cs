@@ -369,7 +369,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 foreach (PropertyDescriptor p in props)
                 {
                     if (!p.IsBrowsable) continue;
-                    var c = new GridColumn { FieldName = p.Name, Caption = p.DisplayName != p.Name ? p.DisplayName : null, Name = "col" + p.Name };
+                    // A DataTable's column brings its Caption, as the grid takes it when bound to a table.
+                    DataColumn dc = (list as DataView)?.Table.Columns[p.Name];
+                    var c = new GridColumn { FieldName = p.Name, Caption = p.DisplayName != p.Name ? p.DisplayName : dc != null && dc.Caption != dc.ColumnName ? dc.Caption : null, Name = "col" + p.Name };
                     Columns.Add(c);
                     c.VisibleIndex = i++;
                 }
