@@ -50,6 +50,9 @@ namespace VehicStock.Tests
         static List<ReservationDeaCurrentQueueDetailReservation> reservations(VehicleReservationDlg queue)
         {
             GridView list = Va.Field<GridView>(queue, "gvReservationList2");
+            // The user sees the rows only through visible columns of a grid of usable size.
+            Assert.NotEmpty(list.VisibleColumns);
+            Assert.True(Va.Usable(list.GridControl));
             return Enumerable.Range(0, list.RowCount).Select(i => (ReservationDeaCurrentQueueDetailReservation)list.GetRow(i)).ToList();
         }
 

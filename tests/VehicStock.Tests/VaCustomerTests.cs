@@ -49,9 +49,14 @@ namespace VehicStock.Tests
                     else if (dlg is GetCustomerDetailFromIncadeaByCallatec number)
                     {
                         Va.Field<TextEdit>(number, "edCustNo").Text = "C100300";
+                        Assert.True(Va.Usable(Va.Field<SimpleButton>(number, "buFind")));
                         Va.Field<SimpleButton>(number, "buFind").PerformClick();
                     }
-                    else Va.Field<SimpleButton>(dlg, "buOK").PerformClick();
+                    else
+                    {
+                        Assert.True(Va.Usable(Va.Field<SimpleButton>(dlg, "buOK")));
+                        Va.Field<SimpleButton>(dlg, "buOK").PerformClick();
+                    }
                 });
 
                 Assert.Empty(messages);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -75,6 +76,21 @@ namespace VehicStock.Tests
             DispatcherVaMainForm agenda = OpenVaAgenda(main);
             Assert.Empty(WithDialogs<Form>(() => Field<BarButtonItem>(agenda, "buAktualizovat").PerformClick(), f => { }));
             return agenda;
+        }
+
+        /// <summary>
+        /// Whether the user can use the control on its shown form: visible, enabled, of a usable size,
+        /// inside the form's client area and uppermost at its centre (not covered by another control).
+        /// </summary>
+        public static bool Usable(Control control)
+        {
+            Form form = control.FindForm();
+            Rectangle bounds = form.RectangleToClient(control.RectangleToScreen(control.ClientRectangle));
+            Point centre = form.PointToScreen(new Point(bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2));
+            Control top = form;
+            for (Control child; (child = top.GetChildAtPoint(top.PointToClient(centre), GetChildAtPointSkip.Invisible)) != null;) top = child;
+            return control.Visible && control.Enabled && bounds.Width > 8 && bounds.Height > 8
+                && form.ClientRectangle.Contains(bounds) && (top == control || control.Contains(top));
         }
 
         public static EnumValue[] Enums(params string[] keys) => keys.Select(k => new EnumValue { Key = k, Caption = k }).ToArray();

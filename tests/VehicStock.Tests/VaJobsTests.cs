@@ -173,6 +173,7 @@ namespace VehicStock.Tests
                 {
                     var caseDlg = (BusinessCaseDlg)dlg;
                     GridView grid = Va.Field<GridView>(caseDlg, "gvBussinessCase9");
+                    Assert.True(Va.Usable(grid.GridControl));
                     docs.AddRange(Enumerable.Range(0, grid.RowCount).Select(i => ((VehicleSalesCaseDeaTaxDoc)grid.GetRow(i)).DocNumber));
                     vehicleTotal = Va.Field<CalcEdit>(caseDlg, "ceSumOfVehicleTotal").EditValue;
                     purchaser = Va.Field<ButtonEdit>(caseDlg, "bePurchaser_Text").EditValue;
@@ -198,6 +199,7 @@ namespace VehicStock.Tests
                 {
                     // Find shows the order and VIN the server's history is for.
                     Va.Field<TextEdit>(dlg, "edVin").EditValue = null;
+                    Assert.True(Va.Usable(Va.Field<SimpleButton>(dlg, "buFind")));
                     Va.Field<SimpleButton>(dlg, "buFind").PerformClick();
                     auftrag = Va.Field<TextEdit>(dlg, "edAuftrag").EditValue;
                     vin = Va.Field<TextEdit>(dlg, "edVin").EditValue;
