@@ -158,7 +158,7 @@ namespace DevExpress.XtraLayout
         Utils.Padding padding = new Utils.Padding(2);
         protected BaseLayoutItem() { AppearanceItemCaption.Changed += (s, e) => Invalidate(); }
         public string Name { get; set; }
-        public virtual string Text { get => text ?? Name; set { text = value; Invalidate(); } }
+        public virtual string Text { get => text ?? Name; set { text = value ?? ""; Invalidate(); } }
         public string CustomizationFormText { get; set; }
         public Point Location { get; set; }
         public virtual Size Size { get => size; set { size = value; RequestLayout(); } }
@@ -639,17 +639,18 @@ namespace DevExpress.XtraLayout
                 if (i is LayoutControlItem li && li.TextVisible && textRects.TryGetValue(i, out var tr))
                 {
                     var ap = li.AppearanceItemCaption;
-                    var flags = TextFormatFlags.EndEllipsis | (ap.TextOptions.WordWrap == WordWrap.Wrap ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine);
+                    var caption = li.AllowHtmlStringInCaption ? li.Text?.Replace("<br>", "\n") : li.Text;
+                    var flags = TextFormatFlags.EndEllipsis | (ap.TextOptions.WordWrap == WordWrap.Wrap || caption?.Contains("\n") == true ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine);
                     flags |= ap.TextOptions.HAlignment == HorzAlignment.Far ? TextFormatFlags.Right : ap.TextOptions.HAlignment == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left;
                     flags |= ap.TextOptions.VAlignment == VertAlignment.Top ? TextFormatFlags.Top : ap.TextOptions.VAlignment == VertAlignment.Bottom ? TextFormatFlags.Bottom : TextFormatFlags.VerticalCenter;
                     var color = !li.IsEnabled ? SystemColors.GrayText : ap.ForeColor.IsEmpty ? ForeColor : ap.ForeColor;
                     if (!ap.BackColor.IsEmpty) using (var b = new SolidBrush(ap.BackColor)) gr.FillRectangle(b, tr);
                     var font = (ap.Options.UseFont ? ap.Font : Font);
-                    if ((flags & TextFormatFlags.WordBreak) == 0 && TextRenderer.MeasureText(li.Text ?? "", font).Width > tr.Width)
+                    if ((flags & TextFormatFlags.WordBreak) == 0 && TextRenderer.MeasureText(caption ?? "", font).Width > tr.Width)
                         flags = flags & ~(TextFormatFlags.Right | TextFormatFlags.HorizontalCenter);
                     var clip = gr.Clip;
                     gr.SetClip(tr);
-                    TextRenderer.DrawText(gr, li.Text, font, tr, color, flags);
+                    TextRenderer.DrawText(gr, caption, font, tr, color, flags);
                     gr.Clip = clip;
                 }
             }
