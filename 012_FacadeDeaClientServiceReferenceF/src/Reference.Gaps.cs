@@ -2628,7 +2628,7 @@ namespace FacadeDeaClient.ServiceReference_FacadeDea {
         private ColumnItem[] columnItemsField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("ColumnItems", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
         public ColumnItem[] ColumnItems {
             get {
                 return this.columnItemsField;
@@ -2860,7 +2860,7 @@ namespace FacadeDeaClient.ServiceReference_FacadeDea {
         private VehicleVaDeaDispoToGrid[] vehicleVaDeaDispoToGridsField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("VehicleVaDeaDispoToGrids", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
         public VehicleVaDeaDispoToGrid[] VehicleVaDeaDispoToGrids {
             get {
                 return this.vehicleVaDeaDispoToGridsField;
@@ -3838,7 +3838,7 @@ namespace FacadeDeaClient.ServiceReference_FacadeDea {
         private VehicleAttachInfo[] vehicleAttachInfosField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("VehicleAttachInfos", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
         public VehicleAttachInfo[] VehicleAttachInfos {
             get {
                 return this.vehicleAttachInfosField;

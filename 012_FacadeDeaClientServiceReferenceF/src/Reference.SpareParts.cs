@@ -58,7 +58,7 @@ namespace FacadeDeaClient.ServiceReference_FacadeDea {
         private SpaOrderDeaListItem[] spaOrderDeasField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("SpaOrderDeas", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
         public SpaOrderDeaListItem[] SpaOrderDeas {
             get {
                 return this.spaOrderDeasField;
@@ -350,7 +350,7 @@ namespace FacadeDeaClient.ServiceReference_FacadeDea {
         private SpaOrderLineDeaListItem[] spaOrderLineDeasField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("SpaOrderLineDeas", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
         public SpaOrderLineDeaListItem[] SpaOrderLineDeas {
             get {
                 return this.spaOrderLineDeasField;
@@ -764,7 +764,7 @@ namespace FacadeDeaClient.ServiceReference_FacadeDea {
         private SpaOrderFileTestResult[] spaOrderFileTestResultsField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("SpaOrderFileTestResults", Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
         public SpaOrderFileTestResult[] SpaOrderFileTestResults {
             get {
                 return this.spaOrderFileTestResultsField;

@@ -113,7 +113,7 @@ namespace Clients.Tests
 			Assert.Equal("Stock", detail.SalesMode);
 			Assert.Equal("Reserved for the fair", detail.RemarkDealer);
 			dea.HandoverVehicleVaDea(new HandoverVehicleVaDeaRequest { Vehicle_UID = uid, HandoverDate = DateTime.Today });
-			Assert.Empty(dea.GetVehicleVaDeaDispoList(new GetVehicleVaDeaDispoListRequest { UpperViewKey = "InStock" }).VehicleVaDeaDispoToGrids ?? new VehicleVaDeaDispoToGrid[0]);
+			Assert.Empty(dea.GetVehicleVaDeaDispoList(new GetVehicleVaDeaDispoListRequest { UpperViewKey = "InStock" }).VehicleVaDeaDispoToGrids);
 			Assert.Equal(409, code(() => dea.UpdateVehicleVaDea(new UpdateVehicleVaDeaRequest { Vehicle_UID = uid })));
 
 			// The reservation queue: the first is active, the next waits and takes over on cancel.

@@ -66,6 +66,10 @@ namespace SpareParts.Tests
                 var filters = form.Get<XtraTabControl>("tcSpaOrdersFilters");
                 filters.SelectedTabPage = form.Get<XtraTabPage>("tpPosted");
                 Assert.Equal(new int?[] { 41002 }, rows<SpaOrderDeaListItem>(orders).Select(o => o.SpaOrderNumber));
+                // A status with no orders lists nothing, without an error.
+                filters.SelectedTabPage = form.Get<XtraTabPage>("tpExported");
+                Assert.Equal(0, orders.DataRowCount);
+                Assert.Empty(answers.Seen);
                 filters.SelectedTabPage = form.Get<XtraTabPage>("tpAll");
                 Assert.Equal(2, orders.DataRowCount);
             });
