@@ -57,8 +57,8 @@ namespace FrmWrkCore
     }
 
     /// <summary>
-    /// Metóda z Listu SearchedValues posílá hodnoty, ještě je třeba v závislosti
-    /// od typu upravit např.: wildcard "%"
+    /// Metóda z Listu SearchedValues posílá hodnoty upravené v závislosti
+    /// od typu, např.: wildcard "%"
     /// </summary>
     public List<string> GetSearchValuesBySearchType()
     {

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Text.Json.Nodes;
+using System.Text.RegularExpressions;
 using System.Xml;
 using FacadeDeaClient.ServiceReference_FacadeDea;
 using Saga = FacadeSagaClient.ServiceReference_FacadeSaga;
@@ -225,7 +226,8 @@ namespace StandInServers
 			var list = filter(vehicles.Where(v => Str(v, "Kind") == "VA" && Flag(v, "Dispo") && (request.ArchivedVehicleToo == true || request.Vehicle_UID != null || !handedOver(v))),
 				request.Vehicle_UID, request.UpperViewKey, request.BottomViewKey, request.SalesMode, request.LimitedDateFieldName, request.DateMin, request.DateMax, request.EmptyDateOnly, request.WantedOptionCodes);
 			if (!string.IsNullOrEmpty(request.SearchedFieldName1) && request.WantedValues1?.Length > 0)
-				list = list.Where(v => request.WantedValues1.Any(w => string.Equals(w.WantedValue, Str(v, request.SearchedFieldName1), StringComparison.OrdinalIgnoreCase)));
+				// A wanted value's % stands for any run of characters, as in SQL LIKE.
+				list = list.Where(v => request.WantedValues1.Any(w => Str(v, request.SearchedFieldName1) is string s && Regex.IsMatch(s, "^" + string.Join(".*", w.WantedValue.Split('%').Select(Regex.Escape)) + "$", RegexOptions.IgnoreCase | RegexOptions.Singleline)));
 			// A row can be edited and its offering changed until the car is handed over; handed over once it is in the dealer's stock.
 			return new GetVehicleVaDeaDispoListResponse { VehicleVaDeaDispoToGrids = list.Select(v =>
 			{

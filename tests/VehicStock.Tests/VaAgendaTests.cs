@@ -30,6 +30,14 @@ namespace VehicStock.Tests
                 Assert.Empty(Va.WithDialogs<Form>(() => Va.Field<BarButtonItem>(agenda, "buAktualizovat").PerformClick(), f => { }));
                 // All vehicles in the dealer's stock but the handed-over one.
                 Assert.Equal(new[] { "10000001", "10000002" }, listed());
+                // The hard filter "Begins with" 1000000 on the order number finds both.
+                var hardFilter = Va.Field<GridHardFilterContext>(agenda, "gridHardFilterContext");
+                hardFilter.SearchFieldName = "Auftrag";
+                hardFilter.ValueSearchType = GridHardFilterOptions.ValueSearchType.Begins;
+                hardFilter.SearchValues = new List<string> { "1000000" };
+                hardFilter.FilterIsActive = true;
+                Assert.Empty(Va.WithDialogs<Form>(() => Va.Field<BarButtonItem>(agenda, "buAktualizovat").PerformClick(), f => { }));
+                Assert.Equal(new[] { "10000001", "10000002" }, listed());
 
                 // The upper view "In stock" holds only the vehicle in the dealer's stock.
                 var upper = Va.Field<DevExpress.XtraTab.XtraTabControl>(agenda, "tcTopFiltersVa");

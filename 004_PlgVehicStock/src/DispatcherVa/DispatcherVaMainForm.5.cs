@@ -77,7 +77,7 @@ namespace Plg_VehicStock.DispatcherVa
                             WantedOptionCodes = (string)beAccessoryCodesContain.EditValue,
                             RequiredColumns = requiredColumnsDispoOverviewVa,
                             SearchedFieldName1 = gridHardFilterContext.FilterIsActive ? gridHardFilterContext.SearchFieldName : null,
-                            WantedValues1 = gridHardFilterContext.FilterIsActive ? gridHardFilterContext.SearchValues
+                            WantedValues1 = gridHardFilterContext.FilterIsActive ? gridHardFilterContext.GetSearchValuesBySearchType()
                                                                                                         .Select(x => new grd_WantedValueTableTypeItem { WantedValue = x })
                                                                                                         .ToArray() : new grd_WantedValueTableTypeItem[0]
                         });
