@@ -90,11 +90,14 @@ namespace VehicStock.Tests
                     () => Va.Field<BarButtonItem>(agenda, "bbHandoverVehicle").PerformClick(),
                     dlg =>
                     {
+                        // An empty date is refused by the dialog's list of required items.
+                        Va.Field<DateEdit>(dlg, "deHandoverVehicle").EditValue = null;
+                        Va.Field<SimpleButton>(dlg, "buOK").PerformClick();
                         Va.Field<DateEdit>(dlg, "deHandoverVehicle").EditValue = new DateTime(2026, 12, 1);
                         Va.Field<SimpleButton>(dlg, "buOK").PerformClick();
                     });
 
-                Assert.Empty(messages);
+                Assert.StartsWith("Povinné údaje", Assert.Single(messages));
                 // The row is read again from the server: handed over on that date, no more handover.
                 VehicleVaDeaDispoToGrid row = focused(grid);
                 Assert.Equal("10000001", row.Auftrag);

@@ -110,7 +110,7 @@ namespace Plg_VehicStock.DispatcherVa
 			if (DialogResult == DialogResult.OK)
 			{
 				if (RequiredItemsDlg.ShowErrorsList(
-					new RequiredItem(deHandoverVehicle == null, lciHandoverVehicle.Text, Localization.GetString(StringId.ErrorValueMustBeEntered))))
+					new RequiredItem(deHandoverVehicle.EditValue == null, lciHandoverVehicle.Text, Localization.GetString(StringId.ErrorValueMustBeEntered))))
 				{
 					e.Cancel = true;
 					return;
