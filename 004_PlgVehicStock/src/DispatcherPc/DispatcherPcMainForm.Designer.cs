@@ -104,6 +104,7 @@ namespace Plg_VehicStock.DispatcherPc
       // bbRefresh
       // 
       this.bbRefresh.Caption = "Aktualizovat";
+      this.bbRefresh.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.F5));
       this.bbRefresh.Name = "bbRefresh";
       this.bbRefresh.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbRefresh_ItemClick);
       // 
