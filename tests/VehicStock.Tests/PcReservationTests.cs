@@ -15,7 +15,8 @@ namespace VehicStock.Tests
 {
     /// <summary>
     /// The reservation queue the PC agenda opens on the focused car, with its edit dialog: 20000005
-    /// has no reservation, the offered 20000006 an active one of the sales man Svoboda (stock BRNO).
+    /// has no reservation, the offered 20000006 an active one of the sales man Svoboda (stock BRNO)
+    /// and one of Dvořáková (stock PRAHA) waiting behind it.
     /// </summary>
     public class PcReservationTests
     {
@@ -151,27 +152,31 @@ namespace VehicStock.Tests
             using (DispatcherPcMainForm agenda = onOffered(OpenAgenda(main)))
             {
                 object stock = null, offeredInIsme = null, activeBefore = null, activeAfter = null;
-                string state = null;
+                string[] rowsBefore = null, states = null;
 
                 List<string> messages = inQueue(agenda, queue =>
                 {
                     activeBefore = Va.Field<TextEdit>(queue, "edActive_DisplayText").EditValue;
+                    rowsBefore = reservations(queue).Select(r => r.ReservationState_Text + " " + r.AssignedStock_Text).ToArray();
                     Click(queue, "bbLocation");
                     stock = Va.Field<TextEdit>(queue, "edAssignedStock_Text").EditValue;
                     Click(queue, "bbNoOffer");
                     offeredInIsme = Va.Field<LookUpEdit>(queue, "leIsOfferedInISME").EditValue;
                     // No longer offered, the same button interrupts the focused reservation.
                     Click(queue, "bbNoOffer");
-                    state = reservations(queue).Single().ReservationState;
+                    states = reservations(queue).Select(r => r.ReservationState).ToArray();
                     activeAfter = Va.Field<TextEdit>(queue, "edActive_DisplayText").EditValue;
                 });
 
                 Assert.Empty(messages);
                 Assert.Equal("BRNO", stock);
                 Assert.Equal(false, offeredInIsme);
-                Assert.Equal("Interrupted", state);
+                // Both reservations, each in its state and for its sales man's stock.
+                Assert.Equal(new[] { "Aktivní BRNO", "Čeká PRAHA" }, rowsBefore);
+                // The interrupted one leaves the waiting one active.
+                Assert.Equal(new[] { "Interrupted", "Active" }, states);
                 Assert.Equal("Svoboda Petr (Brno)", activeBefore);
-                Assert.Equal("", Convert.ToString(activeAfter));
+                Assert.Equal("Dvořáková Eva (Praha Jih)", activeAfter);
             }
         }
     }
