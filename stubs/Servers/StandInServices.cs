@@ -440,8 +440,14 @@ namespace StandInServers
 			return new UpdateVehiclePcDeaResponse();
 		}
 
-		public GetVehiclePcOfferedDetailResponse GetVehiclePcOfferedDetail(GetVehiclePcOfferedDetailRequest request) =>
-			new GetVehiclePcOfferedDetailResponse { VehiclePcOfferedDetail = To<VehiclePcOfferedDetail>(vehicle(request.Vehicle_UID, "PC")) };
+		/// <summary>The offered card with the state of its reservation queue, described by its active reservation's state and remark.</summary>
+		public GetVehiclePcOfferedDetailResponse GetVehiclePcOfferedDetail(GetVehiclePcOfferedDetailRequest request)
+		{
+			JsonObject r = row(vehicle(request.Vehicle_UID, "PC"));
+			JsonObject active = queue(request.Vehicle_UID).FirstOrDefault(x => Str(x, "ReservationState") == "Active");
+			r["ReservDescr"] = active == null ? null : string.Join(": ", new[] { Str(lookups["ReservationStateTexts"] as JsonObject ?? new JsonObject(), "Active"), Str(active, "Remark") }.Where(t => t != null));
+			return new GetVehiclePcOfferedDetailResponse { VehiclePcOfferedDetail = To<VehiclePcOfferedDetail>(r) };
+		}
 
 		public GetVehicleAttachInfoListResponse GetVehicleAttachInfoList(GetVehicleAttachInfoListRequest request) =>
 			new GetVehicleAttachInfoListResponse

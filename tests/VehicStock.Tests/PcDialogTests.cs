@@ -106,19 +106,22 @@ namespace VehicStock.Tests
             {
                 Assert.Empty(OpenPage(agenda, "nbiVehiclePcOffered"));
 
-                string typeName = null;
+                string typeName = null, reservation = null;
                 bool readOnly = false;
                 List<string> messages = Va.WithDialogs<VehiclePcOfferedDlg>(() => Click(agenda, "bbVehicleCard"), dlg =>
                 {
                     TextEdit type = Va.Field<TextEdit>(dlg, "edTypeName");
                     typeName = (string)type.EditValue;
                     readOnly = type.Properties.ReadOnly;
+                    reservation = Va.Field<SimpleLabelItem>(dlg, "slReservDescr").Text + " " + Va.Field<TextEdit>(dlg, "edReservActive_DisplayText").EditValue + " " + Va.Field<TextEdit>(dlg, "edReservNrOfWaiting").EditValue;
                     dlg.Close();
                 });
 
                 Assert.Empty(messages);
                 Assert.Equal("E 220 d", typeName);
                 Assert.True(readOnly);
+                // Its active reservation (state and remark, sales man) and the one waiting behind it.
+                Assert.Equal("Aktivní: Zákazník se rozhoduje Svoboda Petr (Brno) 1", reservation);
             }
         }
     }
