@@ -440,8 +440,14 @@ namespace StandInServers
 			return new UpdateVehiclePcDeaResponse();
 		}
 
-		public GetVehiclePcOfferedDetailResponse GetVehiclePcOfferedDetail(GetVehiclePcOfferedDetailRequest request) =>
-			new GetVehiclePcOfferedDetailResponse { VehiclePcOfferedDetail = To<VehiclePcOfferedDetail>(vehicle(request.Vehicle_UID, "PC")) };
+		/// <summary>The offered card with the state of its reservation queue, described by its active reservation's state and remark.</summary>
+		public GetVehiclePcOfferedDetailResponse GetVehiclePcOfferedDetail(GetVehiclePcOfferedDetailRequest request)
+		{
+			JsonObject r = row(vehicle(request.Vehicle_UID, "PC"));
+			JsonObject active = queue(request.Vehicle_UID).FirstOrDefault(x => Str(x, "ReservationState") == "Active");
+			r["ReservDescr"] = active == null ? null : string.Join(": ", new[] { Str(lookups["ReservationStateTexts"] as JsonObject ?? new JsonObject(), "Active"), Str(active, "Remark") }.Where(t => t != null));
+			return new GetVehiclePcOfferedDetailResponse { VehiclePcOfferedDetail = To<VehiclePcOfferedDetail>(r) };
+		}
 
 		public GetVehicleAttachInfoListResponse GetVehicleAttachInfoList(GetVehicleAttachInfoListRequest request) =>
 			new GetVehicleAttachInfoListResponse
@@ -589,6 +595,8 @@ namespace StandInServers
 				bool isActive = state == "Active", isOpen = open.Contains(state);
 				item.ReservationState_Text = Str(texts, state) ?? state;
 				item.SalesMan_LastName = Str(salesMan(Uid(r, "SalesMan_UID")) ?? new JsonObject(), "LastName");
+				// A reservation is for its sales man's stock.
+				item.AssignedStock_Text = Str(salesMan(Uid(r, "SalesMan_UID")) ?? new JsonObject(), "VehicleStock");
 				item.IsMain = isActive;
 				item.CancelEnabled = isOpen; item.UpdateRemarkEnabled = isOpen; item.ViewRemarkEnabled = true;
 				item.ConfirmEnabled = isActive; item.InterruptEnabled = isActive; item.ProlongEnabled = isActive && !Flag(r, "Prolonged");
