@@ -96,15 +96,24 @@ namespace Main.Tests
         {
             string[] opened = null;
             int leftOpen = -1;
+            bool readShown = false, sendShown = true;
+            // Whether the main window's ribbon, where the active agenda's ribbon is merged, shows the agenda's item.
+            Func<MainForm, string, bool> shown = (m, name) => MainProgram.AllControls(item<RibbonControl>(m, "ribbon")).OfType<ToolStrip>()
+                .SelectMany(s => s.Items.Cast<ToolStripItem>()).Any(t => (t.Tag as BarItemLink)?.Item == MainProgram.Field<BarItem>(m.ActiveMdiChild, name) && t.Available);
             var program = signedIn(yesOrOk,
                 m => openAgenda(m, "DispatcherVaMainForm"),
                 m => openAgenda(m, "SparePartsMainForm"),
+                m => MainProgram.Field<DevExpress.XtraNavBar.NavBarItem>(m.ActiveMdiChild, "nbiImportOrders").Links[0].PerformClick(),
+                m => { readShown = shown(m, "bbReadFileV"); sendShown = shown(m, "bbSendSP"); },
                 m => opened = m.MdiChildren.Select(f => f.GetType().Name).OrderBy(n => n).ToArray(),
                 m => item<BarButtonItem>(m, "bbZavritVse").PerformClick(),
                 m => leftOpen = m.MdiChildren.Length);
             program.Run();
 
             Assert.Equal(new[] { "DispatcherVaMainForm", "SparePartsMainForm" }, opened);
+            // The spare parts' switch to the import page shows its file actions, not the orders' ones.
+            Assert.True(readShown);
+            Assert.False(sendShown);
             Assert.Equal(0, leftOpen);
         }
 

@@ -39,6 +39,19 @@ namespace VehicStock.Tests
                     Va.Field<BarButtonItem>(agenda, "buAktualizovat").PerformClick();
                 }, f => { }));
                 Assert.Equal(new[] { "10000001" }, listed());
+
+                // An option code typed into the ribbon's filter editor goes with the next refresh; the
+                // click into the editor leaves it there to be typed into.
+                BaseEdit codes = Va.RibbonEditor(agenda, "beAccessoryCodesContain");
+                codes.Focus();
+                Assert.True(codes.ContainsFocus);
+                codes.EditValue = "NAVI";
+                Assert.Empty(Va.WithDialogs<Form>(() =>
+                {
+                    upper.SelectedTabPage = upper.TabPages[0];
+                    Va.Field<BarButtonItem>(agenda, "buAktualizovat").PerformClick();
+                }, f => { }));
+                Assert.Equal(new[] { "10000002" }, listed());
             }
         }
 

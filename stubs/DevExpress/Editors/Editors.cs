@@ -154,9 +154,12 @@ namespace DevExpress.XtraEditors
         protected virtual void OnButtonClicked(EditorButton button) { }
     }
 
-    // A button of a ButtonEdit: draws the glyph of its kind when it has no caption or image.
+    // A button of a ButtonEdit: draws the glyph of its kind when it has no caption or image. As a
+    // part of its edit it takes no focus, so the edit rebuilding its buttons while one is clicked
+    // does not send the focus elsewhere.
     internal class EditorButtonControl : Button
     {
+        public EditorButtonControl() { SetStyle(ControlStyles.Selectable, false); }
         public ButtonPredefines Kind;
         protected override void OnPaint(PaintEventArgs e)
         {

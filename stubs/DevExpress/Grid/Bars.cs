@@ -577,6 +577,11 @@ namespace DevExpress.XtraBars
             {
                 editor.EditValue = editValue;
                 editor.Properties.Assign(edit);
+                // The shown editor stays while the ribbon changes, so it takes later changes of the
+                // repository item (read-only, data source) as the suite's editors do.
+                EventHandler follow = (s, e) => editor.Properties.Assign(edit);
+                edit.PropertiesChanged += follow;
+                editor.Disposed += (s, e) => edit.PropertiesChanged -= follow;
                 editor.EditValueChanged += (s, e) => SetValueFromEditor(editor.EditValue);
                 editor.Enter += (s, e) => { if (Manager != null) Manager.ActiveEditItemLinkCore = el; ShownEditor?.Invoke(this, EventArgs.Empty); };
                 editor.Leave += (s, e) => { if (Manager != null && Manager.ActiveEditItemLinkCore == el) Manager.ActiveEditItemLinkCore = null; HiddenEditor?.Invoke(this, EventArgs.Empty); };
@@ -608,7 +613,8 @@ namespace DevExpress.XtraBars
         }
     }
 
-    // Builds ToolStrip items for a link list (button groups are flattened into their container).
+    // Builds ToolStrip items for a link list (button groups are flattened into their container);
+    // ribbon groups (large) keep their hidden links as hidden items, shown in place with their item.
     internal static class BarRender
     {
         internal static void Fill(ToolStripItemCollection target, BarItemLinkCollection links, bool inMenu, bool large = false)
@@ -616,7 +622,7 @@ namespace DevExpress.XtraBars
             bool first = true;
             foreach (var l in links)
             {
-                if (!l.CanVisible) continue;
+                if (!l.CanVisible && !large) continue;
                 if (l.BeginGroup && !first) target.Add(new ToolStripSeparator());
                 first = false;
                 if (l.Item is BarButtonGroup g) { Fill(target, g.ItemLinks, inMenu); continue; }

@@ -227,11 +227,13 @@ namespace DevExpress.XtraBars.Ribbon
         internal void OnPagesChanged()
         {
             if (initCount > 0 || Manager.IsLoading || IsDisposed || rendering) return;
+            // A merged ribbon's pages are drawn by the ribbon it is merged into.
+            if (MergeOwner != null) { MergeOwner.OnPagesChanged(); return; }
             rendering = true;
             try {
             tabStrip.SuspendLayout(); commandStrip.SuspendLayout();
-            foreach (ToolStripItem t in tabStrip.Items.Cast<ToolStripItem>().Concat(commandStrip.Items.Cast<ToolStripItem>()).ToList()) t.Dispose();
-            tabStrip.Items.Clear(); commandStrip.Items.Clear();
+            foreach (ToolStripItem t in tabStrip.Items.Cast<ToolStripItem>().ToList()) t.Dispose();
+            tabStrip.Items.Clear();
             if (ApplicationButtonDropDownControl is PopupMenu appMenu && ShowApplicationButton)
             {
                 var app = new ToolStripDropDownButton(string.IsNullOrEmpty(ApplicationButtonText) ? "\u2630" : ApplicationButtonText) { ShowDropDownArrow = false };
@@ -253,12 +255,17 @@ namespace DevExpress.XtraBars.Ribbon
             int before = tabStrip.Items.Count;
             BarRender.Fill(tabStrip.Items, PageHeaderItemLinks, false);
             for (int i = before; i < tabStrip.Items.Count; i++) tabStrip.Items[i].Alignment = ToolStripItemAlignment.Right;
-            groupItems.Clear();
-            if (sel != null)
+            // Every group and link is rendered, hidden ones invisible, and the groups are rendered
+            // again only when the selected page's links change, so that showing or hiding them later
+            // does not rebuild the strip (and dispose an editor in it that is being clicked).
+            var links = sel == null ? new List<object>() : sel.Groups.SelectMany(g => new object[] { g }.Concat(g.ItemLinks)).ToList();
+            if (!links.SequenceEqual(shownLinks))
             {
-                // Every group is rendered, hidden ones invisible, so that showing or hiding a group
-                // later does not rebuild the strip (and an open editor in it).
-                foreach (var g in sel.Groups)
+                shownLinks = links;
+                foreach (ToolStripItem t in commandStrip.Items.Cast<ToolStripItem>().ToList()) t.Dispose();
+                commandStrip.Items.Clear();
+                groupItems.Clear();
+                foreach (var g in sel?.Groups ?? Enumerable.Empty<RibbonPageGroup>())
                 {
                     int start = commandStrip.Items.Count;
                     commandStrip.Items.Add(new ToolStripSeparator());
@@ -266,16 +273,18 @@ namespace DevExpress.XtraBars.Ribbon
                     var created = commandStrip.Items.Cast<ToolStripItem>().Skip(start).ToList();
                     groupItems[g] = created;
                 }
-                UpdateGroupSeparators();
             }
+            UpdateGroupSeparators();
             tabStrip.ResumeLayout(true); commandStrip.ResumeLayout(true);
             ArrangeHeight();
             } finally { rendering = false; }
         }
 
         readonly Dictionary<RibbonPageGroup, List<ToolStripItem>> groupItems = new Dictionary<RibbonPageGroup, List<ToolStripItem>>();
+        List<object> shownLinks = new List<object>();
         internal bool SetGroupVisible(RibbonPageGroup g)
         {
+            if (MergeOwner != null) return MergeOwner.SetGroupVisible(g);
             if (!groupItems.TryGetValue(g, out var items)) return g.Page != SelectedPage;
             foreach (var t in items.Skip(1)) t.Visible = g.Visible && (!(t.Tag is BarItemLink l) || l.CanVisible);
             UpdateGroupSeparators();
@@ -289,6 +298,9 @@ namespace DevExpress.XtraBars.Ribbon
                 bool shown = kv.Key.Visible && kv.Key.ItemLinks.Any(l => l.CanVisible);
                 kv.Value[0].Visible = shown && !first;
                 foreach (var t in kv.Value.Skip(1)) if (!kv.Key.Visible) t.Visible = false;
+                // A separator between links shows where links are shown before and after it.
+                for (int i = 2; i < kv.Value.Count; i++)
+                    if (kv.Value[i] is ToolStripSeparator s) s.Visible = shown && i + 1 < kv.Value.Count && kv.Value[i + 1].Available && kv.Value.Skip(1).Take(i - 1).Any(t => t.Available);
                 if (shown) first = false;
             }
         }
@@ -337,7 +349,7 @@ namespace DevExpress.XtraBars.Ribbon
             mergedPages.Clear();
             mergedChild = null;
             child.MergeOwner = null;
-            if (!child.IsDisposed) child.Visible = true;
+            if (!child.IsDisposed) { child.Visible = true; child.shownLinks = new List<object>(); child.OnPagesChanged(); }
             OnPagesChanged();
             UnMerge?.Invoke(this, new RibbonMergeEventArgs(child));
         }
