@@ -176,6 +176,9 @@ namespace FrmWrkCore.Tests
 				view.Columns["Count"].Visible = true;
 				var manager = new DevExpress.XtraBars.BarManager { Form = form };
 				var views = new DevExpress.XtraBars.BarSubItem(manager, "Views");
+				new DevExpress.XtraBars.PopupMenu(manager).AddItem(views);
+				// Each opening of the menu lists the stored views anew, each of them once.
+				GridViewLayouts.AddStoredLayouts(views, view);
 				GridViewLayouts.AddStoredLayouts(views, view);
 				var item = views.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Select(l => l.Item).Single(i => i.Caption == "Only names");
 				item.PerformClick();
@@ -189,9 +192,8 @@ namespace FrmWrkCore.Tests
 					dlg.DialogResult = DialogResult.OK;
 				});
 				GridActionsHelper.PerformAction(new DevExpress.XtraBars.BarButtonItem { Tag = GridAction.DeleteLayout }, view, null);
-				var viewsAfter = new DevExpress.XtraBars.BarSubItem(manager, "Views");
-				GridViewLayouts.AddStoredLayouts(viewsAfter, view);
-				Assert.Empty(viewsAfter.ItemLinks);
+				GridViewLayouts.AddStoredLayouts(views, view);
+				Assert.Empty(views.ItemLinks);
 			}
 		}
 

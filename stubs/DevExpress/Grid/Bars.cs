@@ -190,6 +190,8 @@ namespace DevExpress.XtraBars
         public BarItemLink Insert(int index, BarItem item)
         {
             if (item == null) return null;
+            // An item linked without a bar manager joins the manager of the link's owner.
+            if (item.Manager == null) item.Manager = (Owner as BarItem)?.Manager ?? (Owner as PopupMenu)?.Manager ?? (Owner as Bar)?.Manager;
             var l = item.CreateLink(this);
             links.Insert(Math.Max(0, Math.Min(index, links.Count)), l);
             item.AddLink(l);
