@@ -48,6 +48,19 @@ namespace VehicStock.Tests
                 }, f => { }));
                 Assert.Equal(new[] { "10000001" }, listed());
 
+                // An option code typed into the ribbon's filter editor goes with the next refresh; the
+                // click into the editor leaves it there to be typed into.
+                BaseEdit codes = Va.RibbonEditor(agenda, "beAccessoryCodesContain");
+                codes.Focus();
+                Assert.True(codes.ContainsFocus);
+                codes.EditValue = "NAVI";
+                Assert.Empty(Va.WithDialogs<Form>(() =>
+                {
+                    upper.SelectedTabPage = upper.TabPages[0];
+                    Va.Field<BarButtonItem>(agenda, "buAktualizovat").PerformClick();
+                }, f => { }));
+                Assert.Equal(new[] { "10000002" }, listed());
+
                 // The five-star page holds the VA car's event only, not the PC car's.
                 Va.Field<DevExpress.XtraNavBar.NavBarItem>(agenda, "nbiFiveStar").Links[0].PerformClick();
                 Assert.Empty(Va.WithDialogs<Form>(() => Va.Field<BarButtonItem>(agenda, "buAktualizovat").PerformClick(), f => { }));

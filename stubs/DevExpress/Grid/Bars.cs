@@ -190,6 +190,8 @@ namespace DevExpress.XtraBars
         public BarItemLink Insert(int index, BarItem item)
         {
             if (item == null) return null;
+            // An item linked without a bar manager joins the manager of the link's owner.
+            if (item.Manager == null) item.Manager = (Owner as BarItem)?.Manager ?? (Owner as PopupMenu)?.Manager ?? (Owner as Bar)?.Manager;
             var l = item.CreateLink(this);
             links.Insert(Math.Max(0, Math.Min(index, links.Count)), l);
             item.AddLink(l);
@@ -577,6 +579,11 @@ namespace DevExpress.XtraBars
             {
                 editor.EditValue = editValue;
                 editor.Properties.Assign(edit);
+                // The shown editor stays while the ribbon changes, so it takes later changes of the
+                // repository item (read-only, data source) as the suite's editors do.
+                EventHandler follow = (s, e) => editor.Properties.Assign(edit);
+                edit.PropertiesChanged += follow;
+                editor.Disposed += (s, e) => edit.PropertiesChanged -= follow;
                 editor.EditValueChanged += (s, e) => SetValueFromEditor(editor.EditValue);
                 editor.Enter += (s, e) => { if (Manager != null) Manager.ActiveEditItemLinkCore = el; ShownEditor?.Invoke(this, EventArgs.Empty); };
                 editor.Leave += (s, e) => { if (Manager != null && Manager.ActiveEditItemLinkCore == el) Manager.ActiveEditItemLinkCore = null; HiddenEditor?.Invoke(this, EventArgs.Empty); };
@@ -608,7 +615,8 @@ namespace DevExpress.XtraBars
         }
     }
 
-    // Builds ToolStrip items for a link list (button groups are flattened into their container).
+    // Builds ToolStrip items for a link list (button groups are flattened into their container);
+    // ribbon groups (large) keep their hidden links as hidden items, shown in place with their item.
     internal static class BarRender
     {
         internal static void Fill(ToolStripItemCollection target, BarItemLinkCollection links, bool inMenu, bool large = false)
@@ -616,7 +624,7 @@ namespace DevExpress.XtraBars
             bool first = true;
             foreach (var l in links)
             {
-                if (!l.CanVisible) continue;
+                if (!l.CanVisible && !large) continue;
                 if (l.BeginGroup && !first) target.Add(new ToolStripSeparator());
                 first = false;
                 if (l.Item is BarButtonGroup g) { Fill(target, g.ItemLinks, inMenu); continue; }
