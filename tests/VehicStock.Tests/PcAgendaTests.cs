@@ -1,10 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraLayout;
 using DevExpress.XtraNavBar;
 using FacadeDeaClient.ServiceReference_FacadeDea;
 using FrmWrkCore;
@@ -90,17 +94,26 @@ namespace VehicStock.Tests
             using (DispatcherPcMainForm agenda = OpenAgenda(main))
             {
                 Focus(agenda, "20000005");
-                string typeShown = null;
+                string typeShown = null, captionsShown = null, captionsLaidOut = null;
 
                 List<string> messages = Va.WithDialogs<VehiclePcDeaDispoDlg>(() => Click(agenda, "bbEditVehicleCard"), dlg =>
                 {
                     typeShown = (string)Va.Field<TextEdit>(dlg, "edTypeName").EditValue;
+                    // Focusing the remark scrolls the card to it; the captions the card draws then are
+                    // where a new layout draws them, beside their editors.
+                    LayoutControl card = Va.Field<LayoutControl>(dlg, "lcVehicleCard");
+                    Func<string> drawn = () => { using (var shot = new Bitmap(card.Width, card.Height)) using (var png = new MemoryStream()) { card.DrawToBitmap(shot, card.ClientRectangle); shot.Save(png, ImageFormat.Png); return Convert.ToBase64String(png.ToArray()); } };
+                    Va.Field<MemoEdit>(dlg, "meRemarkDealer").Focus();
+                    captionsShown = drawn();
+                    card.PerformLayout();
+                    captionsLaidOut = drawn();
                     Va.Field<MemoEdit>(dlg, "meRemarkDealer").EditValue = "checked by the dealer";
                     Va.Field<SimpleButton>(dlg, "buOK").PerformClick();
                 });
 
                 Assert.Empty(messages);
                 Assert.Equal("C 200 4MATIC", typeShown);
+                Assert.True(captionsShown == captionsLaidOut, "The card's captions are drawn away from their editors.");
                 // The saved card comes back with the list the agenda reloads, its offering kept.
                 Assert.Equal("checked by the dealer", Stock(agenda, "20000005").RemarkDealer);
                 Assert.Equal("NotOffered", Stock(agenda, "20000005").VehOffering);

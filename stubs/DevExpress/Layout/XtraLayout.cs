@@ -443,6 +443,7 @@ namespace DevExpress.XtraLayout
             && (i is LayoutGroup || i.Size.Height > 30);
 
         bool inLayout;
+        Point laidOutAt;
         void DoLayout()
         {
             if (inLayout) return;
@@ -455,7 +456,7 @@ namespace DevExpress.XtraLayout
             var eff = EffectiveSize(root);
             var client = ClientSize;
             int dw = Math.Max(0, client.Width - eff.Width), dh = Math.Max(0, client.Height - eff.Height);
-            var pos = AutoScrollPosition;
+            var pos = laidOutAt = AutoScrollPosition;
             LayoutGroupAt(root, new Rectangle(pos.X, pos.Y, eff.Width + dw, eff.Height + dh));
             AutoScrollMinSize = eff;
             foreach (var i in root.Flatten()) i.ApplyState();
@@ -592,6 +593,8 @@ namespace DevExpress.XtraLayout
         {
             base.OnPaint(e);
             if (root == null) return;
+            // Scrolling a focused control into view moves the controls but raises no Scroll event.
+            if (AutoScrollPosition != laidOutAt && updateCount == 0) DoLayout();
             headerButtons.Clear();
             PaintGroup(e.Graphics, root);
         }
