@@ -369,11 +369,19 @@ class P { [STAThread] static void Main() {
 		public void EnterMultiValuesDlg_PastesOneLineValuesWithoutBlindChars()
 		{
 			Clipboard.SetText("12-345-67890; 12-345-67891 ;12-345-67890");
+			bool pasteLabelled = false;
 			using (var dlg = new EnterMultiValuesDlg(EnterMultiValuesDlg.Values4ExportType.STMExport2ModelB))
 			{
 				Assert.True(dlg.DialogPrepared());
 				When<EnterMultiValuesDlg>(d =>
 				{
+					// The paste button shows its text (dark ink inside its edges) at its 20 px height.
+					var paste = Field<DevExpress.XtraEditors.SimpleButton>(d, "buPasteValues");
+					using (var shot = new System.Drawing.Bitmap(paste.Width, paste.Height))
+					{
+						paste.DrawToBitmap(shot, paste.ClientRectangle);
+						pasteLabelled = Enumerable.Range(6, paste.Width - 12).Any(x => Enumerable.Range(6, paste.Height - 12).Any(y => shot.GetPixel(x, y).GetBrightness() < 0.4));
+					}
 					Field<DevExpress.XtraEditors.CheckEdit>(d, "chbOneLineData").Checked = true;
 					Field<DevExpress.XtraEditors.TextEdit>(d, "edOneLineChar").Text = ";";
 					Field<DevExpress.XtraEditors.CheckEdit>(d, "chbRemoveBlindChars").Checked = true;
@@ -382,6 +390,7 @@ class P { [STAThread] static void Main() {
 				});
 				Assert.Equal(DialogResult.OK, dlg.ShowDialog());
 				Assert.Equal(new[] { "1234567890", "1234567891" }, dlg.EnterMultiValuesContext.SearchValues);
+				Assert.True(pasteLabelled, "The paste button shows no text.");
 			}
 		}
 

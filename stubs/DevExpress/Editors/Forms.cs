@@ -81,6 +81,14 @@ namespace DevExpress.XtraEditors
             var image = ImageOptions.Image ?? ImageAt(ImageOptions.ImageList, ImageOptions.ImageIndex);
             if (image != null) { base.Image = image; if (!string.IsNullOrEmpty(Text)) { ImageAlign = ContentAlignment.MiddleLeft; TextImageRelation = TextImageRelation.ImageBeforeText; } }
         }
+        // Mono keeps a button's text 4 px inside its edges and draws none where a line does not fit
+        // there, as on the suite's 20 px high buttons; the text is drawn on the whole button then.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (Text.Length > 0 && ClientSize.Height - 8 < TextRenderer.MeasureText(Text, Font).Height)
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+        }
     }
 
     public class LabelControlAppearanceObject : AppearanceObject { }

@@ -622,7 +622,9 @@ namespace DevExpress.XtraLayout
                         int bw = TextRenderer.MeasureText(hb.Caption ?? "", Font).Width + 12;
                         if (g.HeaderButtonsLocation != GroupElementLocation.AfterText) bx -= bw + 4;
                         var br = new Rectangle(bx, cap.Y + 2, bw, cap.Height - 4);
-                        ButtonRenderer.DrawButton(gr, br, hb.Caption, Font, false, hb.Enabled && g.IsEnabled ? System.Windows.Forms.VisualStyles.PushButtonState.Normal : System.Windows.Forms.VisualStyles.PushButtonState.Disabled);
+                        // The caption is drawn on the whole button: Mono's button keeps it inside a margin that the header has no room for.
+                        ButtonRenderer.DrawButton(gr, br, false, hb.Enabled && g.IsEnabled ? System.Windows.Forms.VisualStyles.PushButtonState.Normal : System.Windows.Forms.VisualStyles.PushButtonState.Disabled);
+                        TextRenderer.DrawText(gr, hb.Caption, Font, br, hb.Enabled && g.IsEnabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
                         headerButtons.Add((br, g, hb));
                         if (g.HeaderButtonsLocation == GroupElementLocation.AfterText) bx += bw + 4;
                     }
