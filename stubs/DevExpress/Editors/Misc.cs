@@ -118,6 +118,8 @@ namespace DevExpress.XtraEditors
                     if (args.DefaultButtonIndex >= 0 && args.DefaultButtonIndex < list.Count) { form.AcceptButton = list[args.DefaultButtonIndex]; form.Shown += (s, e) => list[args.DefaultButtonIndex].Focus(); }
                 }
                 args.RaiseShowing(new XtraMessageShowingArgs(form, map));
+                foreach (var b in list) b.Width = Math.Max(b.Width, TextRenderer.MeasureText(b.Text, b.Font).Width + 16);
+                table.MinimumSize = new Size(flow.PreferredSize.Width, 0);
                 // An owner known only by its window handle is used when it is one of this program's windows.
                 var owner = args.Owner as Control ?? (args.Owner != null ? Control.FromHandle(args.Owner.Handle) : null);
                 if (owner == null) form.StartPosition = FormStartPosition.CenterScreen;
