@@ -438,9 +438,9 @@ namespace DevExpress.XtraLayout
             return new Size(content.Width + ins.Horizontal, h + ins.Vertical);
         }
         static bool CanGrowW(BaseLayoutItem i) => !(i.SizeConstraintsType == SizeConstraintsType.Custom && i.MaxSize.Width > 0 && i.MaxSize.Width <= i.Size.Width);
-        // Single-line rows (editors of one text line) keep their height; taller items and groups take the extra room.
+        // Single-line rows and editors of one text line (also under their caption) keep their height; taller items and groups take the extra room.
         static bool CanGrowH(BaseLayoutItem i) => !(i.SizeConstraintsType == SizeConstraintsType.Custom && i.MaxSize.Height > 0 && i.MaxSize.Height <= i.Size.Height)
-            && (i is LayoutGroup || i.Size.Height > 30);
+            && (i is LayoutGroup || i.Size.Height > 30 && !(i is LayoutControlItem li && li.Control is XtraEditors.TextEdit && !(li.Control is XtraEditors.MemoEdit)));
 
         bool inLayout;
         Point laidOutAt;
@@ -552,7 +552,7 @@ namespace DevExpress.XtraLayout
             {
                 var font = (li.AppearanceItemCaption.Options.UseFont ? li.AppearanceItemCaption.Font : Font);
                 var measured = TextRenderer.MeasureText(li.Text, font);
-                int tw = li.TextSize.Width > 0 ? li.TextSize.Width : measured.Width;
+                int tw = li.TextSize.Width > 0 || li.TextAlignMode == TextAlignModeItem.CustomSize ? li.TextSize.Width : measured.Width;
                 int th = li.TextSize.Height > 0 ? li.TextSize.Height : measured.Height;
                 switch (li.TextLocation)
                 {
