@@ -438,11 +438,12 @@ namespace DevExpress.XtraLayout
             return new Size(content.Width + ins.Horizontal, h + ins.Vertical);
         }
         static bool CanGrowW(BaseLayoutItem i) => !(i.SizeConstraintsType == SizeConstraintsType.Custom && i.MaxSize.Width > 0 && i.MaxSize.Width <= i.Size.Width);
-        // Single-line rows (editors of one text line) keep their height; taller items and groups take the extra room.
+        // Single-line rows and editors of one text line (also under their caption) keep their height; taller items and groups take the extra room.
         static bool CanGrowH(BaseLayoutItem i) => !(i.SizeConstraintsType == SizeConstraintsType.Custom && i.MaxSize.Height > 0 && i.MaxSize.Height <= i.Size.Height)
-            && (i is LayoutGroup || i.Size.Height > 30);
+            && (i is LayoutGroup || i.Size.Height > 30 && !(i is LayoutControlItem li && li.Control is XtraEditors.TextEdit && !(li.Control is XtraEditors.MemoEdit)));
 
         bool inLayout;
+        Point laidOutAt;
         void DoLayout()
         {
             if (inLayout) return;
@@ -455,7 +456,7 @@ namespace DevExpress.XtraLayout
             var eff = EffectiveSize(root);
             var client = ClientSize;
             int dw = Math.Max(0, client.Width - eff.Width), dh = Math.Max(0, client.Height - eff.Height);
-            var pos = AutoScrollPosition;
+            var pos = laidOutAt = AutoScrollPosition;
             LayoutGroupAt(root, new Rectangle(pos.X, pos.Y, eff.Width + dw, eff.Height + dh));
             AutoScrollMinSize = eff;
             foreach (var i in root.Flatten()) i.ApplyState();
@@ -551,7 +552,7 @@ namespace DevExpress.XtraLayout
             {
                 var font = (li.AppearanceItemCaption.Options.UseFont ? li.AppearanceItemCaption.Font : Font);
                 var measured = TextRenderer.MeasureText(li.Text, font);
-                int tw = li.TextSize.Width > 0 ? li.TextSize.Width : measured.Width;
+                int tw = li.TextSize.Width > 0 || li.TextAlignMode == TextAlignModeItem.CustomSize ? li.TextSize.Width : measured.Width;
                 int th = li.TextSize.Height > 0 ? li.TextSize.Height : measured.Height;
                 switch (li.TextLocation)
                 {
@@ -592,6 +593,8 @@ namespace DevExpress.XtraLayout
         {
             base.OnPaint(e);
             if (root == null) return;
+            // Scrolling a focused control into view moves the controls but raises no Scroll event.
+            if (AutoScrollPosition != laidOutAt && updateCount == 0) DoLayout();
             headerButtons.Clear();
             PaintGroup(e.Graphics, root);
         }
@@ -619,7 +622,9 @@ namespace DevExpress.XtraLayout
                         int bw = TextRenderer.MeasureText(hb.Caption ?? "", Font).Width + 12;
                         if (g.HeaderButtonsLocation != GroupElementLocation.AfterText) bx -= bw + 4;
                         var br = new Rectangle(bx, cap.Y + 2, bw, cap.Height - 4);
-                        ButtonRenderer.DrawButton(gr, br, hb.Caption, Font, false, hb.Enabled && g.IsEnabled ? System.Windows.Forms.VisualStyles.PushButtonState.Normal : System.Windows.Forms.VisualStyles.PushButtonState.Disabled);
+                        // The caption is drawn on the whole button: Mono's button keeps it inside a margin that the header has no room for.
+                        ButtonRenderer.DrawButton(gr, br, false, hb.Enabled && g.IsEnabled ? System.Windows.Forms.VisualStyles.PushButtonState.Normal : System.Windows.Forms.VisualStyles.PushButtonState.Disabled);
+                        TextRenderer.DrawText(gr, hb.Caption, Font, br, hb.Enabled && g.IsEnabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
                         headerButtons.Add((br, g, hb));
                         if (g.HeaderButtonsLocation == GroupElementLocation.AfterText) bx += bw + 4;
                     }
