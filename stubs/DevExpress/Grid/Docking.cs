@@ -331,6 +331,9 @@ namespace DevExpress.XtraBars.Docking2010.Views
                 var a = new DocumentCancelEventArgs(doc); DocumentClosing?.Invoke(this, a); e.Cancel = a.Cancel;
             };
             form.FormClosed += (s, e) => Unregister(doc);
+            // Mono makes the child its parent's ActiveControl only after the child's controls are
+            // entered, .NET before: their Enter handlers (an agenda's refresh state) read it.
+            foreach (Control c in form.Controls) c.Enter += (s, e) => { if (parent != null && parent.ActiveControl != form) parent.ActiveControl = form; };
             if (form.WindowState != FormWindowState.Maximized && form.Visible) form.WindowState = FormWindowState.Maximized;
             DocumentAdded?.Invoke(this, new DocumentEventArgs(doc));
             return doc;
