@@ -585,8 +585,10 @@ namespace DevExpress.XtraBars
                 edit.PropertiesChanged += follow;
                 editor.Disposed += (s, e) => edit.PropertiesChanged -= follow;
                 editor.EditValueChanged += (s, e) => SetValueFromEditor(editor.EditValue);
-                editor.Enter += (s, e) => { if (Manager != null) Manager.ActiveEditItemLinkCore = el; ShownEditor?.Invoke(this, EventArgs.Empty); };
-                editor.Leave += (s, e) => { if (Manager != null && Manager.ActiveEditItemLinkCore == el) Manager.ActiveEditItemLinkCore = null; HiddenEditor?.Invoke(this, EventArgs.Empty); };
+                // The editor of a merged ribbon is active in the bar manager of the ribbon it is merged into.
+                BarManager active = null;
+                editor.Enter += (s, e) => { active = Manager?.Ribbon?.MergeOwner?.Manager ?? Manager; if (active != null) active.ActiveEditItemLinkCore = el; ShownEditor?.Invoke(this, EventArgs.Empty); };
+                editor.Leave += (s, e) => { if (active != null && active.ActiveEditItemLinkCore == el) active.ActiveEditItemLinkCore = null; HiddenEditor?.Invoke(this, EventArgs.Empty); };
                 el.Editor = editor;
                 host = editor;
             }
