@@ -609,11 +609,13 @@ namespace DevExpress.XtraBars
             readonly Label label = new Label { AutoSize = true, Margin = new Padding(2, 6, 2, 0) };
             public EditHostPanel(Control editor, string caption)
             {
-                AutoSize = true; WrapContents = false; Margin = Padding.Empty; Padding = Padding.Empty; BackColor = Color.Transparent;
+                AutoSize = true; WrapContents = false; Margin = Padding.Empty; Padding = Padding.Empty;
                 Controls.Add(label); Controls.Add(editor);
                 SetCaption(caption);
             }
             public void SetCaption(string caption) { label.Text = caption ?? ""; label.Visible = !string.IsNullOrEmpty(caption); }
+            // A tool strip does not size the controls it hosts: the panel keeps the size of its caption and editor.
+            protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); Size = PreferredSize; }
         }
     }
 

@@ -276,6 +276,8 @@ namespace DevExpress.XtraBars.Ribbon
             }
             UpdateGroupSeparators();
             tabStrip.ResumeLayout(true); commandStrip.ResumeLayout(true);
+            // Mono's tool strip keeps its own height and would cut the edit items with their captions.
+            commandStrip.Height = commandStrip.Items.OfType<ToolStripControlHost>().Select(t => t.GetPreferredSize(Size.Empty).Height + t.Margin.Vertical + commandStrip.Padding.Vertical).DefaultIfEmpty(25).Max();
             ArrangeHeight();
             } finally { rendering = false; }
         }
