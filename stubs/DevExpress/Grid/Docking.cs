@@ -398,13 +398,15 @@ namespace DevExpress.XtraBars.Docking2010.Views
             {
                 // The form's FormClosing and FormClosed come first, with its controls still there, as
                 // .NET raises them before disposing; Mono's MDI child would dispose itself before
-                // FormClosed. Then the form is disposed without raising them again.
+                // FormClosed. Then its Closed lets Mono's MDI client take the closed child off (its
+                // maximized buttons, the next child maximized), and the form is disposed.
                 if (doc.Form is Form form)
                 {
                     var closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
                     raise<FormClosingEventArgs>(form, "OnFormClosing", closing);
                     if (closing.Cancel) return false;
                     raise<FormClosedEventArgs>(form, "OnFormClosed", new FormClosedEventArgs(CloseReason.UserClosing));
+                    raise<EventArgs>(form, "OnClosed", EventArgs.Empty);
                     form.Dispose();
                 }
                 else { doc.Control?.Dispose(); Unregister(doc); }
