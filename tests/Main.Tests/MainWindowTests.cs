@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using CylaRa.Common;
 using CylaRa.Main;
@@ -96,27 +97,54 @@ namespace Main.Tests
         {
             string[] opened = null;
             int leftOpen = -1, links = -1;
-            bool readShown = false, sendShown = true;
+            bool readShown = false, sendShown = true, refreshEnabled = false;
+            int clientHeight = -1, clientHeightAfter = -2;
+            string card = null;
             // Whether the main window's ribbon, where the active agenda's ribbon is merged, shows the agenda's item.
             Func<MainForm, string, bool> shown = (m, name) => MainProgram.AllControls(item<RibbonControl>(m, "ribbon")).OfType<ToolStrip>()
                 .SelectMany(s => s.Items.Cast<ToolStripItem>()).Any(t => (t.Tag as BarItemLink)?.Item == MainProgram.Field<BarItem>(m.ActiveMdiChild, name) && t.Available);
-            var program = signedIn(yesOrOk,
-                m => openAgenda(m, "DispatcherVaMainForm"),
+            // The editor that the main window's ribbon shows for the active agenda's edit item, and a user's click or key on a control.
+            Func<MainForm, string, BaseEdit> editor = (m, name) => MainProgram.AllControls(item<RibbonControl>(m, "ribbon")).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripControlHost>())
+                .Where(h => (h.Tag as BarItemLink)?.Item == MainProgram.Field<BarItem>(m.ActiveMdiChild, name)).SelectMany(h => MainProgram.AllControls(h.Control)).OfType<BaseEdit>().First();
+            Action<Control, string, EventArgs> user = (c, on, e) => typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
+            var program = signedIn((form, text) =>
+            {
+                if (form.GetType().Name != "VehicleVaDeaDispoDlg") return yesOrOk(form, text);
+                card = (string)MainProgram.Field<TextEdit>(form, "edAuftrag").EditValue;
+                return DialogResult.Cancel;
+            },
+                // A window wide enough for the VA agenda's whole ribbon.
+                m => { m.WindowState = FormWindowState.Normal; m.Size = new System.Drawing.Size(3200, 700); },
+                m => { clientHeight = m.ClientSize.Height; openAgenda(m, "DispatcherVaMainForm"); },
+                // A sales mode picked in the ribbon, then a click into the list: the list can be refreshed again.
+                m =>
+                {
+                    BaseEdit mode = editor(m, "leSalesModeVa");
+                    mode.Focus();
+                    mode.EditValue = "Stock";
+                    user(MainProgram.Field<DevExpress.XtraGrid.Views.Grid.GridView>(m.ActiveMdiChild, "gvDispoOverviewVa").GridControl.Controls.OfType<DataGridView>().First(), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 100, 0));
+                    refreshEnabled = MainProgram.Field<BarButtonItem>(m.ActiveMdiChild, "buAktualizovat").Enabled;
+                },
+                // An order number typed into the ribbon's search box, and Enter: the vehicle's card opens.
+                m => { BaseEdit order = editor(m, "beAuftrag"); order.Focus(); order.EditValue = "10000002"; user(order, "OnKeyDown", new KeyEventArgs(Keys.Return)); },
                 m => openAgenda(m, "SparePartsMainForm"),
                 m => MainProgram.Field<DevExpress.XtraNavBar.NavBarItem>(m.ActiveMdiChild, "nbiImportOrders").Links[0].PerformClick(),
                 m => { readShown = shown(m, "bbReadFileV"); sendShown = shown(m, "bbSendSP"); },
                 m => opened = m.MdiChildren.Select(f => f.GetType().Name).OrderBy(n => n).ToArray(),
                 m => item<BarButtonItem>(m, "bbZavritVse").PerformClick(),
-                m => { leftOpen = m.MdiChildren.Length; links = item<RibbonControl>(m, "ribbon").Toolbar.ItemLinks.Count; });
+                m => { leftOpen = m.MdiChildren.Length; links = item<RibbonControl>(m, "ribbon").Toolbar.ItemLinks.Count; clientHeightAfter = m.ClientSize.Height; });
             program.Run();
 
+            Assert.True(refreshEnabled);
+            Assert.Equal("10000002", card);
             Assert.Equal(new[] { "DispatcherVaMainForm", "SparePartsMainForm" }, opened);
             // The spare parts' switch to the import page shows its file actions, not the orders' ones.
             Assert.True(readShown);
             Assert.False(sendShown);
             Assert.Equal(0, leftOpen);
-            // Closing removed the agendas' toolbar links.
+            // Closing removed the agendas' toolbar links, and the maximized documents' buttons at the window's top.
             Assert.Equal(0, links);
+            Assert.Equal(clientHeight, clientHeightAfter);
         }
 
         [Fact]
