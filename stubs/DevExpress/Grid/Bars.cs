@@ -585,8 +585,10 @@ namespace DevExpress.XtraBars
                 edit.PropertiesChanged += follow;
                 editor.Disposed += (s, e) => edit.PropertiesChanged -= follow;
                 editor.EditValueChanged += (s, e) => SetValueFromEditor(editor.EditValue);
-                editor.Enter += (s, e) => { if (Manager != null) Manager.ActiveEditItemLinkCore = el; ShownEditor?.Invoke(this, EventArgs.Empty); };
-                editor.Leave += (s, e) => { if (Manager != null && Manager.ActiveEditItemLinkCore == el) Manager.ActiveEditItemLinkCore = null; HiddenEditor?.Invoke(this, EventArgs.Empty); };
+                // The editor of a merged ribbon is active in the bar manager of the ribbon it is merged into.
+                BarManager active = null;
+                editor.Enter += (s, e) => { active = Manager?.Ribbon?.MergeOwner?.Manager ?? Manager; if (active != null) active.ActiveEditItemLinkCore = el; ShownEditor?.Invoke(this, EventArgs.Empty); };
+                editor.Leave += (s, e) => { if (active != null && active.ActiveEditItemLinkCore == el) active.ActiveEditItemLinkCore = null; HiddenEditor?.Invoke(this, EventArgs.Empty); };
                 el.Editor = editor;
                 host = editor;
             }
@@ -607,11 +609,13 @@ namespace DevExpress.XtraBars
             readonly Label label = new Label { AutoSize = true, Margin = new Padding(2, 6, 2, 0) };
             public EditHostPanel(Control editor, string caption)
             {
-                AutoSize = true; WrapContents = false; Margin = Padding.Empty; Padding = Padding.Empty; BackColor = Color.Transparent;
+                AutoSize = true; WrapContents = false; Margin = Padding.Empty; Padding = Padding.Empty;
                 Controls.Add(label); Controls.Add(editor);
                 SetCaption(caption);
             }
             public void SetCaption(string caption) { label.Text = caption ?? ""; label.Visible = !string.IsNullOrEmpty(caption); }
+            // A tool strip does not size the controls it hosts: the panel keeps the size of its caption and editor.
+            protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); Size = PreferredSize; }
         }
     }
 
