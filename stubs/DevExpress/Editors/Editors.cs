@@ -164,6 +164,7 @@ namespace DevExpress.XtraEditors
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            SimpleButton.PaintTextWhereMonoDrawsNone(this, e);
             if (!string.IsNullOrEmpty(Text) || Image != null) return;
             var g = e.Graphics;
             int cx = Width / 2, cy = Height / 2;

@@ -86,8 +86,12 @@ namespace DevExpress.XtraEditors
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (Text.Length > 0 && ClientSize.Height - 8 < TextRenderer.MeasureText(Text, Font).Height)
-                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+            PaintTextWhereMonoDrawsNone(this, e);
+        }
+        internal static void PaintTextWhereMonoDrawsNone(ButtonBase b, PaintEventArgs e)
+        {
+            if (b.Text.Length > 0 && b.ClientSize.Height - 8 < TextRenderer.MeasureText(b.Text, b.Font).Height)
+                TextRenderer.DrawText(e.Graphics, b.Text, b.Font, b.ClientRectangle, b.Enabled ? b.ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
         }
     }
 

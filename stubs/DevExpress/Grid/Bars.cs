@@ -587,7 +587,10 @@ namespace DevExpress.XtraBars
                 editor.EditValueChanged += (s, e) => SetValueFromEditor(editor.EditValue);
                 // The editor of a merged ribbon is active in the bar manager of the ribbon it is merged into.
                 BarManager active = null;
-                editor.Enter += (s, e) => { active = Manager?.Ribbon?.MergeOwner?.Manager ?? Manager; if (active != null) active.ActiveEditItemLinkCore = el; ShownEditor?.Invoke(this, EventArgs.Empty); };
+                EventHandler entered = (s, e) => { active = Manager?.Ribbon?.MergeOwner?.Manager ?? Manager; if (active != null) active.ActiveEditItemLinkCore = el; ShownEditor?.Invoke(this, EventArgs.Empty); };
+                editor.Enter += entered;
+                // In the ribbon's overflow popup Mono raises no Enter: a key typed there makes the editor active.
+                editor.KeyDown += (s, e) => { if (active == null || active.ActiveEditItemLinkCore != el) entered(s, e); };
                 editor.Leave += (s, e) => { if (active != null && active.ActiveEditItemLinkCore == el) active.ActiveEditItemLinkCore = null; HiddenEditor?.Invoke(this, EventArgs.Empty); };
                 el.Editor = editor;
                 host = editor;
