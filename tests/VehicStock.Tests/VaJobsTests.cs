@@ -57,7 +57,10 @@ namespace VehicStock.Tests
         [Fact]
         public void InfoBoxOfTheCardListsTheVehiclesAttachmentsAndSavesOneToAFile()
         {
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
+            // An empty folder of its own: Mono's file dialog deadlocks on Save while it makes
+            // thumbnails of a folder's images (it starts in the folder the settings remember).
+            string folder = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            string file = System.IO.Path.Combine(folder, "saved.txt");
             using (var server = new DealerStandIn())
             using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoVaDlr", "WriteAgenda_VehicStockDispoVaDlr"))
             using (DispatcherVaMainForm agenda = openAgenda(main, "10000001"))
@@ -74,6 +77,8 @@ namespace VehicStock.Tests
                     {
                         GridView grid = Va.Field<GridView>(box, "gvInfobox1");
                         listed.AddRange(Enumerable.Range(0, grid.RowCount).Select(i => ((VehicleAttachInfo)grid.GetRow(i)).FileName));
+                        object settings = typeof(VehicleInfoBoxDlg).GetProperty("userSettings", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
+                        ((VehicleInfoBoxDlgSettings)settings).sdAttachlInitialDirectory = folder;
                         Va.Field<BarButtonItem>(box, "bbSave").PerformClick();
                         box.Close();
                     }
@@ -93,7 +98,7 @@ namespace VehicStock.Tests
                 Assert.Single(asked);
                 Assert.Equal(server.Services.Data.Records("Attachments").Select(a => (string)a["ContentBin"]).First(),
                     Convert.ToBase64String(System.IO.File.ReadAllBytes(file)));
-                System.IO.File.Delete(file);
+                System.IO.Directory.Delete(folder, true);
             }
         }
 
