@@ -7,6 +7,7 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 ./build.sh || exit 1
 [ -f stubs/start-services.sh ] && { bash stubs/start-services.sh || exit 1; }
+STANDIN_CERT_ONLY=1 bash stubs/Servers/start.sh || exit 1
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 out=tests/bin/results; rm -rf "$out"; mkdir -p "$out"
 passed=0; failed=0

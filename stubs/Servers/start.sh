@@ -33,6 +33,9 @@ httpcfg -del -port "$port" >/dev/null 2>&1 || true
 httpcfg -add -port "$port" -cert "$state/srv.cer" -pvk "$state/srv.pvk" >/dev/null
 # Mono checks the chain against its own store: trust the CA there.
 cert-sync --quiet --user "$state/ca.pem" >/dev/null
+# STANDIN_CERT_ONLY=1 stops here: test.sh makes the certificate before any test process starts,
+# since a Mono process reads the trusted CAs once and would refuse one trusted after that.
+[ -z "${STANDIN_CERT_ONLY:-}" ] || exit 0
 
 answers() { (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; }
 if answers; then echo "stand-in servers already running on port $port"; exit 0; fi
