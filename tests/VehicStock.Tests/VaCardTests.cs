@@ -30,7 +30,7 @@ namespace VehicStock.Tests
             using (DispatcherVaMainForm agenda = Va.OpenListedVaAgenda(main))
             {
                 GridView grid = Va.Field<GridView>(agenda, "gvDispoOverviewVa");
-                grid.FocusedRowHandle = 1;
+                Va.FocusDispoRow(agenda, 1);
 
                 string shownAuftrag = null;
                 List<string> messages = Va.WithDialogs<VehicleVaDeaDispoDlg>(
@@ -85,7 +85,7 @@ namespace VehicStock.Tests
             using (DispatcherVaMainForm agenda = Va.OpenListedVaAgenda(main))
             {
                 GridView grid = Va.Field<GridView>(agenda, "gvDispoOverviewVa");
-                grid.FocusedRowHandle = 0;
+                Va.FocusDispoRow(agenda, 0);
 
                 List<string> messages = Va.WithDialogs<HandoverVehicleVaDlg>(
                     () => Va.Field<BarButtonItem>(agenda, "bbHandoverVehicle").PerformClick(),

@@ -79,6 +79,23 @@ namespace VehicStock.Tests
         }
 
         /// <summary>
+        /// Focuses that row of the VA list. The agenda reloads the focused row in the background
+        /// (GridViewRowDataLoader, 200 ms after the focus moves) and copies it over the row when it
+        /// comes; as a user sees the row's data come first, this returns once it is in.
+        /// </summary>
+        public static void FocusDispoRow(DispatcherVaMainForm agenda, int rowHandle)
+        {
+            var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(agenda, "gvDispoOverviewVa");
+            var loader = Field<GridViewRowDataLoader>(agenda, "rlDispoOverviewVa");
+            grid.FocusedRowHandle = rowHandle;
+            for (int i = 0; i < 200 && ((VehicleVaDeaDispoToGrid)grid.GetRow(rowHandle)).LRTS == loader.FullDataRefreshTS; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+        }
+
+        /// <summary>
         /// Whether the user can use the control on its shown form: visible, enabled, of a usable size,
         /// inside the form's client area and uppermost at its centre (not covered by another control).
         /// </summary>

@@ -28,7 +28,7 @@ namespace VehicStock.Tests
         {
             DispatcherVaMainForm agenda = Va.OpenListedVaAgenda(main);
             GridView grid = Va.Field<GridView>(agenda, "gvDispoOverviewVa");
-            grid.FocusedRowHandle = rows(grid).FindIndex(r => r.Auftrag == auftrag);
+            Va.FocusDispoRow(agenda, rows(grid).FindIndex(r => r.Auftrag == auftrag));
             return agenda;
         }
 
@@ -127,7 +127,7 @@ namespace VehicStock.Tests
                 }
                 List<string> messages = withCard(agenda, card => { openCustomer(card); card.Close(); }, customer("buCopy"));
                 GridView grid = Va.Field<GridView>(agenda, "gvDispoOverviewVa");
-                grid.FocusedRowHandle = rows(grid).FindIndex(r => r.Auftrag == "10000002");
+                Va.FocusDispoRow(agenda, rows(grid).FindIndex(r => r.Auftrag == "10000002"));
                 messages.AddRange(withCard(agenda, card =>
                 {
                     openCustomer(card);
