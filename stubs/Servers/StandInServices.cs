@@ -594,9 +594,10 @@ namespace StandInServers
 				string state = item.ReservationState;
 				bool isActive = state == "Active", isOpen = open.Contains(state);
 				item.ReservationState_Text = Str(texts, state) ?? state;
-				item.SalesMan_LastName = Str(salesMan(Uid(r, "SalesMan_UID")) ?? new JsonObject(), "LastName");
+				JsonObject man = salesMan(Uid(r, "SalesMan_UID")) ?? new JsonObject();
+				item.SalesMan_LastName = Str(man, "LastName");
 				// A reservation is for its sales man's stock.
-				item.AssignedStock_Text = Str(salesMan(Uid(r, "SalesMan_UID")) ?? new JsonObject(), "VehicleStock");
+				item.AssignedStock_Text = Str(man, "VehicleStock");
 				item.IsMain = isActive;
 				item.CancelEnabled = isOpen; item.UpdateRemarkEnabled = isOpen; item.ViewRemarkEnabled = true;
 				item.ConfirmEnabled = isActive; item.InterruptEnabled = isActive; item.ProlongEnabled = isActive && !Flag(r, "Prolonged");

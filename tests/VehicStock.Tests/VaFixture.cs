@@ -110,14 +110,13 @@ namespace VehicStock.Tests
                 && form.ClientRectangle.Contains(bounds) && (top == control || control.Contains(top));
         }
 
+        /// <summary>The control's controls and theirs, all the way down.</summary>
+        public static IEnumerable<Control> AllControls(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
+
         /// <summary>The editor that the agenda's ribbon shows for its bar edit item of that name.</summary>
-        public static DevExpress.XtraEditors.BaseEdit RibbonEditor(Form agenda, string item)
-        {
-            Func<Control, IEnumerable<Control>> all = null;
-            all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
-            return all(Field<DevExpress.XtraBars.Ribbon.RibbonControl>(agenda, "ribbon")).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripControlHost>())
-                .Where(h => (h.Tag as BarItemLink)?.Item == Field<BarItem>(agenda, item)).SelectMany(h => all(h.Control)).OfType<DevExpress.XtraEditors.BaseEdit>().First();
-        }
+        public static DevExpress.XtraEditors.BaseEdit RibbonEditor(Form agenda, string item) =>
+            AllControls(Field<DevExpress.XtraBars.Ribbon.RibbonControl>(agenda, "ribbon")).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripControlHost>())
+                .Where(h => (h.Tag as BarItemLink)?.Item == Field<BarItem>(agenda, item)).SelectMany(h => AllControls(h.Control)).OfType<DevExpress.XtraEditors.BaseEdit>().First();
 
         public static EnumValue[] Enums(params string[] keys) => keys.Select(k => new EnumValue { Key = k, Caption = k }).ToArray();
 

@@ -36,8 +36,6 @@ namespace VehicStock.Tests
 
         static List<VehicleVaDeaDispoToGrid> rows(GridView grid) => Enumerable.Range(0, grid.RowCount).Select(i => (VehicleVaDeaDispoToGrid)grid.GetRow(i)).ToList();
 
-        static IEnumerable<Control> all(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(all(c)));
-
         /// <summary>Opens the card of the focused vehicle for editing and hands it to onCard; other dialogs go to onOther.</summary>
         static List<string> withCard(DispatcherVaMainForm agenda, Action<VehicleVaDeaDispoDlg> onCard, Action<Form> onOther = null) =>
             Va.WithDialogs<Form>(() => click(agenda, "bbEditVehicleCard"), dlg =>
@@ -82,12 +80,12 @@ namespace VehicStock.Tests
                         Va.Field<BarButtonItem>(box, "bbSave").PerformClick();
                         box.Close();
                     }
-                    else if (all(dlg).OfType<Button>().FirstOrDefault(b => b.Text == "Save") is Button save)
+                    else if (Va.AllControls(dlg).OfType<Button>().FirstOrDefault(b => b.Text == "Save") is Button save)
                     {
                         // Mono's file dialog lists the folder on a thread that calls back into the UI
                         // thread; Save while it runs deadlocks, so the listing ends first.
                         for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
-                        all(dlg).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                        Va.AllControls(dlg).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
                         save.PerformClick();
                     }
                     else { asked.Add(dlg.Text); dlg.DialogResult = DialogResult.No; }
@@ -118,7 +116,7 @@ namespace VehicStock.Tests
                         Va.Field<SimpleButton>(customerDlg, button).PerformClick();
                         Va.Field<SimpleButton>(customerDlg, button == "buCopy" ? "buCancel" : "buOK").PerformClick();
                     }
-                    else { boxes.Add(dlg.Text + ": " + string.Join(" ", all(dlg).Select(c => c.Text))); dlg.Close(); }
+                    else { boxes.Add(dlg.Text + ": " + string.Join(" ", Va.AllControls(dlg).Select(c => c.Text))); dlg.Close(); }
                 };
                 void openCustomer(VehicleVaDeaDispoDlg card)
                 {
@@ -233,7 +231,7 @@ namespace VehicStock.Tests
                 List<string> messages = Va.WithDialogs<Form>(() => click(agenda, "bbChangeOffering"), dlg =>
                 {
                     boxes.Add(dlg.Text);
-                    Button retry = all(dlg).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Retry);
+                    Button retry = Va.AllControls(dlg).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Retry);
                     if (retry != null) retry.PerformClick(); else dlg.Close();
                 });
 
