@@ -107,12 +107,17 @@ namespace VehicStock.Tests
                     captionsShown = drawn();
                     card.PerformLayout();
                     captionsLaidOut = drawn();
+                    // A price typed into its editor goes with the card once the editor is left.
+                    Va.Field<CalcEdit>(dlg, "cePriceConsidered").Focus();
+                    Va.AllControls(Va.Field<CalcEdit>(dlg, "cePriceConsidered")).OfType<TextBox>().First().Text = "1150000";
+                    Va.Field<MemoEdit>(dlg, "meRemarkDealer").Focus();
                     Va.Field<MemoEdit>(dlg, "meRemarkDealer").EditValue = "checked by the dealer";
                     Va.Field<SimpleButton>(dlg, "buOK").PerformClick();
                 });
 
                 Assert.Empty(messages);
                 Assert.Equal("C 200 4MATIC", typeShown);
+                Assert.Equal(1150000m, Stock(agenda, "20000005").PriceConsidered);
                 Assert.True(captionsShown == captionsLaidOut, "The card's captions are drawn away from their editors.");
                 // The saved card comes back with the list the agenda reloads, its offering kept.
                 Assert.Equal("checked by the dealer", Stock(agenda, "20000005").RemarkDealer);

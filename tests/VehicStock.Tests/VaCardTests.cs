@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -38,12 +39,18 @@ namespace VehicStock.Tests
                     dlg =>
                     {
                         shownAuftrag = (string)Va.Field<TextEdit>(dlg, "edAuftrag").EditValue;
+                        // A price is typed into its editor and committed by leaving it, as a user does.
+                        CalcEdit considered = Va.Field<CalcEdit>(dlg, "cePriceConsidered");
+                        considered.Focus();
+                        Va.AllControls(considered).OfType<TextBox>().First().Text = "1289000";
+                        Va.Field<MemoEdit>(dlg, "meRemarkDealer").Focus();
                         Va.Field<MemoEdit>(dlg, "meRemarkDealer").EditValue = "checked by the dealer";
                         Va.Field<SimpleButton>(dlg, "buOK").PerformClick();
                     });
 
                 Assert.Empty(messages);
                 Assert.Equal("10000002", shownAuftrag);
+                Assert.Equal(1289000m, focused(grid).PriceConsidered);
                 // The row is read again from the server after the save, with the offering the card doesn't carry.
                 Assert.Equal("checked by the dealer", focused(grid).RemarkDealer);
                 Assert.Equal("OfferedInland", focused(grid).VehOffering);

@@ -450,6 +450,9 @@ namespace DevExpress.XtraEditors
         public override string EditorTypeName => "CalcEdit";
         protected override bool CommitWhileTyping => false;
         public decimal Value { get => EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture); set => EditValue = value; }
+        // A binding of Value writes back on ValueChanged.
+        public event EventHandler ValueChanged;
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); ValueChanged?.Invoke(this, EventArgs.Empty); }
         protected override object NormalizeValue(object value)
         {
             if (value is string s) return ParseText(s);
@@ -472,6 +475,8 @@ namespace DevExpress.XtraEditors
         public override string EditorTypeName => "SpinEdit";
         protected override bool CommitWhileTyping => false;
         public decimal Value { get => EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture); set => EditValue = value; }
+        public event EventHandler ValueChanged;
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); ValueChanged?.Invoke(this, EventArgs.Empty); }
         protected override object NormalizeValue(object value)
         {
             if (value is string s) return ParseText(s);
