@@ -83,6 +83,12 @@ namespace VehicStock.Tests
                 // Only the PC car's event; the VA car's is not on the PC page.
                 Assert.Empty(OpenPage(agenda, "nbiVehiclePcFiveStar"));
                 Assert.Equal(new[] { "W1K2050421F100005" }, Rows<VehicleFiveStarToGrid>(agenda, "gvVehiclePcFiveStar").Select(r => r.VIN));
+                // A date typed into the ribbon's Od editor is posted by the refresh clicked next: no event since then.
+                BaseEdit from = Va.RibbonEditor(agenda, "deFiveStarOd");
+                from.Focus();
+                Va.AllControls(from).OfType<TextBox>().First().Text = new DateTime(2099, 1, 1).ToString("d");
+                Click(agenda, "bbRefresh");
+                Assert.Empty(Rows<VehicleFiveStarToGrid>(agenda, "gvVehiclePcFiveStar"));
             }
         }
 

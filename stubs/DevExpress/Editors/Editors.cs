@@ -22,7 +22,7 @@ namespace DevExpress.XtraEditors
             SetInner(textBox);
             textBox.TextChanged += (s, e) => OnInnerTextChanged();
             textBox.Leave += (s, e) => CommitText();
-            textBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) CommitText(); };
+            textBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab) CommitText(); };
             Size = new Size(100, 20);
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
@@ -45,7 +45,7 @@ namespace DevExpress.XtraEditors
             try { SetEditValue(Properties.RaiseParseEditValue(ParseText(textBox.Text)), true); }
             finally { updatingDisplay = false; }
         }
-        protected void CommitText()
+        protected internal void CommitText()
         {
             if (CommitWhileTyping || updatingDisplay || Properties.ReadOnly) return;
             if (textBox.Text == DisplayText) return;

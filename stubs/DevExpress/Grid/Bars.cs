@@ -165,7 +165,7 @@ namespace DevExpress.XtraBars
         internal DevExpress.XtraEditors.BaseEdit Editor;
         public DevExpress.XtraEditors.BaseEdit ActiveEditor => Editor != null && Editor.ContainsFocus ? Editor : null;
         public object EditValue { get => Item.EditValue; set => Item.EditValue = value; }
-        public bool PostEditor() { if (Editor != null) Item.SetValueFromEditor(Editor.EditValue); return true; }
+        public bool PostEditor() { if (Editor != null) { (Editor as DevExpress.XtraEditors.TextEdit)?.CommitText(); Item.SetValueFromEditor(Editor.EditValue); } return true; }
         public void CloseEditor() { if (Editor != null && Editor.ContainsFocus) Editor.FindForm()?.SelectNextControl(Editor, true, true, true, true); }
         public void ShowEditor() => Editor?.Focus();
         public void HideEditor() => CloseEditor();
@@ -291,6 +291,8 @@ namespace DevExpress.XtraBars
         public void PerformClick(BarItemLink link) { if (!Enabled) return; OnClick(link); }
         protected virtual void OnClick(BarItemLink link)
         {
+            // A value typed into a bar editor is posted before another item acts.
+            (manager?.Ribbon?.MergeOwner?.Manager ?? manager)?.ActiveEditItemLink?.PostEditor();
             var e = new ItemClickEventArgs(this, link);
             ItemPress?.Invoke(this, e);
             ItemClick?.Invoke(this, e);
@@ -856,7 +858,8 @@ namespace DevExpress.XtraBars
                 item.PerformClick();
                 return true;
             }
-            return false;
+            // The items of the ribbon merged into this one answer their shortcuts here too (the caret may be in a ribbon editor).
+            return Ribbon?.MergedRibbon?.Manager.ProcessShortcut(keyData) ?? false;
         }
         void Form_KeyDown(object sender, KeyEventArgs e)
         {
