@@ -22,7 +22,7 @@ namespace DevExpress.XtraEditors
             SetInner(textBox);
             textBox.TextChanged += (s, e) => OnInnerTextChanged();
             textBox.Leave += (s, e) => CommitText();
-            textBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) CommitText(); };
+            textBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab) CommitText(); };
             Size = new Size(100, 20);
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
@@ -45,7 +45,7 @@ namespace DevExpress.XtraEditors
             try { SetEditValue(Properties.RaiseParseEditValue(ParseText(textBox.Text)), true); }
             finally { updatingDisplay = false; }
         }
-        protected void CommitText()
+        protected internal void CommitText()
         {
             if (CommitWhileTyping || updatingDisplay || Properties.ReadOnly) return;
             if (textBox.Text == DisplayText) return;
@@ -450,6 +450,9 @@ namespace DevExpress.XtraEditors
         public override string EditorTypeName => "CalcEdit";
         protected override bool CommitWhileTyping => false;
         public decimal Value { get => EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture); set => EditValue = value; }
+        // A binding of Value writes back on ValueChanged.
+        public event EventHandler ValueChanged;
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); ValueChanged?.Invoke(this, EventArgs.Empty); }
         protected override object NormalizeValue(object value)
         {
             if (value is string s) return ParseText(s);
@@ -472,6 +475,8 @@ namespace DevExpress.XtraEditors
         public override string EditorTypeName => "SpinEdit";
         protected override bool CommitWhileTyping => false;
         public decimal Value { get => EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture); set => EditValue = value; }
+        public event EventHandler ValueChanged;
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); ValueChanged?.Invoke(this, EventArgs.Empty); }
         protected override object NormalizeValue(object value)
         {
             if (value is string s) return ParseText(s);
