@@ -171,7 +171,10 @@ namespace FrmWrkCore.Tests
 					dlg.DialogResult = DialogResult.OK;
 				});
 				view.Columns["Count"].Visible = false;
+				view.GridControl.Focus();
 				GridActionsHelper.PerformAction(new DevExpress.XtraBars.BarButtonItem { Tag = GridAction.SaveLayout }, view, null);
+				// The grid has the focus again once the dialog is closed (the agenda's views menu looks for it).
+				Assert.True(Pump(() => view.GridControl.ContainsFocus));
 
 				view.Columns["Count"].Visible = true;
 				var manager = new DevExpress.XtraBars.BarManager { Form = form };

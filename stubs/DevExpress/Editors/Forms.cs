@@ -19,6 +19,29 @@ namespace DevExpress.XtraEditors
         public bool AllowFormGlass { get; set; }
         public DevExpress.XtraEditors.XtraFormIconOptions IconOptions { get; } = new XtraFormIconOptions();
         public bool IsLoading { get; private set; }
+
+        // Windows gives the focus back to the control that had it when a dialog closes; Mono does
+        // that only on an activation, which never comes without a window manager.
+        Control focusBefore;
+        protected override void OnLoad(EventArgs e)
+        {
+            if (Modal)
+                foreach (Form f in Application.OpenForms)
+                    if (f != this && f.ContainsFocus) { focusBefore = f; break; }
+            // the innermost control that holds the focus
+            for (bool deeper = focusBefore != null; deeper;)
+            {
+                deeper = false;
+                foreach (Control child in focusBefore.Controls) if (child.ContainsFocus) { focusBefore = child; deeper = true; break; }
+            }
+            base.OnLoad(e);
+        }
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            var c = focusBefore; focusBefore = null;
+            if (c != null && !c.IsDisposed && c.IsHandleCreated) c.BeginInvoke((Action)(() => { if (!c.IsDisposed && c.CanFocus) c.Focus(); }));
+        }
     }
     public class XtraFormIconOptions { public Icon Icon { get; set; } public Image Image { get; set; } public object SvgImage { get; set; } public bool ShowIcon { get; set; } = true; }
 
