@@ -97,6 +97,11 @@ namespace SpareParts.Tests
                     Assert.Equal(DBNull.Value, table.Rows[2]["RecordType"]);
                     Assert.Contains(answers.Seen, text => text.Contains("řádku: 3"));
                     Assert.False(form.Get<BarButtonItem>("bbTestFileV").Enabled);
+                    // Best fit shows the error text and the raw line (drawn in a monospace font) whole.
+                    var view = form.Get<GridView>("gvImportOrders");
+                    var font = view.GridControl.Font;
+                    Assert.True(view.Columns.ColumnByFieldName("ErrorMessage").Width > System.Windows.Forms.TextRenderer.MeasureText("Chybný formát řádku", font).Width);
+                    Assert.True(view.Columns.ColumnByFieldName("LineContent").Width > System.Windows.Forms.TextRenderer.MeasureText(GoodLine, new System.Drawing.Font(System.Drawing.FontFamily.GenericMonospace, font.Size)).Width);
 
                     File.WriteAllLines(file, new[] { GoodLine });
                     form.Get<BarButtonItem>("bbReadFileV").PerformClick();

@@ -730,7 +730,13 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void OnColumnChanged(GridColumn column, bool data) { if (data) RefreshData(); else OnColumnsChanged(); }
         internal void OnColumnsChanged() { if (lockUpdate == 0 && !loadingColumns) GridControl?.Display.SyncView(this); else pendingRefresh = true; }
         public GridColumn GetVisibleColumn(int visibleIndex) => visibleIndex >= 0 && visibleIndex < visibleColumns.Count ? visibleColumns[visibleIndex] : null;
-        internal void BestFitColumn(GridColumn column) => GridControl?.Display.BestFit(this, column);
+        internal void BestFitColumn(GridColumn column)
+        {
+            if (GridControl == null) return;
+            // Within BeginDataUpdate the rows of a new data source are not listed yet: best fit measures them.
+            if (filterDirty) DoRefresh();
+            GridControl.Display.BestFit(this, column);
+        }
         public virtual void BestFitColumns() { foreach (var c in visibleColumns.ToList()) BestFitColumn(c); }
         public void BestFitColumns(bool onlyVisible) => BestFitColumns();
 
