@@ -61,6 +61,13 @@ namespace VehicStock.Tests
                 }, f => { }));
                 Assert.Equal(new[] { "10000002" }, listed());
 
+                // The sales mode's second button clears it without opening the list (only the first opens it).
+                var salesMode = (PopupBaseEdit)Va.RibbonEditor(agenda, "leSalesModeVa");
+                salesMode.EditValue = "VK";
+                salesMode.PerformClick(salesMode.Properties.Buttons[1]);
+                Assert.Null(salesMode.EditValue);
+                Assert.False(salesMode.IsPopupOpen);
+
                 // The five-star page holds the VA car's event only, not the PC car's.
                 Va.Field<DevExpress.XtraNavBar.NavBarItem>(agenda, "nbiFiveStar").Links[0].PerformClick();
                 Assert.Empty(Va.WithDialogs<Form>(() => Va.Field<BarButtonItem>(agenda, "buAktualizovat").PerformClick(), f => { }));

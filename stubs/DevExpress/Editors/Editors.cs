@@ -214,9 +214,10 @@ namespace DevExpress.XtraEditors
         public bool IsPopupOpen => popupForm != null && popupForm.Visible;
         public Form PopupWindow => popupForm;
 
+        // Only the default (first) button opens the drop-down; the others only raise ButtonClick.
         protected override void OnButtonClicked(EditorButton button)
         {
-            if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown || button.Kind == ButtonPredefines.Down)
+            if (button.Index == 0 && (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown || button.Kind == ButtonPredefines.Down))
             {
                 if (IsPopupOpen) ClosePopup(); else ShowPopup();
             }
@@ -256,6 +257,10 @@ namespace DevExpress.XtraEditors
             popupForm.Deactivate += close;
             // Going back to the edit's own window (a click there) also closes the list.
             if (owner != null) { owner.Activated += close; popupForm.Disposed += (s, e) => owner.Activated -= close; }
+            // Without a window manager no window is (de)activated: a click outside and Esc close it here.
+            var closer = new PopupCloser(this, shown);
+            Application.AddMessageFilter(closer);
+            popupForm.VisibleChanged += (s, e) => { if (!shown.Visible) Application.RemoveMessageFilter(closer); };
             popupForm.Show(owner);
             Properties.RaisePopup(this);
         }
@@ -273,6 +278,23 @@ namespace DevExpress.XtraEditors
             var e = Properties.RaiseCloseUp(this, value, accept);
             if (e.AcceptValue && accept) EditValue = e.Value;
             if (!IsDisposed) Focus();
+        }
+    }
+
+    sealed class PopupCloser : IMessageFilter
+    {
+        readonly PopupBaseEdit edit; readonly Form popup;
+        public PopupCloser(PopupBaseEdit edit, Form popup) { this.edit = edit; this.popup = popup; }
+        public bool PreFilterMessage(ref Message m)
+        {
+            if (edit.PopupWindow != popup || !popup.Visible) return false;
+            if (m.Msg == 0x100 && ((Keys)(int)m.WParam.ToInt64() & Keys.KeyCode) == Keys.Escape) { edit.CancelPopup(); return true; }
+            if (m.Msg == 0x201 || m.Msg == 0x204 || m.Msg == 0x207)
+            {
+                var c = Control.FromChildHandle(m.HWnd);
+                if (c != null && c != popup && !popup.Contains(c) && c != edit && !edit.Contains(c)) edit.ClosePopup();
+            }
+            return false;
         }
     }
 
