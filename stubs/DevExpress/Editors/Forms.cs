@@ -40,7 +40,13 @@ namespace DevExpress.XtraEditors
         {
             base.OnFormClosed(e);
             var c = focusBefore; focusBefore = null;
-            if (c != null && !c.IsDisposed && c.IsHandleCreated) c.BeginInvoke((Action)(() => { if (!c.IsDisposed && c.CanFocus) c.Focus(); }));
+            if (c != null && !c.IsDisposed && c.IsHandleCreated) c.BeginInvoke((Action)(() => { if (!c.IsDisposed && c.CanFocus && !OtherFormHasFocus()) c.Focus(); }));
+        }
+        // The caller may have given the focus to another control meanwhile.
+        bool OtherFormHasFocus()
+        {
+            foreach (Form f in Application.OpenForms) if (f != this && f.ContainsFocus) return true;
+            return false;
         }
     }
     public class XtraFormIconOptions { public Icon Icon { get; set; } public Image Image { get; set; } public object SvgImage { get; set; } public bool ShowIcon { get; set; } = true; }
