@@ -204,6 +204,9 @@ namespace StandInServers
 			return list;
 		}
 
+		/// <summary>The two parts joined by the separator, the one present alone, or null.</summary>
+		static string concat(string a, string separator, string b) => string.IsNullOrEmpty(a) ? (string.IsNullOrEmpty(b) ? null : b) : string.IsNullOrEmpty(b) ? a : a + separator + b;
+
 		/// <summary>A grid row: the record with the captions of its coded fields and the state of its reservation queue.</summary>
 		JsonObject row(JsonObject v)
 		{
@@ -211,6 +214,10 @@ namespace StandInServers
 			foreach (var (field, lookup) in new[] { ("LogisticState", "LogisticState"), ("SalesMode", "SalesMode"), ("VehOffering", "VehOfferingVa"), ("CustomerType", "CustomerType") })
 				r[field + "_Text"] = (lookups[lookup] as JsonArray)?.OfType<JsonObject>().Where(e => Str(e, "Key") == Str(v, field)).Select(e => Str(e, "Caption")).FirstOrDefault();
 			r["CustCompOrPersName"] = Str(v, "CustCompName") ?? (Str(v, "CustPersLastName") + " " + Str(v, "CustPersFirstName")).Trim();
+			// The full columns as the cards show the customer: "name, street landreg/house, zip city".
+			r["CustAddrStreetAndNo"] = concat(Str(v, "CustAddrStreet"), " ", concat(Str(v, "CustAddrLandRegNo"), "/", Str(v, "CustAddrHouseNo")));
+			r["CustAddrFull"] = concat(Str(r, "CustAddrStreetAndNo"), ", ", concat(Str(v, "CustAddrZIP"), " ", Str(v, "CustAddrCity")));
+			r["CustFull"] = concat(Str(v, "CustomerType") == "Individual" ? concat(Str(v, "CustPersFirstName"), " ", Str(v, "CustPersLastName")) : Str(v, "CustCompName"), ", ", Str(r, "CustAddrFull"));
 			var q = queue(Uid(v, "Vehicle_UID")).ToList();
 			JsonObject active = q.FirstOrDefault(x => Str(x, "ReservationState") == "Active");
 			r["ReservInProgress"] = active != null;

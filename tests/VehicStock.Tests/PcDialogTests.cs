@@ -40,12 +40,15 @@ namespace VehicStock.Tests
                     else if (dlg is CustomerPcDlg customerDlg)
                     {
                         Va.Field<TextEdit>(customerDlg, "edCustCompName").EditValue = "Firma s.r.o.";
+                        foreach (var (field, value) in new[] { ("edCustAddrStreet", "Dlouhá"), ("edCustAddrHouseNo", "5"), ("edCustAddrZIP", "27201"), ("edCustAddrCity", "Kladno") })
+                            Va.Field<TextEdit>(customerDlg, field).EditValue = value;
                         Va.Field<SimpleButton>(customerDlg, "buOK").PerformClick();
                     }
                 });
 
                 Assert.Empty(messages);
                 Assert.Equal("Firma s.r.o.", Stock(agenda, "20000005").CustCompName);
+                Assert.Equal("Firma s.r.o., Dlouhá 5, 27201 Kladno", Stock(agenda, "20000005").CustFull);
             }
         }
 

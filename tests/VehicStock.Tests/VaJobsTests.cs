@@ -139,6 +139,7 @@ namespace VehicStock.Tests
                 VehicleVaDeaDispoToGrid pasted = rows(grid).Single(r => r.Auftrag == "10000002");
                 Assert.Equal("Stavby Horák s.r.o.", pasted.CustCompOrPersName);
                 Assert.Equal("27074358", pasted.CustCompIdNo);
+                Assert.Equal("Stavby Horák s.r.o., Průmyslová 12, 10200 Praha", pasted.CustFull);
             }
         }
 
