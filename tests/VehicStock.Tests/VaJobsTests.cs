@@ -240,6 +240,10 @@ namespace VehicStock.Tests
                 Assert.Equal(2, boxes.Count);
                 GridView grid = Va.Field<GridView>(agenda, "gvDispoOverviewVa");
                 Assert.Equal("Visible", rows(grid).Single(r => r.Auftrag == "10000001").VehOffering);
+                // A vehicle offered inland: the message says why it offers only Cancel.
+                Va.FocusDispoRow(agenda, rows(grid).FindIndex(r => r.Auftrag == "10000002"));
+                Va.WithDialogs<Form>(() => click(agenda, "bbChangeOffering"), dlg => { boxes.Add(string.Join(" ", Va.AllControls(dlg).Select(c => c.Text))); dlg.Close(); });
+                Assert.Contains("offered inland cannot be changed here", boxes.Last());
                 Va.Field<DevExpress.XtraNavBar.NavBarItem>(agenda, "nbiOfferedVaDlr").Links[0].PerformClick();
                 click(agenda, "buAktualizovat");
                 GridView offered = Va.Field<GridView>(agenda, "gvVehicleVaOffered");
