@@ -45,10 +45,7 @@ namespace FacadeDeaClient
             Cursor oldCursor = Cursor.Current;
             Form waitForm = null;
             TClient client = null;
-            // Under Mono a WCF call made with the UI thread's synchronization context can wait for
-            // that (blocked) thread until its timeout; the call runs without it.
             SynchronizationContext syncContext = SynchronizationContext.Current;
-            SynchronizationContext.SetSynchronizationContext(null);
             try
             {
                 if (showWait)
@@ -56,6 +53,10 @@ namespace FacadeDeaClient
                     Cursor.Current = Cursors.WaitCursor;
                     waitForm = showWaitForm(parent, waitText);
                 }
+                // Under Mono a WCF call made with the UI thread's synchronization context can wait for
+                // that (blocked) thread until its timeout; the call runs without it. It is removed after
+                // the wait window is made, since making a control puts the Windows Forms context back.
+                SynchronizationContext.SetSynchronizationContext(null);
                 try
                 {
                     // A client factory that throws (nobody signed in, no right for the interface)
