@@ -84,9 +84,7 @@ namespace VehicStock.Tests
                 Assert.Empty(OpenPage(agenda, "nbiVehiclePcFiveStar"));
                 Assert.Equal(new[] { "W1K2050421F100005" }, Rows<VehicleFiveStarToGrid>(agenda, "gvVehiclePcFiveStar").Select(r => r.VIN));
                 // A date typed into the ribbon's Od editor is posted by the refresh clicked next: no event since then.
-                BaseEdit from = Va.RibbonEditor(agenda, "deFiveStarOd");
-                from.Focus();
-                Va.AllControls(from).OfType<TextBox>().First().Text = new DateTime(2099, 1, 1).ToString("d");
+                Va.TypeInto(Va.RibbonEditor(agenda, "deFiveStarOd"), new DateTime(2099, 1, 1).ToString("d"));
                 Click(agenda, "bbRefresh");
                 Assert.Empty(Rows<VehicleFiveStarToGrid>(agenda, "gvVehiclePcFiveStar"));
             }
@@ -114,8 +112,7 @@ namespace VehicStock.Tests
                     card.PerformLayout();
                     captionsLaidOut = drawn();
                     // A price typed into its editor goes with the card once the editor is left.
-                    Va.Field<CalcEdit>(dlg, "cePriceConsidered").Focus();
-                    Va.AllControls(Va.Field<CalcEdit>(dlg, "cePriceConsidered")).OfType<TextBox>().First().Text = "1150000";
+                    Va.TypeInto(Va.Field<CalcEdit>(dlg, "cePriceConsidered"), "1150000");
                     Va.Field<MemoEdit>(dlg, "meRemarkDealer").Focus();
                     Va.Field<MemoEdit>(dlg, "meRemarkDealer").EditValue = "checked by the dealer";
                     Va.Field<SimpleButton>(dlg, "buOK").PerformClick();

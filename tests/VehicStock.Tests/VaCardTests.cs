@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -40,9 +39,7 @@ namespace VehicStock.Tests
                     {
                         shownAuftrag = (string)Va.Field<TextEdit>(dlg, "edAuftrag").EditValue;
                         // A price is typed into its editor and committed by leaving it, as a user does.
-                        CalcEdit considered = Va.Field<CalcEdit>(dlg, "cePriceConsidered");
-                        considered.Focus();
-                        Va.AllControls(considered).OfType<TextBox>().First().Text = "1289000";
+                        Va.TypeInto(Va.Field<CalcEdit>(dlg, "cePriceConsidered"), "1289000");
                         Va.Field<MemoEdit>(dlg, "meRemarkDealer").Focus();
                         Va.Field<MemoEdit>(dlg, "meRemarkDealer").EditValue = "checked by the dealer";
                         Va.Field<SimpleButton>(dlg, "buOK").PerformClick();

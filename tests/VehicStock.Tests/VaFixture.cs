@@ -113,6 +113,13 @@ namespace VehicStock.Tests
         /// <summary>The control's controls and theirs, all the way down.</summary>
         public static IEnumerable<Control> AllControls(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
 
+        /// <summary>Text typed into the editor as a user does: it has the focus, its box takes the text, not yet committed.</summary>
+        public static void TypeInto(DevExpress.XtraEditors.BaseEdit editor, string text)
+        {
+            editor.Focus();
+            AllControls(editor).OfType<TextBox>().First().Text = text;
+        }
+
         /// <summary>The editor that the agenda's ribbon shows for its bar edit item of that name.</summary>
         public static DevExpress.XtraEditors.BaseEdit RibbonEditor(Form agenda, string item) =>
             AllControls(Field<DevExpress.XtraBars.Ribbon.RibbonControl>(agenda, "ribbon")).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripControlHost>())

@@ -25,9 +25,7 @@ namespace DevExpress.XtraEditors
         Control focusBefore;
         protected override void OnLoad(EventArgs e)
         {
-            if (Modal)
-                foreach (Form f in Application.OpenForms)
-                    if (f != this && f.ContainsFocus) { focusBefore = f; break; }
+            if (Modal) focusBefore = OtherFormWithFocus();
             // the innermost control that holds the focus
             for (bool deeper = focusBefore != null; deeper;)
             {
@@ -40,13 +38,14 @@ namespace DevExpress.XtraEditors
         {
             base.OnFormClosed(e);
             var c = focusBefore; focusBefore = null;
-            if (c != null && !c.IsDisposed && c.IsHandleCreated) c.BeginInvoke((Action)(() => { if (!c.IsDisposed && c.CanFocus && !OtherFormHasFocus()) c.Focus(); }));
+            if (c != null && !c.IsDisposed && c.IsHandleCreated) c.BeginInvoke((Action)(() => { if (!c.IsDisposed && c.CanFocus && OtherFormWithFocus() == null) c.Focus(); }));
         }
-        // The caller may have given the focus to another control meanwhile.
-        bool OtherFormHasFocus()
+        // The form that had the focus when this one opened; on closing, the caller may have given
+        // the focus to another control meanwhile.
+        Form OtherFormWithFocus()
         {
-            foreach (Form f in Application.OpenForms) if (f != this && f.ContainsFocus) return true;
-            return false;
+            foreach (Form f in Application.OpenForms) if (f != this && f.ContainsFocus) return f;
+            return null;
         }
     }
     public class XtraFormIconOptions { public Icon Icon { get; set; } public Image Image { get; set; } public object SvgImage { get; set; } public bool ShowIcon { get; set; } = true; }
