@@ -77,15 +77,19 @@ namespace FrmWrkCore
 		public int CurrentSubAgendDetailIDFnc() => CurrentSubAgendDetailID;
 
 		/// <summary>
-		/// The view of the grid that holds the focus, else of the first visible grid (the grid of
-		/// the selected sub-agenda page); null when no grid is visible.
+		/// The view of the grid that holds the focus, else of the grid that is (or holds) the form's
+		/// active control, else of the first visible grid (the grid of the selected sub-agenda
+		/// page); null when no grid is visible.
 		/// </summary>
 		public GridView CurrentActiveGridView()
 		{
 			var grids = PellarelFunctionsFrm.GetAllControls(this, typeof(GridControl))
 				.Concat(PellarelFunctionsFrm.GetAllControlsWhereIsSubclass(this, typeof(GridControl)))
 				.Cast<GridControl>().Where(g => g.Visible).ToList();
-			GridControl grid = grids.FirstOrDefault(g => g.ContainsFocus) ?? grids.FirstOrDefault();
+			Control active = ActiveControl;
+			while (active is ContainerControl container && container.ActiveControl != null) active = container.ActiveControl;
+			GridControl grid = grids.FirstOrDefault(g => g.ContainsFocus)
+				?? grids.FirstOrDefault(g => active != null && (g == active || g.Contains(active))) ?? grids.FirstOrDefault();
 			return grid?.MainView as GridView;
 		}
 

@@ -116,14 +116,15 @@ namespace Main.Tests
                 // A window wide enough for the VA agenda's whole ribbon.
                 m => { m.WindowState = FormWindowState.Normal; m.Size = new System.Drawing.Size(3200, 700); },
                 m => { clientHeight = m.ClientSize.Height; openAgenda(m, "DispatcherVaMainForm"); },
-                // A sales mode picked in the ribbon, then a click into the list: the list can be refreshed again.
+                // A sales mode picked in the ribbon: the list can be refreshed from there, and after a click into the list.
                 m =>
                 {
                     BaseEdit mode = editor(m, "leSalesModeVa");
                     mode.Focus();
                     mode.EditValue = "Stock";
+                    refreshEnabled = mode.ContainsFocus && MainProgram.Field<BarButtonItem>(m.ActiveMdiChild, "buAktualizovat").Enabled;
                     user(MainProgram.Field<DevExpress.XtraGrid.Views.Grid.GridView>(m.ActiveMdiChild, "gvDispoOverviewVa").GridControl.Controls.OfType<DataGridView>().First(), "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 100, 0));
-                    refreshEnabled = MainProgram.Field<BarButtonItem>(m.ActiveMdiChild, "buAktualizovat").Enabled;
+                    refreshEnabled &= MainProgram.Field<BarButtonItem>(m.ActiveMdiChild, "buAktualizovat").Enabled;
                 },
                 // An order number typed into the ribbon's search box, and Enter: the vehicle's card opens.
                 m => { BaseEdit order = editor(m, "beAuftrag"); order.Focus(); order.EditValue = "10000002"; user(order, "OnKeyDown", new KeyEventArgs(Keys.Return)); },

@@ -61,6 +61,14 @@ namespace SpareParts.Tests
             {
                 var orders = form.Get<GridView>("gvOrders");
                 Assert.Empty(answers.Seen);
+                // The views menu acts on the orders grid, the form's active control once the list is in, also
+                // while another window (as the main window's ribbon) holds the focus.
+                using (var other = new Form())
+                {
+                    other.Show();
+                    other.Focus();
+                    Assert.Same(orders, form.CurrentActiveGridView());
+                }
                 Assert.Equal(new int?[] { 41001 }, rows<SpaOrderDeaListItem>(orders).Select(o => o.SpaOrderNumber));
 
                 var filters = form.Get<XtraTabControl>("tcSpaOrdersFilters");

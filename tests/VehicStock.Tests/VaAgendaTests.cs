@@ -30,6 +30,19 @@ namespace VehicStock.Tests
                 Assert.Empty(Va.WithDialogs<Form>(() => Va.Field<BarButtonItem>(agenda, "buAktualizovat").PerformClick(), f => { }));
                 // All vehicles in the dealer's stock but the handed-over one.
                 Assert.Equal(new[] { "10000001", "10000002" }, listed());
+                // A date typed into the ribbon's Od and Enter: the editor takes it, no card of the focused row opens
+                // (Enter is the card's shortcut too); F5 there lists the vehicles with a contract since then.
+                Va.Field<BarEditItem>(agenda, "leLimitedDateFieldName").EditValue = "ContractDate";
+                agenda.Width = 2400; // wide enough for the whole ribbon
+                BaseEdit od = Va.RibbonEditor(agenda, "deDateMin");
+                Assert.Empty(Va.WithDialogs<Form>(() =>
+                {
+                    Va.TypeInto(od, new DateTime(2026, 10, 1).ToString("d"));
+                    Va.Press(od, Keys.Return);
+                    Va.Press(od, Keys.F5);
+                }, f => Assert.Fail(f.Text + " opened")));
+                Assert.Equal(new[] { "10000001" }, listed());
+                Va.Field<BarEditItem>(agenda, "leLimitedDateFieldName").EditValue = null;
                 // The hard filter "Begins with" 1000000 on the order number finds both.
                 var hardFilter = Va.Field<GridHardFilterContext>(agenda, "gridHardFilterContext");
                 hardFilter.SearchFieldName = "Auftrag";

@@ -120,6 +120,13 @@ namespace VehicStock.Tests
             AllControls(editor).OfType<TextBox>().First().Text = text;
         }
 
+        /// <summary>A key pressed in the editor's text box, through the window's key handling (the form's key preview first).</summary>
+        public static void Press(DevExpress.XtraEditors.BaseEdit editor, Keys key)
+        {
+            TextBox box = AllControls(editor).OfType<TextBox>().First();
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { Message.Create(box.Handle, 0x100, (IntPtr)(int)key, IntPtr.Zero) });
+        }
+
         /// <summary>The editor that the agenda's ribbon shows for its bar edit item of that name.</summary>
         public static DevExpress.XtraEditors.BaseEdit RibbonEditor(Form agenda, string item) =>
             AllControls(Field<DevExpress.XtraBars.Ribbon.RibbonControl>(agenda, "ribbon")).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripControlHost>())

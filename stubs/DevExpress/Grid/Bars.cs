@@ -590,10 +590,19 @@ namespace DevExpress.XtraBars
                 // The editor of a merged ribbon is active in the bar manager of the ribbon it is merged into.
                 BarManager active = null;
                 EventHandler entered = (s, e) => { active = Manager?.Ribbon?.MergeOwner?.Manager ?? Manager; if (active != null) active.ActiveEditItemLinkCore = el; ShownEditor?.Invoke(this, EventArgs.Empty); };
-                editor.Enter += entered;
+                // The editor's host is a container of its own (see EditHostPanel), so Mono raises no Enter and
+                // Leave for it: taking the focus makes it active, and losing it to anything but its drop-down
+                // commits the typed text and ends it.
+                editor.GotFocus += entered;
                 // In the ribbon's overflow popup Mono raises no Enter: a key typed there makes the editor active.
                 editor.KeyDown += (s, e) => { if (active == null || active.ActiveEditItemLinkCore != el) entered(s, e); };
-                editor.Leave += (s, e) => { if (active != null && active.ActiveEditItemLinkCore == el) active.ActiveEditItemLinkCore = null; HiddenEditor?.Invoke(this, EventArgs.Empty); };
+                editor.LostFocus += (s, e) => editor.BeginInvoke((Action)(() =>
+                {
+                    if (editor.IsDisposed || editor.ContainsFocus || (editor as DevExpress.XtraEditors.PopupBaseEdit)?.IsPopupOpen == true) return;
+                    (editor as DevExpress.XtraEditors.TextEdit)?.CommitText();
+                    if (active != null && active.ActiveEditItemLinkCore == el) active.ActiveEditItemLinkCore = null;
+                    HiddenEditor?.Invoke(this, EventArgs.Empty);
+                }));
                 el.Editor = editor;
                 host = editor;
             }
@@ -609,11 +618,17 @@ namespace DevExpress.XtraBars
             t.ToolTipText = Hint ?? "";
             if (t is ToolStripControlHost h && h.Control is EditHostPanel p) p.SetCaption(link.Caption);
         }
-        class EditHostPanel : FlowLayoutPanel
+        // The host is a container of its own, as the suite's bar editors are: an editor that takes the focus
+        // doesn't become the form's active control, so the MDI child whose ribbon it shows stays the main
+        // window's active control.
+        class EditHostPanel : FlowLayoutPanel, IContainerControl
         {
             readonly Label label = new Label { AutoSize = true, Margin = new Padding(2, 6, 2, 0) };
+            public Control ActiveControl { get; set; }
+            public bool ActivateControl(Control active) { ActiveControl = active; return true; }
             public EditHostPanel(Control editor, string caption)
             {
+                SetStyle(ControlStyles.ContainerControl, true);
                 AutoSize = true; WrapContents = false; Margin = Padding.Empty; Padding = Padding.Empty;
                 Controls.Add(label); Controls.Add(editor);
                 SetCaption(caption);
@@ -864,6 +879,8 @@ namespace DevExpress.XtraBars
         void Form_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Handled) return;
+            // A key that the active bar editor handles itself (Enter and Tab commit it) goes to that editor, not to an item's shortcut.
+            if (ActiveEditor != null && (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab)) return;
             var f = sender as Form;
             if (f != null && f.IsMdiContainer && f.ActiveMdiChild != null && !(this is DevExpress.XtraBars.Ribbon.RibbonBarManager)) { }
             if (ProcessShortcut(e.KeyData)) { e.Handled = true; e.SuppressKeyPress = true; }

@@ -301,7 +301,14 @@ namespace DevExpress.XtraBars.Docking2010.Views
             {
                 if (parent != null && form.MdiParent != parent) form.MdiParent = parent;
                 var doc = Register(form);
+                // Mono's MDI activation clears the chain of active controls that the form set up while it
+                // loaded, where .NET gives the focus back to it: the control it ends in is focused again.
+                Control loaded = null;
+                EventHandler remember = (s, e) => { loaded = form.ActiveControl; while (loaded is ContainerControl c && c.ActiveControl != null) loaded = c.ActiveControl; };
+                form.Load += remember;
                 form.Show();
+                form.Load -= remember;
+                if (loaded != null && !loaded.IsDisposed && loaded.CanFocus && !loaded.ContainsFocus) loaded.Focus();
                 form.WindowState = FormWindowState.Maximized;
                 return doc;
             }
