@@ -292,7 +292,7 @@ namespace DevExpress.XtraBars
         protected virtual void OnClick(BarItemLink link)
         {
             // A value typed into a bar editor is posted before another item acts.
-            (manager?.Ribbon?.MergeOwner?.Manager ?? manager)?.ActiveEditItemLink?.PostEditor();
+            manager?.EditorsManager.ActiveEditItemLink?.PostEditor();
             var e = new ItemClickEventArgs(this, link);
             ItemPress?.Invoke(this, e);
             ItemClick?.Invoke(this, e);
@@ -587,9 +587,8 @@ namespace DevExpress.XtraBars
                 edit.PropertiesChanged += follow;
                 editor.Disposed += (s, e) => edit.PropertiesChanged -= follow;
                 editor.EditValueChanged += (s, e) => SetValueFromEditor(editor.EditValue);
-                // The editor of a merged ribbon is active in the bar manager of the ribbon it is merged into.
                 BarManager active = null;
-                EventHandler entered = (s, e) => { active = Manager?.Ribbon?.MergeOwner?.Manager ?? Manager; if (active != null) active.ActiveEditItemLinkCore = el; ShownEditor?.Invoke(this, EventArgs.Empty); };
+                EventHandler entered = (s, e) => { active = Manager?.EditorsManager; if (active != null) active.ActiveEditItemLinkCore = el; ShownEditor?.Invoke(this, EventArgs.Empty); };
                 // The editor's host is a container of its own (see EditHostPanel), so Mono raises no Enter and
                 // Leave for it: taking the focus makes it active, and losing it to anything but its drop-down
                 // commits the typed text and ends it.
@@ -860,6 +859,8 @@ namespace DevExpress.XtraBars
         public bool IsCustomizing => false;
         public bool IsMenuOpened => false;
         public BarItemLink SelectedLink => highlighted;
+        // The editor of a merged ribbon is active in the bar manager of the ribbon it is merged into.
+        internal BarManager EditorsManager => Ribbon?.MergeOwner?.Manager ?? this;
 
         internal bool ProcessShortcut(Keys keyData)
         {
