@@ -614,11 +614,11 @@ namespace StandInServers
 			return new GetReservationDeaCurrentQueueDetailResponse { ReservationDeaCurrentQueueDetail = detail };
 		}
 
-		/// <summary>A new reservation for the signed-in user's sales man, from now for the reservation days.</summary>
+		/// <summary>A new reservation for the signed-in user's sales man (when he is of the vehicle's make division), from now for the reservation days.</summary>
 		public GetReservationDeaReservationDefaultResponse GetReservationDeaReservationDefault(GetReservationDeaReservationDefaultRequest request)
 		{
 			JsonObject v = vehicle(request.Vehicle_UID, null);
-			JsonObject own = Data.Find("SalesMen", "UserName", session.UserName);
+			JsonObject own = Data.Records("SalesMen").FirstOrDefault(s => Str(s, "UserName") == session.UserName && Str(s, "MakeDivision_Code") == Str(v, "MakeDivision_Code"));
 			return new GetReservationDeaReservationDefaultResponse
 			{
 				ReservationDeaReservationDetail = new ReservationDeaReservationDetail

@@ -73,13 +73,14 @@ namespace VehicStock.Tests
         public void ReservationIsAddedThroughTheEditDialogAndTheFocusedOneProlonged()
         {
             using (var server = new DealerStandIn())
-            using (var main = new VaMainForm(server, Rights, "Dfe_VehRes_Join_Pc"))
+            using (var main = new VaMainForm(server, Rights, "Dfe_VehRes_Join_Pc", "Dfe_VehRes_ForAnother_Pc"))
             using (DispatcherPcMainForm agenda = OpenAgenda(main))
             {
                 Focus(agenda, "20000005");
                 int rowsBefore = -1;
                 ReservationDeaCurrentQueueDetailReservation added = null, prolonged = null;
-                bool prolongAgain = true;
+                bool prolongAgain = true, refused = false;
+                Guid? salesManBefore = null;
 
                 List<string> messages = inQueue(agenda, queue =>
                 {
@@ -91,15 +92,23 @@ namespace VehicStock.Tests
                     prolongAgain = Va.Field<BarButtonItem>(queue, "bbExtendReserv").Enabled;
                 }, edit =>
                 {
+                    // The user's own sales man (VAN) is not of the car's make division: none is set, and Create is refused until one is picked.
+                    LookUpEdit salesMan = Va.Field<LookUpEdit>(edit, "leSalesMan_DisplayText");
+                    salesManBefore = salesMan.EditValue as Guid?;
                     Va.Field<MemoEdit>(edit, "meRemark").EditValue = "for a customer";
+                    Va.Field<SimpleButton>(edit, "buOK").PerformClick();
+                    refused = edit.Visible;
+                    salesMan.EditValue = salesMan.Properties.GetDataSourceValue("SalesMan_UID", 0);
                     Va.Field<SimpleButton>(edit, "buOK").PerformClick();
                 });
 
                 Assert.Empty(messages);
                 Assert.Equal(0, rowsBefore);
+                Assert.Null(salesManBefore);
+                Assert.True(refused);
                 // The new reservation, focused, is the active one (the queue was empty).
                 Assert.Equal("Active", added.ReservationState);
-                Assert.Equal("Novák", added.SalesMan_LastName);
+                Assert.Equal("Dvořáková", added.SalesMan_LastName);
                 Assert.Equal(added.Reservation_UID, prolonged.Reservation_UID);
                 Assert.Equal(added.Finished.Value.AddDays(3), prolonged.Finished);
                 Assert.False(prolongAgain);
