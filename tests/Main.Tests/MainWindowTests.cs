@@ -96,8 +96,8 @@ namespace Main.Tests
         public void AgendaButtons_OpenThePluginFormsAsDocuments_AndCloseAllClosesThem()
         {
             string[] opened = null;
-            int leftOpen = -1, links = -1;
-            bool readShown = false, sendShown = true, refreshEnabled = false;
+            int leftOpen = -1, links = -1, linksAfterNo = -1, pressed = -1, pressedAfter = -1;
+            bool refused = false, readShown = false, sendShown = true, refreshEnabled = false;
             int clientHeight = -1, clientHeightAfter = -2;
             string card = null;
             // Whether the main window's ribbon, where the active agenda's ribbon is merged, shows the agenda's item.
@@ -107,8 +107,11 @@ namespace Main.Tests
             Func<MainForm, string, BaseEdit> editor = (m, name) => MainProgram.AllControls(item<RibbonControl>(m, "ribbon")).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripControlHost>())
                 .Where(h => (h.Tag as BarItemLink)?.Item == MainProgram.Field<BarItem>(m.ActiveMdiChild, name)).SelectMany(h => MainProgram.AllControls(h.Control)).OfType<BaseEdit>().First();
             Action<Control, string, EventArgs> user = (c, on, e) => typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
+            Func<MainForm, int> down = m => item<List<BarButtonItem>>(m, "agendaBarButtons").Count(b => b.Down);
             var program = signedIn((form, text) =>
             {
+                // The first "Close program" question is answered No.
+                if (!refused && text.Contains(Localization.GetString(StringId.ProgramClose))) { refused = true; return DialogResult.No; }
                 if (form.GetType().Name != "VehicleVaDeaDispoDlg") return yesOrOk(form, text);
                 card = (string)MainProgram.Field<TextEdit>(form, "edAuftrag").EditValue;
                 return DialogResult.Cancel;
@@ -131,14 +134,20 @@ namespace Main.Tests
                 m => openAgenda(m, "SparePartsMainForm"),
                 m => MainProgram.Field<DevExpress.XtraNavBar.NavBarItem>(m.ActiveMdiChild, "nbiImportOrders").Links[0].PerformClick(),
                 m => { readShown = shown(m, "bbReadFileV"); sendShown = shown(m, "bbSendSP"); },
-                m => opened = m.MdiChildren.Select(f => f.GetType().Name).OrderBy(n => n).ToArray(),
+                m => { opened = m.MdiChildren.Select(f => f.GetType().Name).OrderBy(n => n).ToArray(); pressed = down(m); },
+                m => m.Close(),
+                m => linksAfterNo = item<RibbonControl>(m, "ribbon").Toolbar.ItemLinks.Count,
                 m => item<BarButtonItem>(m, "bbZavritVse").PerformClick(),
-                m => { leftOpen = m.MdiChildren.Length; links = item<RibbonControl>(m, "ribbon").Toolbar.ItemLinks.Count; clientHeightAfter = m.ClientSize.Height; });
+                m => { leftOpen = m.MdiChildren.Length; links = item<RibbonControl>(m, "ribbon").Toolbar.ItemLinks.Count; clientHeightAfter = m.ClientSize.Height; pressedAfter = down(m); });
             program.Run();
 
             Assert.True(refreshEnabled);
             Assert.Equal("10000002", card);
             Assert.Equal(new[] { "DispatcherVaMainForm", "SparePartsMainForm" }, opened);
+            // Only the active agenda's button is pressed, none after closing all; "Close program" → No keeps the agendas' links.
+            Assert.Equal(1, pressed);
+            Assert.Equal(0, pressedAfter);
+            Assert.Equal(2, linksAfterNo);
             // The spare parts' switch to the import page shows its file actions, not the orders' ones.
             Assert.True(readShown);
             Assert.False(sendShown);

@@ -191,7 +191,7 @@ namespace DevExpress.XtraBars
         {
             if (item == null) return null;
             // An item linked without a bar manager joins the manager of the link's owner.
-            if (item.Manager == null) item.Manager = (Owner as BarItem)?.Manager ?? (Owner as PopupMenu)?.Manager ?? (Owner as Bar)?.Manager;
+            if (item.Manager == null) item.Manager = (Owner as BarItem)?.Manager ?? (Owner as PopupMenu)?.Manager ?? (Owner as Bar)?.Manager ?? (Owner as DevExpress.XtraBars.Ribbon.RibbonPageGroup)?.Ribbon?.Manager;
             var l = item.CreateLink(this);
             links.Insert(Math.Max(0, Math.Min(index, links.Count)), l);
             item.AddLink(l);

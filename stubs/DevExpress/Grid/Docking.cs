@@ -334,7 +334,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
             form.TextChanged += (s, e) => tab.Text = doc.Caption;
             form.FormClosing += (s, e) =>
             {
-                if (closingByController || e.Cancel) return;
+                if (closingByController || e.Cancel || e.CloseReason == CloseReason.MdiFormClosing) return;
                 var a = new DocumentCancelEventArgs(doc); DocumentClosing?.Invoke(this, a); e.Cancel = a.Cancel;
             };
             form.FormClosed += (s, e) => Unregister(doc);
