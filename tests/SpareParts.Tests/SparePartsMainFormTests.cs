@@ -116,6 +116,13 @@ namespace SpareParts.Tests
                     form.Get<BarButtonItem>("bbTestFileV").PerformClick();
                     Assert.Contains("kontrola serverem skončila chybou", form.Get<MemoEdit>("meLog").Text);
                     Assert.False(form.Get<BarButtonItem>("bbImportFileV").Enabled);
+
+                    // A second read, of an empty file, with the line column in sight: behind its box the grid, inside its data
+                    // update, draws none of the old rows (drawing them failed, and the box never came).
+                    File.WriteAllText(file, "");
+                    view.FocusedColumn = view.Columns.ColumnByFieldName("LineContent");
+                    form.Get<BarButtonItem>("bbReadFileV").PerformClick();
+                    Assert.Contains(answers.Seen, text => text.Contains("Soubor neobsahuje"));
                     form.Close();
                 }
             });
