@@ -249,7 +249,7 @@ namespace DevExpress.XtraBars
         public string Hint { get => hint; set { hint = value; OnChanged(); } }
         public string Description { get; set; }
         public virtual bool Enabled { get => enabled; set { enabled = value; OnChanged(); } }
-        public BarItemVisibility Visibility { get => visibility; set { visibility = value; OnChanged(); } }
+        public BarItemVisibility Visibility { get => visibility; set { bool shown = IsVisibleAtRuntime; visibility = value; OnChanged(); if (shown != IsVisibleAtRuntime) foreach (var l in links.ToList()) if (l.ShownItem == null || l.ShownItem.IsDisposed) l.Links?.OnChanged(); } }
         internal bool IsVisibleAtRuntime => visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime;
         public bool Visible => IsVisibleAtRuntime;
         public Guid CategoryGuid { get; set; }

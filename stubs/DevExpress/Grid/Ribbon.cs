@@ -385,8 +385,8 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControl Ribbon { get => ribbon; set { ribbon = value; if (value != null && value.StatusBar != this) value.StatusBar = this; Render(); } }
         public bool ShowSizeGrip { get; set; }
         public RibbonStatusBar MergedStatusBar => merged;
-        public void MergeStatusBar(RibbonStatusBar child) { merged = child; if (child != null) child.Visible = false; Render(); }
-        public void UnMergeStatusBar() { if (merged != null && !merged.IsDisposed) merged.Visible = true; merged = null; Render(); }
+        public void MergeStatusBar(RibbonStatusBar child) { if (merged != null) merged.ItemLinks.Changed -= Render; merged = child; if (child != null) { child.Visible = false; child.ItemLinks.Changed += Render; } Render(); }
+        public void UnMergeStatusBar() { if (merged != null) { merged.ItemLinks.Changed -= Render; if (!merged.IsDisposed) merged.Visible = true; } merged = null; Render(); }
         void Render()
         {
             if (IsDisposed) return;
