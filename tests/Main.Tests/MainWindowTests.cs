@@ -96,7 +96,7 @@ namespace Main.Tests
         public void AgendaButtons_OpenThePluginFormsAsDocuments_AndCloseAllClosesThem()
         {
             string[] opened = null;
-            int leftOpen = -1, links = -1, linksAfterNo = -1, pressed = -1, pressedAfter = -1;
+            int leftOpen = -1, links = -1, linksAfterNo = -1, pressed = -1, pressedAfterClose = -1, pressedAfter = -1;
             bool refused = false, readShown = false, sendShown = true, refreshEnabled = false;
             int clientHeight = -1, clientHeightAfter = -2;
             string card = null;
@@ -137,6 +137,9 @@ namespace Main.Tests
                 m => { opened = m.MdiChildren.Select(f => f.GetType().Name).OrderBy(n => n).ToArray(); pressed = down(m); },
                 m => m.Close(),
                 m => linksAfterNo = item<RibbonControl>(m, "ribbon").Toolbar.ItemLinks.Count,
+                // The active agenda closed as the maximized window's own close button closes it.
+                m => m.ActiveMdiChild.Close(),
+                m => pressedAfterClose = down(m),
                 m => item<BarButtonItem>(m, "bbZavritVse").PerformClick(),
                 m => { leftOpen = m.MdiChildren.Length; links = item<RibbonControl>(m, "ribbon").Toolbar.ItemLinks.Count; clientHeightAfter = m.ClientSize.Height; pressedAfter = down(m); });
             program.Run();
@@ -144,8 +147,9 @@ namespace Main.Tests
             Assert.True(refreshEnabled);
             Assert.Equal("10000002", card);
             Assert.Equal(new[] { "DispatcherVaMainForm", "SparePartsMainForm" }, opened);
-            // Only the active agenda's button is pressed, none after closing all; "Close program" → No keeps the agendas' links.
+            // Only the active agenda's button is pressed, also after the active one is closed, none after closing all; "Close program" → No keeps the agendas' links.
             Assert.Equal(1, pressed);
+            Assert.Equal(1, pressedAfterClose);
             Assert.Equal(0, pressedAfter);
             Assert.Equal(2, linksAfterNo);
             // The spare parts' switch to the import page shows its file actions, not the orders' ones.

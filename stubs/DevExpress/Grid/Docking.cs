@@ -335,6 +335,9 @@ namespace DevExpress.XtraBars.Docking2010.Views
             form.FormClosing += (s, e) =>
             {
                 if (closingByController || e.Cancel || e.CloseReason == CloseReason.MdiFormClosing) return;
+                // Mono's own close button of a maximized child disposes it and activates the next one before its
+                // FormClosed: the document is closed as the view closes it, in .NET's order.
+                if (parent != null) { e.Cancel = true; parent.BeginInvoke((Action)(() => CloseDocument(doc))); return; }
                 var a = new DocumentCancelEventArgs(doc); DocumentClosing?.Invoke(this, a); e.Cancel = a.Cancel;
             };
             form.FormClosed += (s, e) => Unregister(doc);
