@@ -400,6 +400,7 @@ namespace Main.Tests
             string expired = Localization.GetString(StringId.SessionExpired);
             int errorsBefore = -1, errorsAfter = -1;
             string headerAfter = null, sidBefore = null, sidAfter = null;
+            bool keyboardBack = false;
             MainProgram program = null;
             Func<int> errors = () => program.Seen.Count(s => s.Contains("Session finished or expired"));
             program = MainWindowTests.signedIn((form, text) => text.Contains(expired) ? DialogResult.Retry : MainWindowTests.yesOrOk(form, text),
@@ -414,10 +415,15 @@ namespace Main.Tests
                 },
                 m => { errorsBefore = errors(); MainWindowTests.item<BarButtonItem>(m, "bbZavritVse").PerformClick(); },
                 // The user double-clicks the status bar: the session-expired question, Retry, the login.
-                m => typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                        .Invoke(MainWindowTests.item<RibbonStatusBar>(m, "ribbonStatusBar1"), new object[] { EventArgs.Empty }),
                 m =>
                 {
+                    m.Focus();
+                    typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(MainWindowTests.item<RibbonStatusBar>(m, "ribbonStatusBar1"), new object[] { EventArgs.Empty });
+                },
+                m =>
+                {
+                    keyboardBack = m.ContainsFocus;
                     headerAfter = MainProgram.Field<BarStaticItem>(m, "bsiUserText").Caption;
                     sidAfter = m.UserContext.MessageUserDataExtern.SID;
                     MainWindowTests.openAgenda(m, "SparePartsMainForm");
@@ -428,6 +434,8 @@ namespace Main.Tests
             Assert.True(errorsBefore > 0);
             Assert.Contains(program.Seen, s => s.Contains(expired));
             Assert.StartsWith("Jan Novák (", headerAfter);
+            // Both windows closed, the main window has the keyboard again (F5, Alt+F4).
+            Assert.True(keyboardBack);
             // The agenda's calls go through again, and logout will name the new session.
             Assert.Equal(errorsBefore, errorsAfter);
             Assert.NotEqual(sidBefore, sidAfter);

@@ -75,6 +75,8 @@ namespace VehicStock.Tests
             using (DispatcherPcMainForm agenda = OpenAgenda(main))
             {
                 Assert.Equal(new[] { "20000005", "20000007" }, Rows<VehiclePcDeaDispoToGrid>(agenda, "gvVehiclePcStock").Select(r => r.Auftrag));
+                // The list has the keyboard (Down moves its rows), not the header-less page control around it.
+                Assert.True(Va.Field<GridView>(agenda, "gvVehiclePcStock").GridControl.ContainsFocus);
 
                 Assert.Empty(OpenPage(agenda, "nbiVehiclePcOffered"));
                 Assert.Equal((int)AgendaVehicStock.VehiclePcOffered, agenda.CurrentSubAgendID);

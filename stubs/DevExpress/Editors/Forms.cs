@@ -23,9 +23,12 @@ namespace DevExpress.XtraEditors
         // Windows gives the focus back to the control that had it when a dialog closes; Mono does
         // that only on an activation, which never comes without a window manager.
         Control focusBefore;
+        // The control a closed dialog is giving the focus back to, until it has: a dialog that opens
+        // meanwhile while no form has the focus (the second of two in a row) gives it back instead.
+        static Control returning;
         protected override void OnLoad(EventArgs e)
         {
-            if (Modal) focusBefore = OtherFormWithFocus();
+            if (Modal) focusBefore = OtherFormWithFocus() ?? returning;
             // the innermost control that holds the focus
             for (bool deeper = focusBefore != null; deeper;)
             {
@@ -38,7 +41,9 @@ namespace DevExpress.XtraEditors
         {
             base.OnFormClosed(e);
             var c = focusBefore; focusBefore = null;
-            if (c != null && !c.IsDisposed && c.IsHandleCreated) c.BeginInvoke((Action)(() => { if (!c.IsDisposed && c.CanFocus && OtherFormWithFocus() == null) c.Focus(); }));
+            if (c == null || c.IsDisposed || !c.IsHandleCreated) return;
+            returning = c;
+            c.BeginInvoke((Action)(() => { if (returning == c) returning = null; if (!c.IsDisposed && c.CanFocus && OtherFormWithFocus() == null) c.Focus(); }));
         }
         // The form that had the focus when this one opened; on closing, the caller may have given
         // the focus to another control meanwhile.

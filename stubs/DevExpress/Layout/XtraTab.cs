@@ -139,7 +139,8 @@ namespace DevExpress.XtraTab
             }
         }
         public int SelectedTabPageIndex { get => selected == null ? -1 : TabPages.IndexOf(selected); set => SelectedTabPage = value >= 0 && value < TabPages.Count ? TabPages[value] : null; }
-        public DefaultBoolean ShowTabHeader { get => showTabHeader; set { showTabHeader = value; UpdatePages(); } }
+        // With no header the control has nothing of its own to focus: the focus goes on to its page's controls.
+        public DefaultBoolean ShowTabHeader { get => showTabHeader; set { showTabHeader = value; SetStyle(ControlStyles.Selectable, HeaderShown); UpdatePages(); } }
         public object Images { get; set; }
         public PageAppearance AppearancePage { get; } = new PageAppearance();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
