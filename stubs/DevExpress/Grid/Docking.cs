@@ -337,7 +337,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
                 if (closingByController || e.Cancel || e.CloseReason == CloseReason.MdiFormClosing) return;
                 // Mono's own close button of a maximized child disposes it and activates the next one before its
                 // FormClosed: the document is closed as the view closes it, in .NET's order.
-                if (parent != null) { e.Cancel = true; parent.BeginInvoke((Action)(() => CloseDocument(doc))); return; }
+                if (parent != null) { e.Cancel = true; parent.BeginInvoke((Action)(() => { if (Documents.Contains(doc)) CloseDocument(doc); })); return; }
                 var a = new DocumentCancelEventArgs(doc); DocumentClosing?.Invoke(this, a); e.Cancel = a.Cancel;
             };
             form.FormClosed += (s, e) => Unregister(doc);
