@@ -140,7 +140,9 @@ namespace DevExpress.XtraBars
         public BarManager Manager => Item.Manager;
         public object LinkedObject => Links?.Owner;
         public bool BeginGroup { get => beginGroup; set { beginGroup = value; Links?.OnChanged(); } }
-        public bool Visible { get => visible; set { visible = value; if (ShownItem != null && !ShownItem.IsDisposed) ShownItem.Visible = CanVisible; else Links?.OnChanged(); } }
+        public bool Visible { get => visible; set { visible = value; UpdateShown(); } }
+        // A shown link is shown or hidden in place; one not shown (hidden when its bar was drawn) has its bar drawn again.
+        internal void UpdateShown() { if (ShownItem != null && !ShownItem.IsDisposed) ShownItem.Visible = CanVisible; else Links?.OnChanged(); }
         public string Caption { get => userCaption ?? Item.Caption; set { userCaption = value; if (ShownItem != null && !ShownItem.IsDisposed) ShownItem.Text = Caption; } }
         public string UserCaption { get => userCaption; set => Caption = value; }
         public int Width { get; set; }
@@ -249,7 +251,7 @@ namespace DevExpress.XtraBars
         public string Hint { get => hint; set { hint = value; OnChanged(); } }
         public string Description { get; set; }
         public virtual bool Enabled { get => enabled; set { enabled = value; OnChanged(); } }
-        public BarItemVisibility Visibility { get => visibility; set { bool shown = IsVisibleAtRuntime; visibility = value; OnChanged(); if (shown != IsVisibleAtRuntime) foreach (var l in links.ToList()) if (l.ShownItem == null || l.ShownItem.IsDisposed) l.Links?.OnChanged(); } }
+        public BarItemVisibility Visibility { get => visibility; set { bool shown = IsVisibleAtRuntime; visibility = value; if (shown != IsVisibleAtRuntime) foreach (var l in links.ToList()) l.UpdateShown(); OnChanged(); } }
         internal bool IsVisibleAtRuntime => visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime;
         public bool Visible => IsVisibleAtRuntime;
         public Guid CategoryGuid { get; set; }
