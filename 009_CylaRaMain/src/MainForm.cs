@@ -273,11 +273,11 @@ namespace CylaRa.Main
                     }
                     else
                     {
-                        // An agenda already has an instance, so the matching form is searched for
-                        // by type: docked documents first, then floating ones.
+                        // An agenda already has an instance, so its document is searched for:
+                        // docked documents first, then floating ones.
                         foreach (Document framedForm in tabbedView.Documents)
                         {
-                            if (framedForm.Control.GetType() == agIdentity.FormType)
+                            if (framedForm.Control == agIdentity.Instance)
                             {
                                 tabbedView.Controller.Activate(framedForm);
                                 SiAuto.Main.LogMessage(agIdentity.Nazev + " - activate Documents");
@@ -286,7 +286,7 @@ namespace CylaRa.Main
                         }
                         foreach (Document framedForm in tabbedView.FloatDocuments)
                         {
-                            if (framedForm.Control.GetType() == agIdentity.FormType)
+                            if (framedForm.Control == agIdentity.Instance)
                             {
                                 tabbedView.Controller.Activate(framedForm);
 

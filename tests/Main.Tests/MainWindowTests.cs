@@ -162,19 +162,32 @@ namespace Main.Tests
         }
 
         [Fact]
-        public void CloseWindow_ClosesTheActiveDocumentOnly()
+        public void AgendaButton_ActivatesItsOwnDocument_AndCloseWindowClosesTheActiveOnly()
         {
-            string active = null;
-            string[] left = null;
+            // Two VA agendas, which share one form type, and the spare parts; then the second VA agenda's button again.
+            BarButtonItem[] va = null;
+            object active = null;
+            bool pressed = false;
+            object[] left = null;
             var program = signedIn(yesOrOk,
-                m => openAgenda(m, "DispatcherVaMainForm"),
+                m => (va = item<RibbonPageGroup>(m, "pgAgendy").ItemLinks.Cast<BarItemLink>().Select(l => (BarButtonItem)l.Item)
+                    .Where(b => Vars.Agendy[(int)b.Tag].FormType?.Name == "DispatcherVaMainForm").ToArray())[0].PerformClick(),
+                m => va[1].PerformClick(),
                 m => openAgenda(m, "SparePartsMainForm"),
-                m => { active = m.ActiveMdiChild?.GetType().Name; item<BarButtonItem>(m, "bbZavritOkno").PerformClick(); },
-                m => left = m.MdiChildren.Select(f => f.GetType().Name).ToArray());
+                m => va[1].PerformClick(),
+                m =>
+                {
+                    active = m.ActiveMdiChild?.Tag;
+                    pressed = va[1].Down && item<List<BarButtonItem>>(m, "agendaBarButtons").Count(b => b.Down) == 1;
+                    item<BarButtonItem>(m, "bbZavritOkno").PerformClick();
+                },
+                m => left = m.MdiChildren.Select(f => f.Tag).ToArray());
             program.Run();
 
-            Assert.Equal("SparePartsMainForm", active);
-            Assert.Equal(new[] { "DispatcherVaMainForm" }, left);
+            Assert.Equal(va[1].Tag, active);
+            Assert.True(pressed);
+            Assert.Equal(2, left.Length);
+            Assert.DoesNotContain(va[1].Tag, left);
         }
 
         [Fact]
