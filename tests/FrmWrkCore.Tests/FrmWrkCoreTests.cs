@@ -63,8 +63,8 @@ namespace FrmWrkCore.Tests
 			return timer;
 		}
 
-		// Answers the next message box (a plain Form) with the given button.
-		static System.Windows.Forms.Timer Answer(DialogResult result) => When<Form>(f => f.DialogResult = result, f => f.GetType() == typeof(Form) && f.Modal);
+		// Answers the next message box (a plain XtraForm) with the given button.
+		static System.Windows.Forms.Timer Answer(DialogResult result) => When<Form>(f => f.DialogResult = result, f => f.GetType() == typeof(DevExpress.XtraEditors.XtraForm) && f.Modal);
 
 		static T Field<T>(object owner, string name)
 		{
@@ -164,10 +164,18 @@ namespace FrmWrkCore.Tests
 			using (var form = GridForm(out view))
 			{
 				form.Show();
-				// "Save view as": the dialog asks for the name; OK stores the current layout.
+				// "Save view as": the dialog asks for the name; OK stores the current layout. Enter on an
+				// empty name is refused with a box, after which the name editor has the focus again.
+				bool refocused = false;
 				When<GridViewLayouts>(dlg =>
 				{
-					Field<DevExpress.XtraEditors.TextEdit>(dlg, "edNazev").Text = "Only names";
+					var name = Field<DevExpress.XtraEditors.TextEdit>(dlg, "edNazev");
+					name.Text = "";
+					Answer(DialogResult.OK);
+					var enter = Message.Create(name.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+					name.PreProcessMessage(ref enter);
+					refocused = Pump(() => name.ContainsFocus);
+					name.Text = "Only names";
 					dlg.DialogResult = DialogResult.OK;
 				});
 				view.Columns["Count"].Visible = false;
@@ -175,6 +183,7 @@ namespace FrmWrkCore.Tests
 				GridActionsHelper.PerformAction(new DevExpress.XtraBars.BarButtonItem { Tag = GridAction.SaveLayout }, view, null);
 				// The grid has the focus again once the dialog is closed (the agenda's views menu looks for it).
 				Assert.True(Pump(() => view.GridControl.ContainsFocus));
+				Assert.True(refocused);
 
 				view.Columns["Count"].Visible = true;
 				var manager = new DevExpress.XtraBars.BarManager { Form = form };

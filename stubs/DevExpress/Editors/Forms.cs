@@ -52,6 +52,16 @@ namespace DevExpress.XtraEditors
             foreach (Form f in Application.OpenForms) if (f != this && f.ContainsFocus) return f;
             return null;
         }
+        // On Enter, Mono focuses the accept button before it clicks it; Windows leaves the focus
+        // where it was, so a dialog that its own check keeps open goes on in the same editor.
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            var c = ActiveControl;
+            while (c is ContainerControl inner && inner.ActiveControl != null) c = inner.ActiveControl;
+            bool done = base.ProcessDialogKey(keyData);
+            if (keyData == Keys.Enter && c != null && ActiveControl == AcceptButton && DialogResult == DialogResult.None) c.Focus();
+            return done;
+        }
     }
     public class XtraFormIconOptions { public Icon Icon { get; set; } public Image Image { get; set; } public object SvgImage { get; set; } public bool ShowIcon { get; set; } = true; }
 
