@@ -35,6 +35,10 @@ namespace DevExpress.XtraEditors
                 deeper = false;
                 foreach (Control child in focusBefore.Controls) if (child.ContainsFocus) { focusBefore = child; deeper = true; break; }
             }
+            // A dialog taking the activation closes the tool strip drop-downs left open (a ribbon's overflow
+            // whose editor opened it); Mono does on their form's deactivation, which never comes without a
+            // window manager, and until then such a drop-down takes every key.
+            if (Modal) typeof(ToolStripManager).GetMethod("FireAppFocusChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(Form) }, null)?.Invoke(null, new object[] { this });
             base.OnLoad(e);
         }
         protected override void OnFormClosed(FormClosedEventArgs e)
