@@ -155,7 +155,8 @@ namespace DevExpress.XtraBars
         public Rectangle Bounds => ShownItem?.Bounds ?? Rectangle.Empty;
         public Rectangle ScreenBounds { get { var t = ShownItem; if (t?.Owner == null) return Rectangle.Empty; return t.Owner.RectangleToScreen(t.Bounds); } }
         internal ToolStripItem ShownItem;
-        public bool Focus() { ShownItem?.Select(); return ShownItem != null; }
+        // A link shown in its strip's overflow is focused in the overflow, opened again.
+        public bool Focus() { if (ShownItem?.IsOnOverflow == true) ShownItem.Owner.OverflowButton.ShowDropDown(); ShownItem?.Select(); return ShownItem != null; }
         public void ShowPopup() { if (ShownItem is ToolStripDropDownItem d) d.ShowDropDown(); }
         public void Dispose() => Links?.Remove(this);
     }
