@@ -152,6 +152,9 @@ namespace DevExpress.XtraBars.Ribbon
             Controls.Add(tabStrip);
             commandStrip.SizeChanged += (s, e) => ArrangeHeight();
             tabStrip.SizeChanged += (s, e) => ArrangeHeight();
+            // Mono's layout of the strip fills its overflow twice (ToolStripOverflow.SetDisplayedItems runs again inside
+            // itself): an open overflow got twice as high with its items at the bottom, so it is laid out again after it.
+            commandStrip.LayoutCompleted += (s, e) => commandStrip.OverflowButton.DropDown.PerformLayout();
             ArrangeHeight();
         }
 
