@@ -426,7 +426,8 @@ namespace Main.Tests
                     System.Threading.Thread.Sleep(left + TimeSpan.FromSeconds(1));
                     MainWindowTests.openAgenda(m, "SparePartsMainForm");
                 },
-                m => { errorsBefore = errors(); MainWindowTests.item<BarButtonItem>(m, "bbZavritVse").PerformClick(); },
+                // F5 in the open agenda: the error box again, then the agenda is closed.
+                m => { MainProgram.Field<BarButtonItem>(m.ActiveMdiChild, "buAktualizovat").PerformClick(); errorsBefore = errors(); keyboardBack = m.ContainsFocus; MainWindowTests.item<BarButtonItem>(m, "bbZavritVse").PerformClick(); },
                 // The user double-clicks the status bar: the session-expired question, Retry, the login.
                 m =>
                 {
@@ -436,7 +437,7 @@ namespace Main.Tests
                 },
                 m =>
                 {
-                    keyboardBack = m.ContainsFocus;
+                    keyboardBack &= m.ContainsFocus;
                     headerAfter = MainProgram.Field<BarStaticItem>(m, "bsiUserText").Caption;
                     sidAfter = m.UserContext.MessageUserDataExtern.SID;
                     MainWindowTests.openAgenda(m, "SparePartsMainForm");
@@ -447,7 +448,7 @@ namespace Main.Tests
             Assert.True(errorsBefore > 0);
             Assert.Contains(program.Seen, s => s.Contains(expired));
             Assert.StartsWith("Jan Novák (", headerAfter);
-            // Both windows closed, the main window has the keyboard again (F5, Alt+F4).
+            // After the agenda's error box, and with the question and the login closed, the main window has the keyboard again (F5, Alt+F4).
             Assert.True(keyboardBack);
             // The agenda's calls go through again, and logout will name the new session.
             Assert.Equal(errorsBefore, errorsAfter);

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading;
 using System.Drawing;
 using System.Reflection;
@@ -46,6 +47,10 @@ namespace FacadeDeaClient
             Form waitForm = null;
             TClient client = null;
             SynchronizationContext syncContext = SynchronizationContext.Current;
+            // Mono gives the focus to the wait window and the message box, and without a window
+            // manager to no control when they close; the control that had it gets it back below.
+            Control focused = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !f.InvokeRequired && f.ContainsFocus);
+            for (Control inner = focused; inner != null; inner = inner.Controls.Cast<Control>().FirstOrDefault(c => c.ContainsFocus)) focused = inner;
             try
             {
                 if (showWait)
@@ -107,6 +112,7 @@ namespace FacadeDeaClient
             {
                 showErrorMessage(parent, GetErrorMessage(result.Exception), callerInfo);
             }
+            focused?.Focus();
             return result;
         }
 
