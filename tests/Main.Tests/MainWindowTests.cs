@@ -444,7 +444,6 @@ namespace Main.Tests
                 // The user double-clicks the status bar: the session-expired question, Retry, the login.
                 m =>
                 {
-                    m.Focus();
                     typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                         .Invoke(MainWindowTests.item<RibbonStatusBar>(m, "ribbonStatusBar1"), new object[] { EventArgs.Empty });
                 },

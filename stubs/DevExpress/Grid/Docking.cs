@@ -219,6 +219,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public BaseView Manager { get; internal set; }
         public DocumentProperties Properties { get; } = new DocumentProperties();
         internal ToolStripButton Tab;
+        internal Control Focused;
     }
     public class DocumentProperties
     {
@@ -341,6 +342,9 @@ namespace DevExpress.XtraBars.Docking2010.Views
                 var a = new DocumentCancelEventArgs(doc); DocumentClosing?.Invoke(this, a); e.Cancel = a.Cancel;
             };
             form.FormClosed += (s, e) => Unregister(doc);
+            // Mono clears the chain of active controls of a child that another child deactivates, where .NET
+            // keeps it to focus again: the control it ends in is noted.
+            form.Deactivate += (s, e) => { doc.Focused = form.ActiveControl; while (doc.Focused is ContainerControl c && c.ActiveControl != null) doc.Focused = c.ActiveControl; };
             // Mono makes the child its parent's ActiveControl only after the child's controls are
             // entered, .NET before: their Enter handlers (an agenda's refresh state) read it.
             foreach (Control c in form.Controls) c.Enter += (s, e) => { if (parent != null && parent.ActiveControl != form) parent.ActiveControl = form; };
@@ -412,12 +416,17 @@ namespace DevExpress.XtraBars.Docking2010.Views
                 // maximized buttons, the next child maximized), and the form is disposed.
                 if (doc.Form is Form form)
                 {
+                    bool focused = form.ContainsFocus || parent?.ContainsFocus == false;
                     var closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
                     raise<FormClosingEventArgs>(form, "OnFormClosing", closing);
                     if (closing.Cancel) return false;
                     raise<FormClosedEventArgs>(form, "OnFormClosed", new FormClosedEventArgs(CloseReason.UserClosing));
                     raise<EventArgs>(form, "OnClosed", EventArgs.Empty);
                     form.Dispose();
+                    // Mono's MDI client focuses the first control of the child it activates next, and no control when
+                    // none is left or when none had the focus (as after a message box); Windows the control that had
+                    // the focus in that child, or the MDI client.
+                    if (focused) (active?.Focused is Control c && !c.IsDisposed && c.CanFocus ? c : client)?.Focus();
                 }
                 else { doc.Control?.Dispose(); Unregister(doc); }
             }
