@@ -305,7 +305,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
                 // Mono's MDI activation clears the chain of active controls that the form set up while it
                 // loaded, where .NET gives the focus back to it: the control it ends in is focused again.
                 Control loaded = null;
-                EventHandler remember = (s, e) => { loaded = form.ActiveControl; while (loaded is ContainerControl c && c.ActiveControl != null) loaded = c.ActiveControl; };
+                EventHandler remember = (s, e) => loaded = Innermost(form.ActiveControl);
                 form.Load += remember;
                 form.Show();
                 form.Load -= remember;
@@ -344,7 +344,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
             form.FormClosed += (s, e) => Unregister(doc);
             // Mono clears the chain of active controls of a child that another child deactivates, where .NET
             // keeps it to focus again: the control it ends in is noted.
-            form.Deactivate += (s, e) => { doc.Focused = form.ActiveControl; while (doc.Focused is ContainerControl c && c.ActiveControl != null) doc.Focused = c.ActiveControl; };
+            form.Deactivate += (s, e) => doc.Focused = Innermost(form.ActiveControl);
             // Mono makes the child its parent's ActiveControl only after the child's controls are
             // entered, .NET before: their Enter handlers (an agenda's refresh state) read it.
             foreach (Control c in form.Controls) c.Enter += (s, e) => { if (parent != null && parent.ActiveControl != form) parent.ActiveControl = form; };
@@ -399,6 +399,17 @@ namespace DevExpress.XtraBars.Docking2010.Views
             if (doc?.Form == null) return false;
             doc.Form.Activate();
             Parent_MdiChildActivate(parent, EventArgs.Empty);
+            // Mono focuses the child's first control (its chain of active controls was cleared), Windows the one that had it.
+            FocusNoted(doc);
+            return true;
+        }
+        // The control where a chain of active controls ends.
+        static Control Innermost(Control c) { while (c is ContainerControl cc && cc.ActiveControl != null) c = cc.ActiveControl; return c; }
+        // Focuses the control that had the focus in the document when it was deactivated.
+        static bool FocusNoted(BaseDocument doc)
+        {
+            if (!(doc?.Focused is Control c) || c.IsDisposed || !c.CanFocus) return false;
+            c.Focus();
             return true;
         }
         internal bool CloseDocument(BaseDocument doc)
@@ -426,7 +437,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
                     // Mono's MDI client focuses the first control of the child it activates next, and no control when
                     // none is left or when none had the focus (as after a message box); Windows the control that had
                     // the focus in that child, or the MDI client.
-                    if (focused) (active?.Focused is Control c && !c.IsDisposed && c.CanFocus ? c : client)?.Focus();
+                    if (focused && !FocusNoted(active)) client?.Focus();
                 }
                 else { doc.Control?.Dispose(); Unregister(doc); }
             }
