@@ -60,12 +60,13 @@ namespace DevExpress.XtraEditors
         // where it was, so a dialog that its own check keeps open goes on in the same editor.
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            var c = ActiveControl;
-            while (c is ContainerControl inner && inner.ActiveControl != null) c = inner.ActiveControl;
+            var c = Innermost(ActiveControl);
             bool done = base.ProcessDialogKey(keyData);
             if (keyData == Keys.Enter && c != null && ActiveControl == AcceptButton && DialogResult == DialogResult.None) c.Focus();
             return done;
         }
+        // The control where a chain of active controls ends.
+        internal static Control Innermost(Control c) { while (c is ContainerControl cc && cc.ActiveControl != null) c = cc.ActiveControl; return c; }
     }
     public class XtraFormIconOptions { public Icon Icon { get; set; } public Image Image { get; set; } public object SvgImage { get; set; } public bool ShowIcon { get; set; } = true; }
 

@@ -305,7 +305,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
                 // Mono's MDI activation clears the chain of active controls that the form set up while it
                 // loaded, where .NET gives the focus back to it: the control it ends in is focused again.
                 Control loaded = null;
-                EventHandler remember = (s, e) => loaded = Innermost(form.ActiveControl);
+                EventHandler remember = (s, e) => loaded = XtraEditors.XtraForm.Innermost(form.ActiveControl);
                 form.Load += remember;
                 form.Show();
                 form.Load -= remember;
@@ -344,7 +344,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
             form.FormClosed += (s, e) => Unregister(doc);
             // Mono clears the chain of active controls of a child that another child deactivates, where .NET
             // keeps it to focus again: the control it ends in is noted.
-            form.Deactivate += (s, e) => doc.Focused = Innermost(form.ActiveControl);
+            form.Deactivate += (s, e) => doc.Focused = XtraEditors.XtraForm.Innermost(form.ActiveControl);
             // Mono makes the child its parent's ActiveControl only after the child's controls are
             // entered, .NET before: their Enter handlers (an agenda's refresh state) read it.
             foreach (Control c in form.Controls) c.Enter += (s, e) => { if (parent != null && parent.ActiveControl != form) parent.ActiveControl = form; };
@@ -403,8 +403,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
             FocusNoted(doc);
             return true;
         }
-        // The control where a chain of active controls ends.
-        static Control Innermost(Control c) { while (c is ContainerControl cc && cc.ActiveControl != null) c = cc.ActiveControl; return c; }
         // Focuses the control that had the focus in the document when it was deactivated.
         static bool FocusNoted(BaseDocument doc)
         {
