@@ -382,7 +382,8 @@ namespace StandInServers
 		{
 			need("WriteAgenda_VehicStockDispoVaDlr");
 			JsonObject v = baumusterDefaults(request.Baumuster);
-			Store(v, request);
+			// The offering keeps its default, as at the card's save; UpdateVehicleOffering changes it.
+			Store(v, request, "VehOffering");
 			int last = vehicles.Select(x => int.TryParse(Str(x, "Auftrag")?.Replace("-", ""), out int n) ? n : 0).DefaultIfEmpty(0).Max();
 			v["Vehicle_UID"] = Guid.NewGuid().ToString();
 			v["Auftrag"] = (last + 1).ToString("D8", CultureInfo.InvariantCulture);

@@ -78,6 +78,8 @@ namespace VehicStock.Tests
                 VehicleVaDeaDispoToGrid added = focused(grid);
                 Assert.Equal(new[] { "90663313", "Sprinter 316", "Objednáno" }, new[] { added.Baumuster, added.TypeName, added.LogisticState_Text });
                 Assert.NotNull(added.Auftrag);
+                // The insert leaves the offering to the server's default, as the card save does.
+                Assert.Equal("NotOffered", added.VehOffering);
             }
         }
 
