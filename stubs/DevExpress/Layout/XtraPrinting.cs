@@ -213,28 +213,54 @@ namespace DevExpress.XtraPrinting
             if (PaperKind == DevExpress.Drawing.Printing.DXPaperKind.A4) doc.DefaultPageSettings.PaperSize = new PaperSize("A4", 827, 1169);
             List<Image> parts = null; int part = 0, offset = 0;
             doc.BeginPrint += (s, e) => { parts = RenderParts(0).ToList(); part = 0; offset = 0; };
-            doc.PrintPage += (s, e) =>
-            {
-                var area = e.MarginBounds; int y = area.Top;
-                while (part < parts.Count)
-                {
-                    var img = parts[part];
-                    float scale = Math.Min(1f, area.Width / (float)img.Width);
-                    int remainingSrc = img.Height - offset;
-                    int fitSrc = (int)((area.Bottom - y) / scale);
-                    if (fitSrc <= 0) break;
-                    int take = Math.Min(remainingSrc, fitSrc);
-                    e.Graphics.DrawImage(img, new Rectangle(area.Left, y, (int)(img.Width * scale), (int)(take * scale)), new Rectangle(0, offset, img.Width, take), GraphicsUnit.Pixel);
-                    y += (int)(take * scale);
-                    if (take < remainingSrc) { offset += take; break; }
-                    part++; offset = 0;
-                }
-                e.HasMorePages = part < parts.Count;
-            };
+            doc.PrintPage += (s, e) => e.HasMorePages = DrawPage(e.Graphics, e.MarginBounds, parts, ref part, ref offset);
             return doc;
         }
-        public void ShowPreviewDialog() { using (var dlg = new PrintPreviewDialog { Document = BuildDocument(), Width = 900, Height = 700 }) dlg.ShowDialog(); }
-        public void ShowPreviewDialog(IWin32Window owner) { using (var dlg = new PrintPreviewDialog { Document = BuildDocument(), Width = 900, Height = 700 }) dlg.ShowDialog(owner); }
+        // Draws the parts from part/offset on into the area as far as they fit; true while some are left.
+        static bool DrawPage(Graphics g, Rectangle area, List<Image> parts, ref int part, ref int offset)
+        {
+            int y = area.Top;
+            while (part < parts.Count)
+            {
+                var img = parts[part];
+                float scale = Math.Min(1f, area.Width / (float)img.Width);
+                int remainingSrc = img.Height - offset;
+                int fitSrc = (int)((area.Bottom - y) / scale);
+                if (fitSrc <= 0) break;
+                int take = Math.Min(remainingSrc, fitSrc);
+                g.DrawImage(img, new Rectangle(area.Left, y, (int)(img.Width * scale), (int)(take * scale)), new Rectangle(0, offset, img.Width, take), GraphicsUnit.Pixel);
+                y += (int)(take * scale);
+                if (take < remainingSrc) { offset += take; break; }
+                part++; offset = 0;
+            }
+            return part < parts.Count;
+        }
+        // The preview draws the pages itself on A4 bitmaps (a pixel a hundredth of an inch) with the link's margins: Mono's
+        // PrintPreviewDialog prints through PreviewPrintController, whose OnStartPrint (and PageSettings' getters) throw
+        // InvalidPrinterException "No printers are installed." unless a printer is installed.
+        public void ShowPreviewDialog() => ShowPreviewDialog(null);
+        public void ShowPreviewDialog(IWin32Window owner)
+        {
+            var paper = Landscape ? new Size(1169, 827) : new Size(827, 1169);
+            var area = new Rectangle(Margins.Left, Margins.Top, paper.Width - Margins.Left - Margins.Right, paper.Height - Margins.Top - Margins.Bottom);
+            var parts = RenderParts(0).ToList(); int part = 0, offset = 0;
+            using (var dlg = new Form { Text = "Print preview", Width = 900, Height = 700 })
+            {
+                var pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = SystemColors.AppWorkspace };
+                do
+                {
+                    var page = new Bitmap(paper.Width, paper.Height);
+                    using (var g = Graphics.FromImage(page)) { g.Clear(Color.White); DrawPage(g, area, parts, ref part, ref offset); }
+                    pages.Controls.Add(new PictureBox { Image = page, SizeMode = PictureBoxSizeMode.AutoSize });
+                } while (part < parts.Count);
+                var bar = new ToolStrip();
+                // Without a printer Mono's PrintDocument.Print throws; unhandled, Mono's Application.OnThreadException exits the program.
+                bar.Items.Add("Print", null, (s, e) => { try { Print(); } catch (InvalidPrinterException x) { MessageBox.Show(dlg, x.Message, dlg.Text); } });
+                bar.Items.Add("Close", null, (s, e) => dlg.Close());
+                dlg.Controls.Add(pages); dlg.Controls.Add(bar);
+                dlg.ShowDialog(owner);
+            }
+        }
         public void ShowPreview() => ShowPreviewDialog();
         public void Print() => BuildDocument().Print();
         public void Print(string printerName) { var d = BuildDocument(); d.PrinterSettings.PrinterName = printerName; d.Print(); }
