@@ -129,6 +129,34 @@ namespace SpareParts.Tests
         }
 
         [Fact]
+        public void OrderContentKeepsTheSavedHeightWhenResizedAndReopened()
+        {
+            SparePartsUi.Run(() =>
+            {
+                SparePartsUi.UseSettingsFolder();
+                using (var answers = new DialogAnswerer())
+                using (var main = new DealerMainForm(NoDealerServer, "OpenAgenda_SparePartsDea"))
+                {
+                    // The orders' splitter fixes the order's content below it: its saved position (200 at first) is that height.
+                    var form = SparePartsUi.Open(main);
+                    Assert.Equal(200, form.Get<XtraTabControl>("tcOrderContent").Height);
+                    form.Height += 300;
+                    System.Windows.Forms.Application.DoEvents();
+                    Assert.Equal(200, form.Get<XtraTabControl>("tcOrderContent").Height);
+                    // Squeezed, the orders' list keeps its minimum of 60, and closing then saves the content's height, not a squeezed one.
+                    form.Height = 250;
+                    System.Windows.Forms.Application.DoEvents();
+                    Assert.Equal(60, form.Get<DevExpress.XtraGrid.GridControl>("gcOrders").Height);
+                    form.Close();
+
+                    form = SparePartsUi.Open(main);
+                    Assert.Equal(200, form.Get<XtraTabControl>("tcOrderContent").Height);
+                    form.Close();
+                }
+            });
+        }
+
+        [Fact]
         public void ReopenedFormComesBackOnItsLastPageAndStatusFilter()
         {
             SparePartsUi.Run(() =>

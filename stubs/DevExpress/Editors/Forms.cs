@@ -239,14 +239,16 @@ namespace DevExpress.XtraEditors
     public enum SplitPanelVisibility { Both, Panel1, Panel2 }
     public class SplitGroupPanel : PanelControl
     {
-        public int MinSize { get; set; }
+        // The suite keeps a panel's minimum on the panel; the split container holding it keeps it as its Panel1MinSize or Panel2MinSize.
+        SplitContainer Split => (SplitContainer)Parent.Parent;
+        public int MinSize { get => Parent == Split.Panel1 ? Split.Panel1MinSize : Split.Panel2MinSize; set { if (Parent == Split.Panel1) Split.Panel1MinSize = value; else Split.Panel2MinSize = value; } }
         public bool ShowCaption { get; set; }
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
     }
 
     public class SplitContainerControl : Control, ISupportInitialize
     {
-        readonly SplitContainer split = new SplitContainer { Dock = DockStyle.Fill };
+        readonly SplitContainer split = new SplitContainer { Dock = DockStyle.Fill, FixedPanel = System.Windows.Forms.FixedPanel.Panel1 };
         public SplitContainerControl()
         {
             Panel1 = new SplitGroupPanel { Dock = DockStyle.Fill };
@@ -259,8 +261,18 @@ namespace DevExpress.XtraEditors
         public SplitGroupPanel Panel1 { get; }
         public SplitGroupPanel Panel2 { get; }
         public bool Horizontal { get => split.Orientation == Orientation.Vertical; set => split.Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
-        public int SplitterPosition { get => split.SplitterDistance; set { try { split.SplitterDistance = Math.Max(0, value); } catch (InvalidOperationException) { } catch (ArgumentOutOfRangeException) { } } }
-        public SplitFixedPanel FixedPanel { get; set; }
+        // The position counts from the fixed panel's side: with Panel2 fixed it is Panel2's size, which Mono's SplitContainer keeps
+        // when resized (its Panel2.Height reads 0 while hidden, the control's own does not).
+        public int SplitterPosition
+        {
+            get => FixedPanel != SplitFixedPanel.Panel2 ? split.SplitterDistance : Horizontal ? ((Control)split.Panel2).Width : ((Control)split.Panel2).Height;
+            set
+            {
+                if (FixedPanel == SplitFixedPanel.Panel2) { if (Horizontal) ((Control)split.Panel2).Width = Math.Max(value, split.Panel2MinSize); else ((Control)split.Panel2).Height = Math.Max(value, split.Panel2MinSize); split.PerformLayout(); }
+                else try { split.SplitterDistance = Math.Max(0, value); } catch (InvalidOperationException) { } catch (ArgumentOutOfRangeException) { }
+            }
+        }
+        public SplitFixedPanel FixedPanel { get => (SplitFixedPanel)split.FixedPanel; set => split.FixedPanel = (FixedPanel)value; }
         public SplitPanelVisibility PanelVisibility
         {
             get => split.Panel1Collapsed ? SplitPanelVisibility.Panel2 : split.Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both;
