@@ -328,6 +328,7 @@ namespace DevExpress.XtraBars
             t.MouseEnter += (s, e) => manager?.SetHighlighted(link);
             t.MouseLeave += (s, e) => manager?.SetHighlighted(null);
             if (large) { t.TextImageRelation = TextImageRelation.ImageAboveText; }
+            if (!inMenu && t is ToolStripDropDownItem d) BarRender.ReturnKeysOnEscape(d);
             return t;
         }
         protected internal virtual ToolStripItem CreateView(BarItemLink link, bool inMenu, bool large)
@@ -656,6 +657,29 @@ namespace DevExpress.XtraBars
                 if (l.Item is BarButtonGroup g) { Fill(target, g.ItemLinks, inMenu); continue; }
                 target.Add(l.Item.Render(l, inMenu, large));
             }
+        }
+
+        // Escape in a strip's drop-down (Mono's ToolStripDropDown.ProcessArrowKey) makes the strip it dropped from capture the
+        // keyboard: the message loop gave it every key while the focus stayed in the list (Down opened the menu again, F5 did
+        // nothing, Up moved the focus on to the next control). The suite's popups give the keys back to the control that had
+        // the focus when they opened: the strip lets them go as after a click elsewhere, and that control is focused again
+        // if an editor in the drop-down (the ribbon's overflow) took the focus.
+        static readonly System.Reflection.MethodInfo dismiss = typeof(ToolStrip).GetMethod("Dismiss", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(ToolStripDropDownCloseReason) }, null);
+        internal static void ReturnKeysOnEscape(ToolStripDropDownItem t)
+        {
+            Control focused = null;
+            t.DropDownOpening += (s, e) => focused = DevExpress.XtraEditors.XtraForm.Innermost(t.Owner?.FindForm()?.ActiveControl);
+            t.DropDown.PreviewKeyDown += (s, e) =>
+            {
+                var strip = t.GetCurrentParent();
+                if (e.KeyCode != Keys.Escape || strip == null || strip is ToolStripDropDown) return;
+                strip.BeginInvoke((Action)(() =>
+                {
+                    if (t.DropDown.Visible) return;
+                    dismiss?.Invoke(strip, new object[] { ToolStripDropDownCloseReason.Keyboard });
+                    if (focused != null && !focused.IsDisposed && focused.CanFocus && !focused.ContainsFocus) focused.Focus();
+                }));
+            };
         }
     }
 

@@ -155,6 +155,7 @@ namespace DevExpress.XtraBars.Ribbon
             // Mono's layout of the strip fills its overflow twice (ToolStripOverflow.SetDisplayedItems runs again inside
             // itself): an open overflow got twice as high with its items at the bottom, so it is laid out again after it.
             commandStrip.LayoutCompleted += (s, e) => commandStrip.OverflowButton.DropDown.PerformLayout();
+            BarRender.ReturnKeysOnEscape(commandStrip.OverflowButton);
             ArrangeHeight();
         }
 
@@ -243,6 +244,7 @@ namespace DevExpress.XtraBars.Ribbon
                 app.DropDownItems.Add(new ToolStripMenuItem(""));
                 app.DropDownOpening += (s, e) => { app.DropDownItems.Clear(); appMenu.RaiseBeforePopup(); BarRender.Fill(app.DropDownItems, appMenu.ItemLinks, true); };
                 app.Click += (s, e) => ApplicationButtonClick?.Invoke(this, EventArgs.Empty);
+                BarRender.ReturnKeysOnEscape(app);
                 tabStrip.Items.Add(app);
             }
             BarRender.Fill(tabStrip.Items, Toolbar.ItemLinks, false);
