@@ -97,7 +97,7 @@ namespace Main.Tests
         {
             string[] opened = null;
             int leftOpen = -1, links = -1, linksAfterNo = -1, pressed = -1, pressedAfterClose = -1, pressedAfter = -1;
-            bool refused = false, readShown = false, sendShown = true, refreshEnabled = false;
+            bool refused = false, readShown = false, sendShown = true, refreshEnabled = false, downTaken = true;
             int clientHeight = -1, clientHeightAfter = -2;
             string card = null;
             // Whether the main window's ribbon, where the active agenda's ribbon is merged, shows the agenda's item.
@@ -107,6 +107,8 @@ namespace Main.Tests
             Func<MainForm, string, BaseEdit> editor = (m, name) => MainProgram.AllControls(item<RibbonControl>(m, "ribbon")).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripControlHost>())
                 .Where(h => (h.Tag as BarItemLink)?.Item == MainProgram.Field<BarItem>(m.ActiveMdiChild, name)).SelectMany(h => MainProgram.AllControls(h.Control)).OfType<BaseEdit>().First();
             Action<Control, string, EventArgs> user = (c, on, e) => typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
+            // A key pressed in the active agenda's list, as the message loop takes it first: whether something else (a menu) takes it.
+            Func<MainForm, int, Keys, bool> taken = (m, msg, key) => { DataGridView list = MainProgram.AllControls(m.ActiveMdiChild).OfType<DataGridView>().First(g => g.Visible); Message k = Message.Create(list.Handle, msg, (IntPtr)key, IntPtr.Zero); return list.PreProcessControlMessage(ref k) == PreProcessControlState.MessageProcessed; };
             Func<MainForm, int> down = m => item<List<BarButtonItem>>(m, "agendaBarButtons").Count(b => b.Down);
             var program = signedIn((form, text) =>
             {
@@ -135,8 +137,9 @@ namespace Main.Tests
                 m => MainProgram.Field<DevExpress.XtraNavBar.NavBarItem>(m.ActiveMdiChild, "nbiImportOrders").Links[0].PerformClick(),
                 m => { readShown = shown(m, "bbReadFileV"); sendShown = shown(m, "bbSendSP"); },
                 m => { opened = m.MdiChildren.Select(f => f.GetType().Name).OrderBy(n => n).ToArray(); pressed = down(m); },
-                m => m.Close(),
-                m => linksAfterNo = item<RibbonControl>(m, "ribbon").Toolbar.ItemLinks.Count,
+                // Alt+F4 in the list (its Alt reaches the window, which Alt+F4 closes), and "Close program" → No.
+                m => { taken(m, 0x104, Keys.Menu); m.Close(); },
+                m => { linksAfterNo = item<RibbonControl>(m, "ribbon").Toolbar.ItemLinks.Count; downTaken = taken(m, 0x100, Keys.Down); },
                 // The active agenda closed as the maximized window's own close button closes it.
                 m => m.ActiveMdiChild.Close(),
                 m => pressedAfterClose = down(m),
@@ -152,6 +155,8 @@ namespace Main.Tests
             Assert.Equal(1, pressedAfterClose);
             Assert.Equal(0, pressedAfter);
             Assert.Equal(2, linksAfterNo);
+            // After that the list takes Down again.
+            Assert.False(downTaken);
             // The spare parts' switch to the import page shows its file actions, not the orders' ones.
             Assert.True(readShown);
             Assert.False(sendShown);

@@ -39,6 +39,16 @@ namespace DevExpress.XtraEditors
             // whose editor opened it); Mono does on their form's deactivation, which never comes without a
             // window manager, and until then such a drop-down takes every key.
             if (Modal) typeof(ToolStripManager).GetMethod("FireAppFocusChanged", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new[] { typeof(Form) }, null)?.Invoke(null, new object[] { this });
+            // It also ends the keyboard navigation that an Alt press started in another form's menu: Mono's menu bar
+            // of a maximized MDI child takes the Alt of Alt+F4 as its start, and this dialog the Alt's release. Windows
+            // ends it as that form loses the activation, Mono never does, and until then that menu takes its arrow keys.
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            if (Modal) foreach (Form f in Application.OpenForms)
+            {
+                var menu = typeof(Form).GetProperty("ActiveMenu", flags)?.GetValue(f);
+                var tracker = menu == null ? null : typeof(System.Windows.Forms.Menu).GetField("tracker", flags)?.GetValue(menu);
+                tracker?.GetType().GetMethod("Deactivate", flags)?.Invoke(tracker, null);
+            }
             base.OnLoad(e);
         }
         protected override void OnFormClosed(FormClosedEventArgs e)
