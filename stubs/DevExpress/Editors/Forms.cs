@@ -77,6 +77,8 @@ namespace DevExpress.XtraEditors
         }
         // The control where a chain of active controls ends.
         internal static Control Innermost(Control c) { while (c is ContainerControl cc && cc.ActiveControl != null) c = cc.ActiveControl; return c; }
+        // Focuses a noted control again when it is still there and lost the focus.
+        internal static void FocusAgain(Control c) { if (c != null && !c.IsDisposed && c.CanFocus && !c.ContainsFocus) c.Focus(); }
     }
     public class XtraFormIconOptions { public Icon Icon { get; set; } public Image Image { get; set; } public object SvgImage { get; set; } public bool ShowIcon { get; set; } = true; }
 

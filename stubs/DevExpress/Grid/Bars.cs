@@ -677,7 +677,7 @@ namespace DevExpress.XtraBars
                 {
                     if (t.DropDown.Visible) return;
                     dismiss?.Invoke(strip, new object[] { ToolStripDropDownCloseReason.Keyboard });
-                    if (focused != null && !focused.IsDisposed && focused.CanFocus && !focused.ContainsFocus) focused.Focus();
+                    DevExpress.XtraEditors.XtraForm.FocusAgain(focused);
                 }));
             };
         }

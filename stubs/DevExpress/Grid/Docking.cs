@@ -309,7 +309,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
                 form.Load += remember;
                 form.Show();
                 form.Load -= remember;
-                if (loaded != null && !loaded.IsDisposed && loaded.CanFocus && !loaded.ContainsFocus) loaded.Focus();
+                XtraEditors.XtraForm.FocusAgain(loaded);
                 form.WindowState = FormWindowState.Maximized;
                 return doc;
             }
