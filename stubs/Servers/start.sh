@@ -17,10 +17,19 @@ signin=${STANDIN_SIGNIN_PORT:-9529}
 state="$HOME/.cache/cylara-standin"
 mkdir -p "$state"
 
-if [ ! -f "$state/ca.pem" ] || [ ! -f "$state/srv.pem" ]; then
+# Mono hands the server key on to its TLS (BoringSSL) with each number padded to its full length,
+# and BoringSSL refuses a number with a needless leading zero (the connection is reset): a key with
+# a short number (about one in sixty) is made again, also one made before.
+full_key() { openssl rsa -in "$state/srv.key" -noout -text | python3 -c '
+import re, sys
+parts = dict(re.findall(r"^(\w+):\n((?:\s+[0-9a-f:]+\n)+)", sys.stdin.read(), re.M))
+size = lambda name: len(re.sub(r"^00", "", re.sub(r"[\s:]", "", parts[name]))) // 2
+sys.exit(size("privateExponent") != 256 or any(size(name) != 128 for name in ("exponent1", "exponent2", "coefficient")))'; }
+if [ ! -f "$state/ca.pem" ] || [ ! -f "$state/srv.pem" ] || ! full_key; then
   openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=CylaRa stand-in CA" \
     -keyout "$state/ca.key" -out "$state/ca.pem" 2>/dev/null
-  openssl req -newkey rsa:2048 -nodes -subj "/CN=localhost" -keyout "$state/srv.key" -out "$state/srv.csr" 2>/dev/null
+  until openssl req -newkey rsa:2048 -nodes -subj "/CN=localhost" -keyout "$state/srv.key" -out "$state/srv.csr" 2>/dev/null \
+    && full_key; do :; done
   printf 'subjectAltName=DNS:localhost,IP:127.0.0.1\nbasicConstraints=CA:FALSE\nkeyUsage=digitalSignature,keyEncipherment\nextendedKeyUsage=serverAuth\n' > "$state/srv.ext"
   openssl x509 -req -in "$state/srv.csr" -CA "$state/ca.pem" -CAkey "$state/ca.key" -CAcreateserial -days 3650 \
     -extfile "$state/srv.ext" -out "$state/srv.pem" 2>/dev/null
