@@ -244,7 +244,7 @@ namespace DevExpress.XtraPrinting
             var paper = Landscape ? new Size(1169, 827) : new Size(827, 1169);
             var area = new Rectangle(Margins.Left, Margins.Top, paper.Width - Margins.Left - Margins.Right, paper.Height - Margins.Top - Margins.Bottom);
             var parts = RenderParts(0).ToList(); int part = 0, offset = 0;
-            using (var dlg = new Form { Text = "Print preview", Width = 900, Height = 700 })
+            using (var dlg = new DevExpress.XtraEditors.XtraForm { Text = "Print preview", Width = 900, Height = 700 })
             {
                 var pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = SystemColors.AppWorkspace };
                 do
@@ -267,13 +267,31 @@ namespace DevExpress.XtraPrinting
         public void PrintDlg() { using (var dlg = new PrintDialog { Document = BuildDocument() }) if (dlg.ShowDialog() == DialogResult.OK) dlg.Document.Print(); }
         public void ExportToImage(string path) { var parts = RenderParts(0).ToList(); if (parts.Count > 0) parts[0].Save(path); }
 
-        // The control is drawn with its children (each drawn on its own and placed at its location).
+        // The control is drawn with its children (each drawn on its own and placed at its location). A scrolling
+        // control (a layout control) prints its whole content whatever the scroll position: for the drawing it is
+        // laid out unscrolled at the size of its content, then put back.
         internal static Image RenderComponent(object component)
         {
             if (!(component is Control c) || c.Width <= 0 || c.Height <= 0) return null;
-            var bmp = new Bitmap(c.Width, c.Height);
-            using (var g = Graphics.FromImage(bmp)) { g.Clear(Color.White); Render(c, g, Point.Empty); }
-            return bmp;
+            var sc = c as ScrollableControl; var dock = c.Dock; var bounds = c.Bounds; var scrolled = sc?.AutoScrollPosition ?? Point.Empty;
+            try
+            {
+                if (sc != null && sc.AutoScroll)
+                {
+                    sc.AutoScrollPosition = Point.Empty;
+                    var content = sc.DisplayRectangle.Size;
+                    var full = new Size(Math.Max(c.Width, content.Width + c.Width - c.ClientSize.Width), Math.Max(c.Height, content.Height + c.Height - c.ClientSize.Height));
+                    c.Dock = DockStyle.None;
+                    c.Size = full;
+                }
+                var bmp = new Bitmap(c.Width, c.Height);
+                using (var g = Graphics.FromImage(bmp)) { g.Clear(Color.White); Render(c, g, Point.Empty); }
+                return bmp;
+            }
+            finally
+            {
+                if (sc != null && sc.AutoScroll) { c.Bounds = bounds; c.Dock = dock; sc.AutoScrollPosition = new Point(-scrolled.X, -scrolled.Y); }
+            }
         }
         static void Render(Control c, Graphics g, Point at)
         {
