@@ -20,12 +20,14 @@ namespace Base.Tests
             Assert.Throws<Exception>(() => ModuleMainConfiguration.GetModuleDefinition("NoSuchModule"));
             Assert.Equal("VehicStock", ModuleMainConfiguration.VehicStockTr.CommonName);
             Assert.Equal("RoMan", ModuleMainConfiguration.GetModuleDefinition("RoManSaga").CommonName);
+            Assert.Equal("WebCgIms", ModuleMainConfiguration.WebCgImsTruck.CommonName);
             Assert.Equal(9544, ModuleMainConfiguration.FindPortByBranch("VehicStock", "master"));
             Assert.Throws<InvalidOperationException>(() => ModuleMainConfiguration.FindPortByBranch("VehicStock", "feature"));
 
             var prod = new ModuleMainConfiguration("FacadeDeaTr", BuildKind.production, null);
             Assert.Equal(443, prod.Port);
             Assert.Equal(InfraStructure.Truck.Production.FacadeAddress, prod.Host);
+            Assert.Equal(9728, new ModuleMainConfiguration("FacadeDeaTr", BuildKind.test, null).Port);
             Assert.Equal(ModuleMainConfiguration.Plch.FacadeAddress, new ModuleMainConfiguration("VehicStock", BuildKind.devel, "master").Host);
             Assert.Throws<Exception>(() => new ModuleMainConfiguration("VehicStock", BuildKind.devel, "feature"));
 

@@ -54,7 +54,6 @@ namespace CALVITO.Base.Definitions
               // listed there.
               Port = FindPortByBranch(module, branch);
             }
-            Port = mc.ProductionPort;
             if (mc.IsDFE)
               if (mc.OstryServer.hasSpecialDFE)
               {
@@ -376,10 +375,10 @@ namespace CALVITO.Base.Definitions
       this.IsHttps = isHttps;
       this.localdir = localdir;
       CommonName = moduleName;
-      // For Truck modules the CommonName drops every case-sensitive "Tr", so "VehicStockTr"
-      // becomes "VehicStock".
+      // For Truck modules the CommonName drops a trailing "Truck", or otherwise every
+      // case-sensitive "Tr", so "VehicStockTr" becomes "VehicStock".
       if (infraStructure.Equals(InfraStructure.Truck))
-        CommonName = moduleName.Replace("Tr", "");
+        CommonName = moduleName.EndsWith("Truck") ? moduleName.Substring(0, moduleName.Length - 5) : moduleName.Replace("Tr", "");
       // Saga modules drop "Saga" in the same way, so "RoManSaga" becomes "RoMan".
       if (infraStructure.Equals(InfraStructure.Saga))
         CommonName = moduleName.Replace("Saga", "");
