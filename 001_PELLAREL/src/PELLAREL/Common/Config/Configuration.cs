@@ -125,6 +125,8 @@ public class Configuration {
       {
       get
         {
+        if (this.startup.supportedRuntime.sku == null)
+          return NetFramework.unknown;
         if (this.startup.supportedRuntime.sku.Contains ("4.5"))
           return NetFramework.Net45;
         else if (this.startup.supportedRuntime.sku.Contains ("4.8"))
