@@ -276,7 +276,8 @@ namespace FrmWrkCore
         {
             if (this.clippedEditorTextsShowAsToolTip)
             {
-                var list = PELLAREL.Common.PellarelFunctionsFrm.GetAllControlsWhereIsSubclass(this, typeof(DevExpress.XtraEditors.TextEdit));
+                var list = PELLAREL.Common.PellarelFunctionsFrm.GetAllControls(this, typeof(DevExpress.XtraEditors.TextEdit))
+                    .Concat(PELLAREL.Common.PellarelFunctionsFrm.GetAllControlsWhereIsSubclass(this, typeof(DevExpress.XtraEditors.TextEdit)));
 
                 foreach (DevExpress.XtraEditors.TextEdit te in list)
                 {
@@ -453,9 +454,8 @@ namespace FrmWrkCore
 
         private void textEdit_Properties_EditValueChanged_ToolTipIsNeeded(object sender, EventArgs e)
         {
-            // IsSubclassOf is false for the exact TextEdit type, so only derived editor types get
-            // their tooltip updated here.
-            if (sender.GetType().IsSubclassOf(typeof(DevExpress.XtraEditors.TextEdit)))
+            // The exact TextEdit type and all derived editor types get their tooltip updated here.
+            if (sender is DevExpress.XtraEditors.TextEdit)
             {
                 DevExpress.XtraEditors.TextEdit te = sender as DevExpress.XtraEditors.TextEdit;
                 // Null clears an earlier tooltip once the text fits again.
@@ -493,9 +493,9 @@ namespace FrmWrkCore
 
             editorButtonsWith = 0;
 
-            // As at the tooltip handler, the exact ButtonEdit type is not counted, only types
-            // derived from it.
-            if (editor.GetType().IsSubclassOf(typeof(DevExpress.XtraEditors.ButtonEdit)))
+            // As at the tooltip handler, the exact ButtonEdit type and the types derived from it
+            // are counted.
+            if (editor is DevExpress.XtraEditors.ButtonEdit)
             {
                 DevExpress.XtraEditors.ButtonEdit be = editor as DevExpress.XtraEditors.ButtonEdit;
                 DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo vi = be.GetViewInfo() as DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo;

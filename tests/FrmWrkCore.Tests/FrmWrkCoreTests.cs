@@ -261,6 +261,18 @@ namespace FrmWrkCore.Tests
 		}
 
 		[Fact]
+		public void Dialog_PlainTextEditorWithClippedText_ShowsItAsToolTip()
+		{
+			using (var dlg = new DialogBase())
+			{
+				var edit = new DevExpress.XtraEditors.TextEdit { Width = 40, Text = "A name far too long for forty pixels" };
+				dlg.Controls.Add(edit);
+				dlg.Show();
+				Assert.Equal(edit.Text, edit.ToolTip);
+			}
+		}
+
+		[Fact]
 		public void RequiredItemsDlg_ListsTheItemsAndShowsWhenOneIsInvalid()
 		{
 			int nodes = -1;
