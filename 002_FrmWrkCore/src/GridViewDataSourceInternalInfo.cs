@@ -56,6 +56,9 @@ namespace FrmWrkCore
             //z dataSource
             foreach (var item in row.GetType().GetProperties())
             {
+                if (item.GetIndexParameters().Length > 0)
+                    continue;
+
                 var it = new GridViewDataSourceRowInfoItem()
                 {
                     PropertyName = item.Name,
