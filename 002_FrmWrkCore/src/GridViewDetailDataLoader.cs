@@ -132,16 +132,22 @@ namespace FrmWrkCore
                 && callerSubAgendDetailID.Equals(currentSubAgendDetailID);
 
             // A changed ID means the detail grid belongs to a different agenda detail, so its data
-            // source and wait cursor are cleared; a newer UID alone, with the same IDs, leaves the
-            // grid as it is.
-            if (!someThingRemainsValid && (!callerSubAgendID.Equals(currentSubAgendID) || !callerSubAgendDetailID.Equals(currentSubAgendDetailID)))
+            // source and wait cursor are cleared; a newer UID leaves the grid and the UID to the
+            // newer request.
+            if (!someThingRemainsValid && LastCallingUID.Equals(requestedCallingUID) && (!callerSubAgendID.Equals(currentSubAgendID) || !callerSubAgendDetailID.Equals(currentSubAgendDetailID)))
             {
                 //v agendě je potřeba, pokud se během přechodu detail přeloadne (spontánně, nebyl nic měněno) 
                 //tak měl problém, že datasoruce nastavenou od předchozího agend detailu měl zabloknutý
                 //zde
-                GridView.GridControl.DataSource = null;
-                GridView.GridControl.UseWaitCursor = false;
-                LastCallingUID = null;
+                GridView.GridControl.Invoke(new MethodInvoker(() =>
+                {
+                    // GetDetail may have recorded a newer UID before this runs on the UI thread.
+                    if (!LastCallingUID.Equals(requestedCallingUID))
+                        return;
+                    GridView.GridControl.DataSource = null;
+                    GridView.GridControl.UseWaitCursor = false;
+                    LastCallingUID = null;
+                }));
             }
             return someThingRemainsValid;
         }

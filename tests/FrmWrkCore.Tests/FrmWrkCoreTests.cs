@@ -261,6 +261,39 @@ namespace FrmWrkCore.Tests
 		}
 
 		[Fact]
+		public void DetailDataLoader_LoadsTheNewDetail_WhenTheOlderAnswerComesLate()
+		{
+			GridView view;
+			using (var form = GridForm(out view))
+			{
+				form.Show();
+				int subAgenda = 1, detail = 10;
+				var loader = new GridViewDetailDataLoader(0, view, () => subAgenda, () => detail);
+				var enteredA = new ManualResetEventSlim();
+				var slowA = new ManualResetEventSlim();
+				var enteredB = new ManualResetEventSlim();
+				var slowB = new ManualResetEventSlim();
+				loader.GetData += (s, e) =>
+				{
+					string name = ((Row)e.MasterRecord).Name;
+					if (name == "a") { enteredA.Set(); slowA.Wait(5000); } else { enteredB.Set(); slowB.Wait(5000); }
+					e.Data = new List<Row> { new Row { Name = "detail of " + name } };
+				};
+				loader.GetDetail(Guid.NewGuid(), new Row { Name = "a" });
+				Assert.True(enteredA.Wait(5000));
+
+				// The user opens another detail; its request is on its way when the older answer comes.
+				detail = 11;
+				loader.GetDetail(Guid.NewGuid(), new Row { Name = "b" });
+				Assert.True(enteredB.Wait(5000));
+				slowA.Set();
+				Thread.Sleep(300);
+				slowB.Set();
+				Assert.True(Pump(() => view.GridControl.DataSource is List<Row> l && l[0].Name == "detail of b"));
+			}
+		}
+
+		[Fact]
 		public void Dialog_PlainTextEditorWithClippedText_ShowsItAsToolTip()
 		{
 			using (var dlg = new DialogBase())
