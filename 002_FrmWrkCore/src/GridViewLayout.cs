@@ -147,9 +147,9 @@ namespace FrmWrkCore
                     {
                         // Auto filter row is turned on only where no layout file exists or the
                         // stored layout is older than the cut-off date, so layouts saved later
-                        // keep the user's choice. With a database entry but no file, File.Exists
-                        // is false and the row is turned on anyway.
-                        if (!File.Exists(filename) || (lastSaved.HasValue && lastSaved < new DateTime(2023, 09, 07)))
+                        // keep the user's choice. A database entry with a save time counts as a
+                        // stored layout just as a file does.
+                        if ((!lastSaved.HasValue && !File.Exists(filename)) || (lastSaved.HasValue && lastSaved < new DateTime(2023, 09, 07)))
                         {
                             gridView.OptionsView.ShowAutoFilterRow = true;
                         }
