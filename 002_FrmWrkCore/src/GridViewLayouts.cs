@@ -179,7 +179,7 @@ namespace FrmWrkCore
 			else
 			{
 				string question = gvPohledy.SelectedRowsCount == 1
-					? string.Format(Localization.GetString(StringId.DeleteRecordX), ((GridViewLayout)gvPohledy.GetRow(gvPohledy.FocusedRowHandle)).FriendlyName)
+					? string.Format(Localization.GetString(StringId.DeleteRecordX), ((GridViewLayout)gvPohledy.GetRow(gvPohledy.GetSelectedRows()[0])).FriendlyName)
 					: string.Format(Localization.GetString(StringId.DeleteXSelectedRecords), gvPohledy.SelectedRowsCount);
 				// Yes is the default button; true keeps the dialog open.
 				return MsgDialogs.ShowQuestion(question, MessageBoxButtons.YesNo, MessageBoxDefaultButton.Button1) == DialogResult.No;
