@@ -184,6 +184,10 @@ namespace FrmWrkCore
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                checker?.Dispose();
+            }
             base.Dispose(disposing);
         }
         #region Windows Form Designer generated code

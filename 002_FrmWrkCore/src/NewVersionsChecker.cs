@@ -244,6 +244,8 @@ namespace FrmWrkCore
 			{
 				if (disposing)
 				{
+					source.Cancel();
+					source.Dispose();
 				}
 				disposedValue = true;
 			}

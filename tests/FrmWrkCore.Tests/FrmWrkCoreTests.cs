@@ -416,6 +416,21 @@ class P { [STAThread] static void Main() {
 		}
 
 		[Fact]
+		public void NewVersionsChecker_StopsPollingWhenDisposed()
+		{
+			int calls = 0;
+			// Without a program definition every poll reports "Invalid setup".
+			var checker = new NewVersionsChecker((s, e) => calls++, null, null) { BaseCheckPeriod = TimeSpan.FromMilliseconds(20) };
+			checker.Start();
+			Assert.True(Pump(() => calls > 0));
+			checker.Dispose();
+			Pump(() => false);
+			int afterDispose = calls;
+			Pump(() => false);
+			Assert.Equal(afterDispose, calls);
+		}
+
+		[Fact]
 		public void BaseImages_ExportedAsPngFilesPerSet()
 		{
 			Answer(DialogResult.No);
