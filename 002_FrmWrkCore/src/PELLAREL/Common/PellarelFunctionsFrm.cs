@@ -48,9 +48,8 @@ namespace PELLAREL.Common {
 			SiAuto.Main.LogDebug(strFormated);
 
 			foreach (dynamic param in sqlParameterCollection) {
-				// A parameter whose Value is null throws here, because GetType is called on the
-				// value. Only DBNull is printed as <null>.
-				if (param.Value.GetType() != typeof(System.DBNull)) {
+				// Both a null Value and DBNull are printed as <null>.
+				if (param.Value != null && param.Value.GetType() != typeof(System.DBNull)) {
 					strFormated = string.Format("{0}: {1}", param.ParameterName, param.Value.ToString());
 				} else {
 					strFormated = string.Format("{0}: {1}", param.ParameterName, "<null>");
@@ -435,11 +434,11 @@ namespace PELLAREL.Common {
 			// includes the header itself. Each placeholder is exactly ten characters and is
 			// replaced by a ten-digit zero-padded number, so replacing it never changes any length
 			// being measured. For example, a 100-character header gives StartHTML:0000000100. The
-			// counts are in characters, which equal bytes only while the HTML stays ASCII.
-			string clipString = data.Replace("aaaaaaaaaa", htmlHeader.Length.ToString().PadLeft(10, '0')).
-													 Replace("bbbbbbbbbb", data.Length.ToString().PadLeft(10, '0')).
-													 Replace("cccccccccc", htmlStart.Length.ToString().PadLeft(10, '0')).
-													 Replace("dddddddddd", (htmlStart + row).Length.ToString().PadLeft(10, '0'));
+			// counts are UTF-8 byte counts, so non-ASCII HTML is measured correctly.
+			string clipString = data.Replace("aaaaaaaaaa", Encoding.UTF8.GetByteCount(htmlHeader).ToString().PadLeft(10, '0')).
+													 Replace("bbbbbbbbbb", Encoding.UTF8.GetByteCount(data).ToString().PadLeft(10, '0')).
+													 Replace("cccccccccc", Encoding.UTF8.GetByteCount(htmlStart).ToString().PadLeft(10, '0')).
+													 Replace("dddddddddd", Encoding.UTF8.GetByteCount(htmlStart + row).ToString().PadLeft(10, '0'));
 
 			DataObject dataObject = new DataObject();
 			dataObject.SetData(DataFormats.Html, clipString);
