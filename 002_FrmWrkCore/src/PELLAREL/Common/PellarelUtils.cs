@@ -907,7 +907,7 @@ namespace PELLAREL.Common
         .Select(srcProp => new { srcProp, targetProperty = typeDest.GetProperty(srcProp.Name) })
         .Where(c => c.srcProp.CanRead && c.targetProperty != null &&
                     (c.targetProperty.GetSetMethod(true) != null && !c.targetProperty.GetSetMethod(true).IsPrivate) &&
-                    (c.targetProperty.GetSetMethod().Attributes & System.Reflection.MethodAttributes.Static) == 0 &&
+                    (c.targetProperty.GetSetMethod(true).Attributes & System.Reflection.MethodAttributes.Static) == 0 &&
                     c.targetProperty.PropertyType.IsAssignableFrom(c.srcProp.PropertyType))
         .Select(c => new { sourceProperty = c.srcProp, targetProperty = c.targetProperty });
 
