@@ -537,8 +537,8 @@ namespace Plg_VehicStock.DispatcherPc
               lookupValueChanged(sender);
 
               // Switching to Individual clears the company fields, so no company data is saved
-              // with an individual. If CustomerType is null here, this call throws.
-              if(ModifyRecordDetail.CustomerType.Equals(CustomerTypes.Individual.ToString()))
+              // with an individual. A null CustomerType leaves the company fields as they are.
+              if(CustomerTypes.Individual.ToString().Equals(ModifyRecordDetail.CustomerType))
               {
                 ModifyRecordDetail.CustCompName = null;
                 ModifyRecordDetail.CustCompIdNo = null;
