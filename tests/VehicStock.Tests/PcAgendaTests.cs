@@ -131,6 +131,28 @@ namespace VehicStock.Tests
         }
 
         [Fact]
+        public void TechCertReasonOpensOnTheCardOnceTheCertificateIsNotWanted()
+        {
+            using (var server = new DealerStandIn())
+            using (var main = new VaMainForm(server, Rights))
+            using (DispatcherPcMainForm agenda = OpenAgenda(main))
+            {
+                Focus(agenda, "20000005");
+                bool reasonReadOnly = true;
+
+                List<string> messages = Va.WithDialogs<VehiclePcDeaDispoDlg>(() => Click(agenda, "bbEditVehicleCard"), dlg =>
+                {
+                    Va.Field<LookUpEdit>(dlg, "leTechCertWanted").EditValue = false;
+                    reasonReadOnly = Va.Field<LookUpEdit>(dlg, "leTechCertReasonPc").Properties.ReadOnly;
+                    dlg.Close();
+                });
+
+                Assert.Empty(messages);
+                Assert.False(reasonReadOnly);
+            }
+        }
+
+        [Fact]
         public void TakeOverOfTheFocusedVehicleIsSentWithTheEnteredDate()
         {
             using (var server = new DealerStandIn())

@@ -55,6 +55,30 @@ namespace VehicStock.Tests
         }
 
         [Fact]
+        public void TechCertReasonOpensOnTheEditCardOnceTheCertificateIsNotWanted()
+        {
+            using (var server = new DealerStandIn())
+            using (var main = new VaMainForm(server, "OpenAgenda_VehicStockDispoVaDlr", "WriteAgenda_VehicStockDispoVaDlr"))
+            using (DispatcherVaMainForm agenda = Va.OpenListedVaAgenda(main))
+            {
+                Va.FocusDispoRow(agenda, 1);
+                bool reasonReadOnly = true;
+
+                List<string> messages = Va.WithDialogs<VehicleVaDeaDispoDlg>(
+                    () => Va.Field<BarButtonItem>(agenda, "bbEditVehicleCard").PerformClick(),
+                    dlg =>
+                    {
+                        Va.Field<LookUpEdit>(dlg, "leTechCertWanted").EditValue = false;
+                        reasonReadOnly = Va.Field<LookUpEdit>(dlg, "leTechCertReasonVa").Properties.ReadOnly;
+                        dlg.Close();
+                    });
+
+                Assert.Empty(messages);
+                Assert.False(reasonReadOnly);
+            }
+        }
+
+        [Fact]
         public void AddedVehicleIsSavedAsAnInsertAndShownInTheList()
         {
             using (var server = new DealerStandIn())

@@ -320,15 +320,15 @@ namespace Plg_VehicStock.DispatcherPc
         private void VehicleCardPcDlg_Shown(object sender, EventArgs e)
         {
             // Change handlers are live only while the dialog is being shown. In Update mode the
-            // flag is raised again afterwards, so the EditValueChanged, Leave and Changing
-            // handlers return early for the rest of the session.
+            // flag stays lowered as well, so the EditValueChanged, Leave and Changing handlers
+            // run for the rest of the session.
             PreparingFormUI = false;
 
             onOffActions();
 
             if(ShowStyle.Equals(DialogShowStyle.Update))
             {
-                PreparingFormUI = true;
+                PreparingFormUI = false;
             }
         }
 

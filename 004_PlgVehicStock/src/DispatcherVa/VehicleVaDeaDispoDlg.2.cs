@@ -390,15 +390,14 @@ namespace Plg_VehicStock.DispatcherVa
         private void VehicleCardVaDlg_Shown(object sender, EventArgs e)
             {
             // Handlers react to edits only after the form has been shown. In DirectChange mode the
-            // flag is set back to true after the controls are refreshed, so edits there do not run
-            // the dependent-field logic.
+            // flag stays lowered as well, so edits there run the dependent-field logic.
             PreparingFormUI = false;
 
             onOffActions();
 
             if(ShowStyle.Equals(DialogShowStyle.CurrentRecord_DirectChange))
                 {
-                PreparingFormUI = true;
+                PreparingFormUI = false;
                 }
             }
 
