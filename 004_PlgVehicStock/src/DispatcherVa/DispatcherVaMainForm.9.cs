@@ -148,7 +148,7 @@ namespace Plg_VehicStock.DispatcherVa
             //
             resources.ApplyResources(this.beAuftrag, "beAuftrag");
             this.beAuftrag.Edit = this.riAuftrag;
-            this.beAuftrag.EditValue = "0615010587";
+            this.beAuftrag.EditValue = null;
             this.beAuftrag.Id = 0x99;
             this.beAuftrag.Name = "beAuftrag";
             this.beAuftrag.EditValueChanged += new System.EventHandler(this.beAuftrag_EditValueChanged);
@@ -174,7 +174,7 @@ namespace Plg_VehicStock.DispatcherVa
             //
             resources.ApplyResources(this.beVIN, "beVIN");
             this.beVIN.Edit = this.riVIN;
-            this.beVIN.EditValue = "WDD2130041A127206";
+            this.beVIN.EditValue = null;
             this.beVIN.Id = 0x9a;
             this.beVIN.Name = "beVIN";
             this.beVIN.EditValueChanged += new System.EventHandler(this.beAuftrag_EditValueChanged);
