@@ -351,10 +351,10 @@ namespace Plg_VehicStock.DispatcherVa
                 if(!edDeliveryPlaceRequiredOther.Properties.ReadOnly)
                     requiredItemsInfos.Add(new RequiredItem(string.IsNullOrWhiteSpace(RecordDetail.DeliveryPlaceRequiredOther), lciDeliveryPlaceRequiredOther.Text, FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.MustBeCompleted)));
 
-                // The ?? true turns a null flag into a failed check, so once dealer stock is
+                // A null flag is a failed check, so once dealer stock is
                 // filled the foreign-superstructure flag has to be set explicitly.
                 if(IsDlrStockFilled)
-                    requiredItemsInfos.Add(new RequiredItem(RecordDetail.SupStrIsForeign ?? true, lciSupStrIsForeign.Text, FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.MustBeCompleted)));
+                    requiredItemsInfos.Add(new RequiredItem(RecordDetail.SupStrIsForeign == null, lciSupStrIsForeign.Text, FrmWrkCore.Localization.GetString(FrmWrkCore.StringId.MustBeCompleted)));
 
                 if(IsSupStrForeign)
                     {
