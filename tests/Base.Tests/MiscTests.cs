@@ -209,6 +209,7 @@ namespace Base.Tests
             cmd.Parameters.Add("@Login", "jnovak");
             cmd.Parameters.Add("@NewPwd", "tajne");
             cmd.Parameters.Add("@Note", DBNull.Value);
+            cmd.Parameters.Add("@Dealer", null);
             var old = Console.Out;
             var sw = new StringWriter();
             Console.SetOut(sw);
@@ -223,6 +224,7 @@ namespace Base.Tests
             Assert.Contains("@Login: jnovak", title);
             Assert.Contains("@NewPwd: <hidden>", title);
             Assert.Contains("@Note: <null>", title);
+            Assert.Contains("@Dealer: <null>", title);
             Assert.Contains("Main: Debug SQL: Text [us_Login]", sw.ToString());
         }
     }

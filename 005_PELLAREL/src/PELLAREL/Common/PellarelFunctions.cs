@@ -35,7 +35,7 @@ namespace PELLAREL.Common
             // This variant writes one debug entry per parameter and hides no values.
             foreach (dynamic item in sqlParameterCollection)
             {
-                if (item.Value.GetType() != typeof(System.DBNull))
+                if (item.Value != null && item.Value.GetType() != typeof(System.DBNull))
                     s = string.Format("{0}: {1}", item.ParameterName, item.Value.ToString());
                 else
                     s = string.Format("{0}: {1}", item.ParameterName, "<null>");
@@ -58,11 +58,10 @@ namespace PELLAREL.Common
 
                 cmdParams.Append(string.Format("SQL: {0} [{1}]\n", cmd.CommandType, cmd.CommandText));
 
-                // A parameter whose Value is null, rather than DBNull, throws on GetType; the
-                // catch below then swallows it and nothing at all is logged for the command.
+                // Both a null Value and DBNull are logged as <null>.
                 foreach (SqlParameter item in cmd.Parameters)
                 {
-                    if (item.Value.GetType() != typeof(System.DBNull))
+                    if (item.Value != null && item.Value.GetType() != typeof(System.DBNull))
                     {
                         string itemValue = item.Value.ToString();
                         // Any parameter whose name contains "pwd", in any letter case, is logged
@@ -103,7 +102,7 @@ namespace PELLAREL.Common
                 // commands, including the "pwd" masking and the swallowing of every exception.
                 foreach (Microsoft.Data.SqlClient.SqlParameter item in cmd.Parameters)
                 {
-                    if (item.Value.GetType() != typeof(System.DBNull))
+                    if (item.Value != null && item.Value.GetType() != typeof(System.DBNull))
                     {
                         string itemValue = item.Value.ToString();
                         if (item.ParameterName.ToLower().Contains("pwd"))
