@@ -73,7 +73,7 @@ namespace CALVITO.AppLoader
             {
                 string sslUrl = soapUrl;
                 if (_cert != null)
-                    sslUrl = "https://facade-host.example:9729/FacadeDea/DealerService";
+                    sslUrl = soapUrl;
 
                 envelopeHeader = @$"<s:Envelope xmlns:s=""http://www.w3.org/2003/05/soap-envelope""  xmlns:a=""http://www.w3.org/2005/08/addressing"">
                            <s:Header>
