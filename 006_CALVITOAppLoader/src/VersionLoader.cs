@@ -604,10 +604,8 @@ namespace CALVITO.AppLoader
 
         private void checkZipContent()
         {
-            // The folder is rebuilt from localAppPath and the version, not taken from
-            // localVersionPath. When CheckForVersionFolder matched a differently named folder, the
-            // zip is looked for in a different place than the one GetZip wrote to.
-            string versionPath = Path.Combine(this.localAppPath, soapContent.version);
+            // The folder is taken from localVersionPath, the same place GetZip wrote the zip to.
+            string versionPath = localVersionPath;
             string downloadedZipFile = Path.Combine(versionPath, soapContent.guid + ".zip");
             installationProgressDialog.UpdateStatus("UpdatingStructure");            
             CopyAllFiles(downloadedZipFile, versionPath);            
@@ -674,10 +672,9 @@ namespace CALVITO.AppLoader
                 return null;
 
             string[] subDirs = Directory.GetDirectories(basePath);
-            // versionPattern is used as a regular expression, not a literal name, and the match is
-            // unanchored. A version such as "1.2" also matches a folder named "1.23" or "10.2",
-            // and the first match in directory order wins.
-            Regex regex = new Regex(versionPattern);
+            // versionPattern is matched literally against the whole folder name, ignoring case, so
+            // a version such as "1.2" does not match a folder named "1.23" or "10.2".
+            Regex regex = new Regex("^" + Regex.Escape(versionPattern) + "$", RegexOptions.IgnoreCase);
             // The match runs only on the last path segment, so the folder name is tested and the
             // rest of basePath is ignored.
             var matchingFolders = subDirs.Where(subdir => regex.IsMatch(Path.GetFileName(subdir))).ToList();
