@@ -45,8 +45,9 @@ namespace CgDfeContext {
 		}
 
 		/// <summary>
-		/// No Order here while AppVer uses 7.
+		/// Order 6, placed before AppVer which uses 7.
 		/// </summary>
+		[XmlElement(Order = 6)]
 		public string AppCode {
 			get;
 			set;
@@ -58,6 +59,7 @@ namespace CgDfeContext {
 			set;
 		}
 
+		[XmlElement(Order = 8)]
 		public DateTime? ExpirationTime {
 			get;
 			set;
