@@ -42,7 +42,7 @@ namespace CgDfeContext {
 
 			if (this.userContextInternal.UserNameRights != null) {
 				return this.userContextInternal.UserNameRights
-					.Where(r => r.Right_Code.Equals(overRightCode, StringComparison.OrdinalIgnoreCase) && 
+					.Where(r => (r.Right_Code?.Equals(overRightCode, StringComparison.OrdinalIgnoreCase) ?? false) && 
 								!string.IsNullOrWhiteSpace(r.MakeDivision_Code))
 					.Select(x => x.MakeDivision_Code)
 					.Distinct()
