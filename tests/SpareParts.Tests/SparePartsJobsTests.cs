@@ -180,6 +180,23 @@ namespace SpareParts.Tests
         }
 
         [Fact]
+        public void ImportingAFileGoneSinceTheTestIsReportedAndStaysDisabled()
+        {
+            withForm((form, answers, file) =>
+            {
+                File.WriteAllLines(file, new[] { line("37", 42001, "A0009898301", "000020", 1) });
+                openImportPage(form);
+                click(form, "bbReadFileV");
+                click(form, "bbTestFileV");
+                File.Delete(file);
+                click(form, "bbImportFileV");
+
+                Assert.Contains(answers.Seen, s => s.Contains("Read V file error"));
+                Assert.False(form.Get<BarButtonItem>("bbImportFileV").Enabled);
+            });
+        }
+
+        [Fact]
         public void ReadTestAndImportInOneClickEndsOnTheImportedOrders()
         {
             withForm((form, answers, file) =>

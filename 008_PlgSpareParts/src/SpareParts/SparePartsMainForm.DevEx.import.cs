@@ -314,7 +314,19 @@ namespace Plg_SpareParts.SpareParts
             {
                 // Re-hashing the file here catches changes made since it was read; on a mismatch
                 // the file is read again and import stays disabled until it is re-tested.
-                string currTestingHash = PellarelFunctions.GetMD5Hash(File.ReadAllBytes(this.fullDirAndName));
+                string currTestingHash;
+                try
+                {
+                    currTestingHash = PellarelFunctions.GetMD5Hash(File.ReadAllBytes(this.fullDirAndName));
+                }
+                catch (Exception ex)
+                {
+                    this.importEnabled = false;
+                    MsgDialogs.ShowError(string.Format(Localization.GetString(StringId.ReadVFileErrorX), ex.Message));
+                    SiAuto.Main.LogException(string.Format("{0}.{1}", this.GetType().Name, MethodBase.GetCurrentMethod().Name), ex);
+                    this.onOffActions();
+                    return;
+                }
                 if (!this.fullDirAndNameMD5.Equals(currTestingHash))
                 {
                     MsgDialogs.ShowError(Localization.GetString(StringId.SourceFileChanged));
