@@ -278,27 +278,23 @@ namespace CylaRa.Main {
               } else if (respInit?.OpenIdRequestUrl != null) {
                 try {
                   // Process.Start returns null when no new process is started for the URL, for
-                  // example when a running browser takes it. That case is handled as an error
-                  // below.
+                  // example when a running browser takes it. The wait dialog is opened in that
+                  // case too.
                   Process process = Process.Start(respInit.OpenIdRequestUrl);
-                  if (process != null && !process.HasExited) {
-                    using (WaitForCompletedOpenIdDlg waitForCompletedOpenIdDlg = new WaitForCompletedOpenIdDlg(respInit.SID, facadeDeaCaller)) {
-                      waitForCompletedOpenIdDlg.ShowDialog(this.Handle.ToInt32());
-                      // The task result is read only after the modal wait dialog has closed. It
-                      // replaces callResult, so cancelling or failing in that dialog decides the
-                      // outcome.
-                      respLoginOid = waitForCompletedOpenIdDlg.WaitCallTask.Result.LoginOidResponse;
-                      callResult = waitForCompletedOpenIdDlg.WaitCallTask.Result.CallResult;
-                      // The follow-up message is shown after the wait dialog has been disposed.
-                      waitForCompletedOpenIdDlg.WaitCallTask.Result.AfterCallActionMsgDlg?.Invoke();
-                    }
-                    // The browser usually takes the foreground, so the dialog is brought back to
-                    // the front.
-                    User32Import.ShowToFront(this.Handle);
-                  } else {
-                    callResult.Code = CallResultCode.Error;
-                    MsgDialogs.ShowError(Localization.GetString(StringId.CannotOpenIdRequestUrl));
+                  process?.Dispose();
+                  using (WaitForCompletedOpenIdDlg waitForCompletedOpenIdDlg = new WaitForCompletedOpenIdDlg(respInit.SID, facadeDeaCaller)) {
+                    waitForCompletedOpenIdDlg.ShowDialog(this.Handle.ToInt32());
+                    // The task result is read only after the modal wait dialog has closed. It
+                    // replaces callResult, so cancelling or failing in that dialog decides the
+                    // outcome.
+                    respLoginOid = waitForCompletedOpenIdDlg.WaitCallTask.Result.LoginOidResponse;
+                    callResult = waitForCompletedOpenIdDlg.WaitCallTask.Result.CallResult;
+                    // The follow-up message is shown after the wait dialog has been disposed.
+                    waitForCompletedOpenIdDlg.WaitCallTask.Result.AfterCallActionMsgDlg?.Invoke();
                   }
+                  // The browser usually takes the foreground, so the dialog is brought back to
+                  // the front.
+                  User32Import.ShowToFront(this.Handle);
                 } catch (Exception) {
                   callResult.Code = CallResultCode.Error;
                   MsgDialogs.ShowError(Localization.GetString(StringId.CannotOpenIdRequestUrl));
