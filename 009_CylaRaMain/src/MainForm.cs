@@ -1353,6 +1353,8 @@ namespace CylaRa.Main
             // happen and the current user stays.
             if (CloseAllDocuments(false))
             {
+                facadeSagaIFD = null;
+                facadeSagaCaller = null;
                 setServerLabel();
                 using (LoginDlg dlg = new LoginDlg(userContextInternal, FacadeDeaCaller, FacadeDeaCallerAnonymous)) { dlg.ShowDialog(); }
 
