@@ -29,7 +29,8 @@ namespace CylaRa.Main
             {
                 // The system culture is used only when no code is stored. Saving here fixes that
                 // choice, so later culture changes do not alter it.
-                settings.AppLangCode = System.Globalization.CultureInfo.CurrentUICulture.TwoLetterISOLanguageName;
+                string sysLang = System.Globalization.CultureInfo.CurrentUICulture.TwoLetterISOLanguageName;
+                settings.AppLangCode = Enum.GetNames(typeof(Language)).FirstOrDefault(n => string.Equals(n, sysLang, StringComparison.OrdinalIgnoreCase)) ?? sysLang;
                 settings.Save();
             }            
 

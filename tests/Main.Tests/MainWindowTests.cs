@@ -320,6 +320,15 @@ namespace Main.Tests
         }
 
         [Fact]
+        public void StoredLanguage_OnTheFirstStartIsTheSystemLanguage()
+        {
+            MainProgram.UseDataFolder();
+            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("cs-CZ");
+
+            Assert.Equal("Cs", MainUserSettings.Load(new Form()).AppLangCode);
+        }
+
+        [Fact]
         public void About_ShowsTheVersionFoldersAndDealerServiceAddress()
         {
             string version = null, layouts = null, dealer = null, expectedLayouts = null;
