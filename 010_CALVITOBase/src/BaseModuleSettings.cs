@@ -103,11 +103,13 @@ namespace CALVITO.Base
             // with it; the "-run" and "-err" files are deleted only when the check passes, so
             // after a failure both stay on disk for inspection.
             string settingsRunFileName = filename + "-run";
+            string previousSavedSettingsFileName = _lastSavedSettingsFileName;
             if (!SaveToFile(settingsRunFileName))
             {
                 BaseSmartInspect.LogError("Nelze ulozit -run settings " + settingsRunFileName);
                 return false;
             }
+            _lastSavedSettingsFileName = previousSavedSettingsFileName;
 
             // The comparison is plain text after removing the two standard xsi/xsd namespace
             // declarations, so any difference in whitespace, element order, line endings or
