@@ -118,7 +118,8 @@ namespace CALVITO.Base {
                             smb = new ServiceMetadataBehavior();
                         smb.HttpsGetEnabled = true;
                         smb.MetadataExporter.PolicyVersion = PolicyVersion.Policy15;
-                        sh.Description.Behaviors.Add(smb);
+                        if (!sh.Description.Behaviors.Contains(smb))
+                            sh.Description.Behaviors.Add(smb);
                     }
 
                     if (ub.Scheme == "https") {
@@ -216,7 +217,8 @@ namespace CALVITO.Base {
                             smb = new ServiceMetadataBehavior();
                         smb.HttpsGetEnabled = true;
                         smb.MetadataExporter.PolicyVersion = PolicyVersion.Policy15;
-                        sh.Description.Behaviors.Add(smb);
+                        if (!sh.Description.Behaviors.Contains(smb))
+                            sh.Description.Behaviors.Add(smb);
                     }
 
                     if (ub.Scheme == "https") {
