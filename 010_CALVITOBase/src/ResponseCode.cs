@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Reflection;
 using System.Xml;
 using System.Xml.Schema;
@@ -67,7 +68,7 @@ namespace CALVITO.Base
 
         public void ReadXml(XmlReader reader)
         {
-            var str = reader.ReadString();
+            var str = reader.ReadElementContentAsString();
             DecodeStringValue(str);
         }
 
@@ -77,8 +78,7 @@ namespace CALVITO.Base
         }
 
         /// <summary>
-        /// Codes without a matching constant serialize as an empty string, so the number is lost in
-        /// the XML.
+        /// Codes without a matching constant serialize as their number.
         /// </summary>
         public override string ToString()
         {
@@ -88,13 +88,12 @@ namespace CALVITO.Base
                     return fi.Name;
             }
 
-            return "";
+            return this._Value.ToString(CultureInfo.InvariantCulture);
         }
 
         internal void DecodeStringValue(string value)
         {
-            // Unknown or empty names decode as Done, so a failed code read from XML turns into
-            // success.
+            // Numeric values decode as that number; unknown or empty names decode as Done.
             foreach (var fi in this.GetType().GetFields())
             {
                 if (fi.IsPublic && fi.IsLiteral && fi.Name == value)
@@ -102,6 +101,12 @@ namespace CALVITO.Base
                     this._Value = (int)fi.GetRawConstantValue();
                     return;
                 }
+            }
+
+            if (int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out var number))
+            {
+                this._Value = number;
+                return;
             }
 
             this._Value = ResponseCode.Done;

@@ -125,6 +125,17 @@ namespace Base.Tests
             Assert.Equal(new[] { "Ano", "Ne" }, x.Elements("PairList").Select(p => (string)p.Element("Value")));
         }
 
+        public class CodeHolder { public ResponseCode Code { get; set; } public string Text { get; set; } }
+
+        [Fact]
+        public void ResponseCode_XmlRoundTripKeepsCodeAndNextElement()
+        {
+            string xml = PellarelFunctions.SerializeObjectToString(new CodeHolder { Code = 42, Text = "after" });
+            var back = (CodeHolder)PellarelFunctions.DeserializeObjectFromString(typeof(CodeHolder), xml);
+            Assert.Equal(42, (int)back.Code);
+            Assert.Equal("after", back.Text);
+        }
+
         [Fact]
         public void InterfaceCopier_CopiesInterfaceProperties()
         {
