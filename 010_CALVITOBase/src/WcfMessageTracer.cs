@@ -42,7 +42,7 @@ namespace CALVITO.Base
                 Message msg = buffer.CreateMessage();
                 // Actions ending in "/ValidateAccess", compared case-insensitively, are never
                 // written to the console or to a file.
-                if (msg.Headers.Action.ToLower().EndsWith(("/ValidateAccess".ToLower())))
+                if (msg.Headers.Action != null && msg.Headers.Action.ToLower().EndsWith(("/ValidateAccess".ToLower())))
                 {
                     BaseSmartInspect.LogMessage("Cannot log ValidateAccess action.");
                     return buffer.CreateMessage(); ;

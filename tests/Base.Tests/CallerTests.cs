@@ -75,5 +75,29 @@ namespace Base.Tests
                 Directory.Delete(settings.MessageTracing.OutputFileDir, true);
             }
         }
+
+        [Fact]
+        public void MessageTracer_PassesPlainHttpMessagesWithoutAction()
+        {
+            var settings = new VehicStockSettings();
+            settings.MessageTracing.Enabled = true;
+            settings.MessageTracing.Output.Remove(TraceOutput.File);
+            var behavior = new WcfMessageTracingBehavior(settings);
+            var url = TestService.FreeUrl();
+            var host = new ServiceHost(new TestService(), new Uri(url));
+            host.AddServiceEndpoint(typeof(ITestService), new BasicHttpBinding(), "");
+            host.Description.Behaviors.Add(behavior);
+            host.Open();
+            try
+            {
+                var f = new ChannelFactory<ITestService>(new BasicHttpBinding(), new EndpointAddress(url));
+                f.Endpoint.EndpointBehaviors.Add(behavior);
+                Assert.StartsWith("plain|", f.CreateChannel().Echo(new Echo_Request { Text = "plain" }).Text);
+            }
+            finally
+            {
+                host.Close();
+            }
+        }
     }
 }
