@@ -186,7 +186,7 @@ namespace FrmWrkCore
         #region DialogBase
         //#################################
         //FormClosing
-        private void VehicleCardPcDlg_FormClosing(object sender, FormClosingEventArgs e)
+        private void EnterMultiValuesDlg_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (DialogResult == DialogResult.OK)
             {
@@ -203,13 +203,13 @@ namespace FrmWrkCore
 
         //#################################
         //FormClosed
-        private void VehicleCardPcDlg_FormClosed(object sender, FormClosedEventArgs e)
+        private void EnterMultiValuesDlg_FormClosed(object sender, FormClosedEventArgs e)
         {
         }
 
         //#################################
         //Shown
-        private void VehicleCardPcDlg_Shown(object sender, EventArgs e)
+        private void EnterMultiValuesDlg_Shown(object sender, EventArgs e)
         {
             PreparingFormUI = false;
 
@@ -218,14 +218,14 @@ namespace FrmWrkCore
         #endregion
 
         #region ActiveControlChanged
-        private void VehicleCardPcDlg_ActiveControlChanged(object sender, EventArgs e)
+        private void EnterMultiValuesDlg_ActiveControlChanged(object sender, EventArgs e)
         {
             onOffActions();
         }
         #endregion
 
         #region SetEditorTextAsToolTip
-        private void VehicleCardPcDlg_SetEditorTextAsToolTip(object sender, CancelEventArgs e)
+        private void EnterMultiValuesDlg_SetEditorTextAsToolTip(object sender, CancelEventArgs e)
         {
             // Keeps editor text shown as a tooltip.
             e.Cancel = false;
@@ -239,8 +239,8 @@ namespace FrmWrkCore
         }
         #endregion
 
-        #region CollectiveFilterDlg_KeyDown
-        private void CollectiveFilterDlg_KeyDown(object sender, KeyEventArgs e)
+        #region EnterMultiValuesDlg_KeyDown
+        private void EnterMultiValuesDlg_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Control && e.KeyCode.Equals(Keys.V))
             {
@@ -1116,12 +1116,12 @@ namespace FrmWrkCore
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "EnterMultiValuesDlg";
             this.Text = "Parametry";
-            this.SetEditorTextAsToolTip += new System.ComponentModel.CancelEventHandler(this.VehicleCardPcDlg_SetEditorTextAsToolTip);
-            this.ActiveControlChanged += new System.EventHandler(this.VehicleCardPcDlg_ActiveControlChanged);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.VehicleCardPcDlg_FormClosing);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.VehicleCardPcDlg_FormClosed);
-            this.Shown += new System.EventHandler(this.VehicleCardPcDlg_Shown);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CollectiveFilterDlg_KeyDown);
+            this.SetEditorTextAsToolTip += new System.ComponentModel.CancelEventHandler(this.EnterMultiValuesDlg_SetEditorTextAsToolTip);
+            this.ActiveControlChanged += new System.EventHandler(this.EnterMultiValuesDlg_ActiveControlChanged);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.EnterMultiValuesDlg_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.EnterMultiValuesDlg_FormClosed);
+            this.Shown += new System.EventHandler(this.EnterMultiValuesDlg_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EnterMultiValuesDlg_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.imageCollection16)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
             this.panelControl1.ResumeLayout(false);

@@ -747,12 +747,12 @@ namespace FrmWrkCore {
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "GridCollectiveFilterDlg";
             this.Text = "Pevný filtr";
-            this.SetEditorTextAsToolTip += new System.ComponentModel.CancelEventHandler(this.VehicleCardPcDlg_SetEditorTextAsToolTip);
-            this.ActiveControlChanged += new System.EventHandler(this.VehicleCardPcDlg_ActiveControlChanged);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.VehicleCardPcDlg_FormClosing);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.VehicleCardPcDlg_FormClosed);
-            this.Shown += new System.EventHandler(this.VehicleCardPcDlg_Shown);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CollectiveFilterDlg_KeyDown);
+            this.SetEditorTextAsToolTip += new System.ComponentModel.CancelEventHandler(this.GridCollectiveFilterDlg_SetEditorTextAsToolTip);
+            this.ActiveControlChanged += new System.EventHandler(this.GridCollectiveFilterDlg_ActiveControlChanged);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.GridCollectiveFilterDlg_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.GridCollectiveFilterDlg_FormClosed);
+            this.Shown += new System.EventHandler(this.GridCollectiveFilterDlg_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.GridCollectiveFilterDlg_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.imageCollection16)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
             this.panelControl1.ResumeLayout(false);

@@ -129,7 +129,7 @@ namespace FrmWrkCore {
         #endregion
 
         #region Events
-        private void VehicleCardPcDlg_FormClosing(object sender, FormClosingEventArgs e) {
+        private void GridCollectiveFilterDlg_FormClosing(object sender, FormClosingEventArgs e) {
             switch (DialogResult) {
                 case DialogResult.OK:
                     // Closing is cancelled while any required item is missing.
@@ -165,19 +165,19 @@ namespace FrmWrkCore {
             }
         }
 
-        private void VehicleCardPcDlg_FormClosed(object sender, FormClosedEventArgs e) {
+        private void GridCollectiveFilterDlg_FormClosed(object sender, FormClosedEventArgs e) {
         }
 
-        private void VehicleCardPcDlg_Shown(object sender, EventArgs e) {
+        private void GridCollectiveFilterDlg_Shown(object sender, EventArgs e) {
             PreparingFormUI = false;
             onOffActions();
         }
 
-        private void VehicleCardPcDlg_ActiveControlChanged(object sender, EventArgs e) {
+        private void GridCollectiveFilterDlg_ActiveControlChanged(object sender, EventArgs e) {
             onOffActions();
         }
 
-        private void VehicleCardPcDlg_SetEditorTextAsToolTip(object sender, CancelEventArgs e) {
+        private void GridCollectiveFilterDlg_SetEditorTextAsToolTip(object sender, CancelEventArgs e) {
             e.Cancel = false;
         }
 
@@ -200,7 +200,7 @@ namespace FrmWrkCore {
             }
         }
 
-        private void CollectiveFilterDlg_KeyDown(object sender, KeyEventArgs e) {
+        private void GridCollectiveFilterDlg_KeyDown(object sender, KeyEventArgs e) {
             if (e.Control && (e.KeyCode.Equals(Keys.V))) {
                 buPasteValues.PerformClick();
             }
