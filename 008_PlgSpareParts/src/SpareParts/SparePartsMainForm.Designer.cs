@@ -2477,9 +2477,9 @@ namespace Plg_SpareParts.SpareParts
             Ribbon = ribbon;
             StatusBar = ribbonStatusBar;
             Tag = "11000";
-            ActiveControlChanged += BonusesMainForm_ActiveControlChanged;
-            FormClosed += BonusesMainForm_FormClosed;
-            Load += MainForm_Load;
+            ActiveControlChanged += SparePartsMainForm_ActiveControlChanged;
+            FormClosed += SparePartsMainForm_FormClosed;
+            Load += SparePartsMainForm_Load;
             ((ISupportInitialize)scOrder.Panel1).EndInit();
             scOrder.Panel1.ResumeLayout(false);
             ((ISupportInitialize)scOrder.Panel2).EndInit();

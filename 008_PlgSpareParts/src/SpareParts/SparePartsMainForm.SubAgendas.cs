@@ -346,7 +346,7 @@ namespace Plg_SpareParts.SpareParts
             openSubAgend((AgendaSpareParts)(int)((NavBarItem)sender).Tag);
         }
 
-        private void MainForm_Load(object sender, EventArgs e)
+        private void SparePartsMainForm_Load(object sender, EventArgs e)
         {
             // Splitter positions come from the user settings saved earlier.
             scOrder.SplitterPosition = userSettings.scOrdersSplitterPosition;

@@ -418,7 +418,7 @@ namespace Plg_SpareParts.SpareParts {
                 ribbon.Manager.EndUpdate();
             }
         }
-        private void BonusesMainForm_FormClosed(object sender, FormClosedEventArgs e) {
+        private void SparePartsMainForm_FormClosed(object sender, FormClosedEventArgs e) {
             // The current subagenda is closed before the settings are saved, so its state is in
             // place when Save runs.
             closeCurrentSubAgend(true);
@@ -603,7 +603,7 @@ namespace Plg_SpareParts.SpareParts {
             // can still move.
             e.Cancel = e.Panel == dpSubagendy;
         }
-        private void BonusesMainForm_ActiveControlChanged(object sender, EventArgs e) {
+        private void SparePartsMainForm_ActiveControlChanged(object sender, EventArgs e) {
             onOffActions();
         }
         #endregion ugly events
