@@ -163,9 +163,7 @@ namespace CALVITO.Base
                 // Any member that is not a field is looked up with the property prefix, e.g.
                 // "P:Namespace.Type.Name".
                 var memberName = propTp+":" + prop.ReflectedType.FullName+"."+prop.Name;
-                var vv11=xdoc.Descendants("member").Where(x => x.Attribute("name")?.Value == memberName).Descendants("summary").FirstOrDefault()?.Value.Trim();
-
-                return vv11;                
+                return xdoc.Descendants("member").Where(x => x.Attribute("name")?.Value == memberName).Descendants("summary").FirstOrDefault()?.Value.Trim();
             }
             return null;
         }
@@ -177,9 +175,7 @@ namespace CALVITO.Base
             {
                 var xdoc = XDocument.Load(locdoc);
                 var memberName = "T:" + Tp.FullName;
-                var vv11 = xdoc.Descendants("member").Where(x => x.Attribute("name")?.Value == memberName).Descendants("summary").FirstOrDefault()?.Value.Trim();
-
-                return vv11;
+                return xdoc.Descendants("member").Where(x => x.Attribute("name")?.Value == memberName).Descendants("summary").FirstOrDefault()?.Value.Trim();
             }
             return null;
         }
