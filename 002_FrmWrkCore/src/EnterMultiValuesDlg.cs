@@ -190,14 +190,14 @@ namespace FrmWrkCore
         {
             if (DialogResult == DialogResult.OK)
             {
-                var rie = new List<RequiredItem>
+                var requiredItems = new List<RequiredItem>
                 {
                      new RequiredItem(EnterMultiValuesContext.SearchValues?.Count == 0,  lciSearchValues.Text,  Localization.GetString(StringId.ItemValueRequired))
                 };
 
                 // When errors are shown, the close is cancelled and the dialog stays open for
                 // correction.
-                e.Cancel = RequiredItemsDlg.ShowErrorsList(rie.ToArray());
+                e.Cancel = RequiredItemsDlg.ShowErrorsList(requiredItems.ToArray());
             }
         }
 

@@ -495,8 +495,8 @@ namespace CALVITO.AppLoader
 
         public void UpdateStatus(string message, int val)
         {
-            var glanguageKey = getDictionaryStringByLang(message);
-            var dictMessage = String.Format("{0} {1}%", glanguageKey, val);
+            var localizedMessage = getDictionaryStringByLang(message);
+            var dictMessage = String.Format("{0} {1}%", localizedMessage, val);
             if (InvokeRequired)
             {
                 // Passes the raw key and value, so the dictionary lookup runs again on the UI

@@ -268,11 +268,11 @@ namespace CALVITO.Base
 			// before GenerateConfigDefault runs.
 			var configFilename = settings.GetType().Name + ".xml.default";
 
-			var csource = Path.Combine(startupPath, configFilename);
-			if (File.Exists(csource)) File.Delete(csource);
+			var configPath = Path.Combine(startupPath, configFilename);
+			if (File.Exists(configPath)) File.Delete(configPath);
 
-			csource = Path.Combine(target, configFilename);
-			if (File.Exists(csource)) File.Delete(csource);
+			configPath = Path.Combine(target, configFilename);
+			if (File.Exists(configPath)) File.Delete(configPath);
 
 
 			// _UpdateToDevel.bat is started by a relative name, so the working directory must be

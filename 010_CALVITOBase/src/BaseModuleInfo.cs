@@ -80,18 +80,16 @@ namespace CALVITO.Base
 
 		public int CompareTo(object obj)
 		{
-			string compo;
+			string otherModuleID;
 
 			if (obj is BaseModuleInfo)
-				compo = ((BaseModuleInfo)obj).ModuleID;
+				otherModuleID = ((BaseModuleInfo)obj).ModuleID;
 			else
-				compo = obj.ToString();
+				otherModuleID = obj.ToString();
 
 			// The comparison ignores case; any non-BaseModuleInfo object is compared by its
 			// ToString, and a null obj throws.
-			int result = String.Compare(_moduleID, compo, true);
-
-			return result;
+			return String.Compare(_moduleID, otherModuleID, true);
 		}
 	}
 }

@@ -553,14 +553,14 @@ namespace Plg_SpareParts.SpareParts
             if (showFileDialog)
             {
                 // získáme aktualní složku
-                string reliableTexts = fileDirAndName.OrderFileDir;
+                string orderFileDir = fileDirAndName.OrderFileDir;
 
                 odImportV4098A.FileName = fileDirAndName.OrderFileName;
                 // If the stored folder no longer exists, the dialog starts in My Documents, while
                 // the stored file name is still offered.
-                if (Directory.Exists(reliableTexts))
+                if (Directory.Exists(orderFileDir))
                 {
-                    odImportV4098A.InitialDirectory = reliableTexts;
+                    odImportV4098A.InitialDirectory = orderFileDir;
                 }
                 else
                 {

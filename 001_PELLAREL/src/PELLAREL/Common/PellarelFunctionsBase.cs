@@ -267,8 +267,8 @@ namespace PELLAREL.Common
 			if (string.IsNullOrWhiteSpace(input)) return null;
 			if (start >= input.Length) return null;
 
-			int lenght = Math.Min(maxLength, input.Length - start);
-			return input.Substring(start, lenght);
+			int length = Math.Min(maxLength, input.Length - start);
+			return input.Substring(start, length);
 		}
 
 		public static bool IsValidFileName(string fileNameWithoutExt)
