@@ -353,10 +353,10 @@ namespace Plg_SpareParts.SpareParts {
 
                 pgOrders.Visible = (iActiveSubAgenadId == AgendaSpareParts.Orders);
 
-                // 11001 is the numeric ID that Orders is compared against elsewhere. Send and
-                // Remove are shown only on that subagenda and are enabled further down.
-                bbSendSP.Visibility = CurrentSubAgendID == 11001 ? BarItemVisibility.Always : BarItemVisibility.Never;
-                bbRemoveSP.Visibility = CurrentSubAgendID == 11001 ? BarItemVisibility.Always : BarItemVisibility.Never;
+                // Send and Remove are shown only on the Orders subagenda and are enabled further
+                // down.
+                bbSendSP.Visibility = iActiveSubAgenadId == AgendaSpareParts.Orders ? BarItemVisibility.Always : BarItemVisibility.Never;
+                bbRemoveSP.Visibility = iActiveSubAgenadId == AgendaSpareParts.Orders ? BarItemVisibility.Always : BarItemVisibility.Never;
 
                 // Tlačítka akcí na editaci gridu v Agendovém okně Objednávky nejsou
                 pgImportOrdersParams.Visible = false;
@@ -373,14 +373,11 @@ namespace Plg_SpareParts.SpareParts {
                 // Globální akce na tlačítkách pro všechny tabsheety - na konci se ale ještě bude testovat právo na práci
                 switch (iActiveSubAgenadId) {
                     case AgendaSpareParts.Orders:
-                        bool barButtonItemInsertNewObjednavkaEnabled = bolInsertNewObjednavkaEnabled;
-                        bool barButtonItemRemoveExistingObjednavkaEnabled = bolRemoveExistingObjednavkaEnabled;
-
                         PellarelUtils.SetBarButtonItemEnabled(
                             gvOrders, null
                             , null, null, bbRemoveSP
-                            , 11001, CurrentSubAgendID
-                            , barButtonItemInsertNewObjednavkaEnabled, false, barButtonItemRemoveExistingObjednavkaEnabled
+                            , (int)AgendaSpareParts.Orders, CurrentSubAgendID
+                            , bolInsertNewObjednavkaEnabled, false, bolRemoveExistingObjednavkaEnabled
                             );
 
                         // Send and Remove follow the focused order's flags. A group row, a
@@ -395,7 +392,7 @@ namespace Plg_SpareParts.SpareParts {
                     case AgendaSpareParts.ImportOrders:
                         PellarelUtils.SetBarButtonItemEnabled(
                             gvImportOrders, null, null, null, null
-                            , 11003, CurrentSubAgendID
+                            , (int)AgendaSpareParts.ImportOrders, CurrentSubAgendID
                             , false, false, false
                             );
                         break;
