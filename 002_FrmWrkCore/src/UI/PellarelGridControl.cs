@@ -143,7 +143,7 @@ namespace FrmWrkCore.UI
         new public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get => base.BorderStyle; set => base.BorderStyle = value; }
         [DefaultValue(DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.CellFocus)]
         new public DrawFocusRectStyle FocusRectStyle { get => base.FocusRectStyle; set => base.FocusRectStyle = value; }
-        [DefaultValue((int)40)]
+        [DefaultValue(40)]
         public override int IndicatorWidth { get => base.IndicatorWidth; set => base.IndicatorWidth = value; }
 
         /// <summary>
