@@ -1,8 +1,0 @@
-using FrmWrkCore;
-
-namespace Plg_VehicStock.DispatcherVa
-{
-	public partial class DispatcherVaMainForm : AgendaForm, IAgendaForm
-	{
-	}
-}
