@@ -206,18 +206,18 @@ namespace Plg_VehicStock
             userSettings.Save();
         }
 
-        private void BulkDocBonQntDlg_FormClosing(object sender, FormClosingEventArgs e)
+        private void VehicleHistoryDlg_FormClosing(object sender, FormClosingEventArgs e)
         {            
         }
 
-        private void BulkDocBonQntDlg_FormClosed(object sender, FormClosedEventArgs e)
+        private void VehicleHistoryDlg_FormClosed(object sender, FormClosedEventArgs e)
         {            
             // Settings loaded in DialogPrepared are saved on close; if preparation failed before
             // loadUserSettings ran, userSettings is still null here.
             saveUserSettings();
         }
 
-        private void BulkDocBonQntDlg_Shown(object sender, EventArgs e)
+        private void VehicleHistoryDlg_Shown(object sender, EventArgs e)
         {
             //
             this.ActiveControl = this.webBrowser1;
@@ -226,7 +226,7 @@ namespace Plg_VehicStock
             onOffActions();
         }
 
-        private void BulkDocBonQntDlg_ActiveControlChanged(object sender, EventArgs e)
+        private void VehicleHistoryDlg_ActiveControlChanged(object sender, EventArgs e)
         {
             onOffActions();
         }
@@ -1293,10 +1293,10 @@ namespace Plg_VehicStock
             this.Controls.Add(this.lcBasisInvoice);
             this.Controls.Add(this.panelControl1);
             this.Name = "VehicleHistoryDlg";
-            this.ActiveControlChanged += new System.EventHandler(this.BulkDocBonQntDlg_ActiveControlChanged);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BulkDocBonQntDlg_FormClosing);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.BulkDocBonQntDlg_FormClosed);
-            this.Shown += new System.EventHandler(this.BulkDocBonQntDlg_Shown);
+            this.ActiveControlChanged += new System.EventHandler(this.VehicleHistoryDlg_ActiveControlChanged);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.VehicleHistoryDlg_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.VehicleHistoryDlg_FormClosed);
+            this.Shown += new System.EventHandler(this.VehicleHistoryDlg_Shown);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.VehicleHistoryDlg_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.imageCollection16)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();

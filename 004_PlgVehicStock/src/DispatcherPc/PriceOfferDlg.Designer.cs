@@ -959,10 +959,10 @@ namespace Plg_VehicStock.DispatcherPc
          this.Controls.Add(this.lcBasisInvoice);
          this.Controls.Add(this.panelControl1);
          this.Name = "PriceOfferDlg";
-         this.ActiveControlChanged += new System.EventHandler(this.BulkDocBonQntDlg_ActiveControlChanged);
-         this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BulkDocBonQntDlg_FormClosing);
-         this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.BulkDocBonQntDlg_FormClosed);
-         this.Shown += new System.EventHandler(this.BulkDocBonQntDlg_Shown);
+         this.ActiveControlChanged += new System.EventHandler(this.PriceOfferDlg_ActiveControlChanged);
+         this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.PriceOfferDlg_FormClosing);
+         this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.PriceOfferDlg_FormClosed);
+         this.Shown += new System.EventHandler(this.PriceOfferDlg_Shown);
          ((System.ComponentModel.ISupportInitialize)(this.imageCollection16)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.simpleLabelItem4)).EndInit();
          ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();

@@ -227,14 +227,14 @@ namespace Plg_VehicStock.DispatcherPc
 
       #region gui events
 
-      private void BulkDocBonQntDlg_FormClosing(object sender, FormClosingEventArgs e) {
+      private void PriceOfferDlg_FormClosing(object sender, FormClosingEventArgs e) {
       }
 
-      private void BulkDocBonQntDlg_FormClosed(object sender, FormClosedEventArgs e) {
+      private void PriceOfferDlg_FormClosed(object sender, FormClosedEventArgs e) {
          saveUserSettings();
       }
 
-      private void BulkDocBonQntDlg_Shown(object sender, EventArgs e) {
+      private void PriceOfferDlg_Shown(object sender, EventArgs e) {
          if(offerType.Equals(OfferType.GoManual))
             ActiveControl = edAuftrag;
          else
@@ -247,7 +247,7 @@ namespace Plg_VehicStock.DispatcherPc
          onOffActions();
       }
 
-      private void BulkDocBonQntDlg_ActiveControlChanged(object sender, EventArgs e) {
+      private void PriceOfferDlg_ActiveControlChanged(object sender, EventArgs e) {
          onOffActions();
       }
 

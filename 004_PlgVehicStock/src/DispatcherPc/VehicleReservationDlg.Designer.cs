@@ -1856,11 +1856,11 @@ namespace Plg_VehicStock.DispatcherPc
             this.Controls.Add(this.barDockControlTop);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "VehicleReservationDlg";
-            this.SetEditorTextAsToolTip += new System.ComponentModel.CancelEventHandler(this.BulkDocBonQntDlg_SetEditorTextAsToolTip);
-            this.ActiveControlChanged += new System.EventHandler(this.BulkDocBonQntDlg_ActiveControlChanged);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BulkDocBonQntDlg_FormClosing);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.BulkDocBonQntDlg_FormClosed);
-            this.Shown += new System.EventHandler(this.BulkDocBonQntDlg_Shown);
+            this.SetEditorTextAsToolTip += new System.ComponentModel.CancelEventHandler(this.VehicleReservationDlg_SetEditorTextAsToolTip);
+            this.ActiveControlChanged += new System.EventHandler(this.VehicleReservationDlg_ActiveControlChanged);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.VehicleReservationDlg_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.VehicleReservationDlg_FormClosed);
+            this.Shown += new System.EventHandler(this.VehicleReservationDlg_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.imageCollection16)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
             this.panelControl1.ResumeLayout(false);

@@ -25,13 +25,13 @@ namespace Plg_VehicStock.DispatcherPc
 {
     public partial class VehicleReservationDlg : DispatcherPcDialogBase
     {
-        private void BulkDocBonQntDlg_FormClosed(object sender, FormClosedEventArgs e)
+        private void VehicleReservationDlg_FormClosed(object sender, FormClosedEventArgs e)
         {
             // User settings are saved on every close, whatever the dialog result.
             this.saveUserSettings();
         }
 
-        private void BulkDocBonQntDlg_Shown(object sender, EventArgs e)
+        private void VehicleReservationDlg_Shown(object sender, EventArgs e)
         {
             this.ActiveControl = this.gvReservationList2.GridControl;
             // The preparing flag is cleared only once the form is visible, right before the first
@@ -41,14 +41,14 @@ namespace Plg_VehicStock.DispatcherPc
             this.onOffActions();
         }
 
-        private void BulkDocBonQntDlg_ActiveControlChanged(object sender, EventArgs e)
+        private void VehicleReservationDlg_ActiveControlChanged(object sender, EventArgs e)
         {
             // The action states depend on which control is active, so they are recomputed whenever
             // focus moves.
             this.onOffActions();
         }
 
-        private void BulkDocBonQntDlg_SetEditorTextAsToolTip(object sender, CancelEventArgs e)
+        private void VehicleReservationDlg_SetEditorTextAsToolTip(object sender, CancelEventArgs e)
         {
             // Povolime nastaveni tooltipu
             e.Cancel = false;

@@ -543,7 +543,7 @@ namespace Plg_VehicStock.DispatcherPc
         #endregion
 
         #region Clean-up
-        private void BulkDocBonQntDlg_FormClosing(object sender, FormClosingEventArgs e)
+        private void VehicleReservationDlg_FormClosing(object sender, FormClosingEventArgs e)
         {
         }
         #endregion Clean-up

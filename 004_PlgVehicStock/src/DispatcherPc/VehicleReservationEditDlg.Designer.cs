@@ -1102,11 +1102,11 @@ namespace Plg_VehicStock.DispatcherPc {
             this.Controls.Add(this.lcBasisInvoice);
             this.Controls.Add(this.panelControl1);
             this.Name = "VehicleReservationEditDlg";
-            this.SetEditorTextAsToolTip += new System.ComponentModel.CancelEventHandler(this.BulkDocBonQntDlg_SetEditorTextAsToolTip);
-            this.ActiveControlChanged += new System.EventHandler(this.BulkDocBonQntDlg_ActiveControlChanged);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BulkDocBonQntDlg_FormClosing);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.BulkDocBonQntDlg_FormClosed);
-            this.Shown += new System.EventHandler(this.BulkDocBonQntDlg_Shown);
+            this.SetEditorTextAsToolTip += new System.ComponentModel.CancelEventHandler(this.VehicleReservationEditDlg_SetEditorTextAsToolTip);
+            this.ActiveControlChanged += new System.EventHandler(this.VehicleReservationEditDlg_ActiveControlChanged);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.VehicleReservationEditDlg_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.VehicleReservationEditDlg_FormClosed);
+            this.Shown += new System.EventHandler(this.VehicleReservationEditDlg_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.imageCollection16)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
             this.panelControl1.ResumeLayout(false);

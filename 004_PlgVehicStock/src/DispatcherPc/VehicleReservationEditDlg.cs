@@ -219,20 +219,20 @@ namespace Plg_VehicStock.DispatcherPc {
 
 		#region  /* ---------- UI Events ---------- */
 
-		private void BulkDocBonQntDlg_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
+		private void VehicleReservationEditDlg_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
 			// Saving happens here, not on the OK button. If the save fails the close is cancelled,
 			// so the dialog stays open with the user's input. Cancel closes without saving.
 			e.Cancel = (this.DialogResult == System.Windows.Forms.DialogResult.OK && !recordSaved());
 		}
 
-		private void BulkDocBonQntDlg_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e) {
+		private void VehicleReservationEditDlg_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e) {
 			// Settings are saved only on OK or Retry, never on Cancel.
 			if (this.DialogResult == System.Windows.Forms.DialogResult.OK || this.DialogResult == System.Windows.Forms.DialogResult.Retry) {
 				saveUserSettings();
 			}
 		}
 
-		private void BulkDocBonQntDlg_Shown(object sender, EventArgs e) {
+		private void VehicleReservationEditDlg_Shown(object sender, EventArgs e) {
 			// Focus goes to the picker when choosing is allowed, else to the remark. The selection
 			// is cleared so the text is not preselected.
 			if (recordDetail.ChoosingSalesManEnabled.GetValueOrDefault()) {
@@ -257,11 +257,11 @@ namespace Plg_VehicStock.DispatcherPc {
 			}
 		}
 
-		private void BulkDocBonQntDlg_ActiveControlChanged(object sender, EventArgs e) {
+		private void VehicleReservationEditDlg_ActiveControlChanged(object sender, EventArgs e) {
 			onOffActions();
 		}
 
-		private void BulkDocBonQntDlg_SetEditorTextAsToolTip(object sender, CancelEventArgs e) {
+		private void VehicleReservationEditDlg_SetEditorTextAsToolTip(object sender, CancelEventArgs e) {
 			e.Cancel = false;
 		}
 

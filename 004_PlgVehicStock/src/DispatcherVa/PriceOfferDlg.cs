@@ -186,16 +186,16 @@ namespace Plg_VehicStock.DispatcherVa
         #endregion
 
 		#region event handlers
-        private void BulkDocBonQntDlg_FormClosing(object sender, FormClosingEventArgs e)
+        private void PriceOfferDlg_FormClosing(object sender, FormClosingEventArgs e)
         {
         }
 
-        private void BulkDocBonQntDlg_FormClosed(object sender, FormClosedEventArgs e)
+        private void PriceOfferDlg_FormClosed(object sender, FormClosedEventArgs e)
         {
             saveUserSettings();
         }
 
-		private void BulkDocBonQntDlg_Shown(object sender, EventArgs e)
+		private void PriceOfferDlg_Shown(object sender, EventArgs e)
         {
             // Focus moves while PreparingFormUI is still true, so the ActiveControlChanged it
             // raises does nothing. The explicit onOffActions call below then applies the lock.
@@ -206,7 +206,7 @@ namespace Plg_VehicStock.DispatcherVa
 			onOffActions();
         }
 
-        private void BulkDocBonQntDlg_ActiveControlChanged(object sender, EventArgs e)
+        private void PriceOfferDlg_ActiveControlChanged(object sender, EventArgs e)
         {
 			onOffActions();
         }
@@ -1088,7 +1088,7 @@ namespace Plg_VehicStock.DispatcherVa
             // 
             // PriceOfferDlg
             // 
-            this.ActiveControlChanged += new System.EventHandler(this.BulkDocBonQntDlg_ActiveControlChanged);
+            this.ActiveControlChanged += new System.EventHandler(this.PriceOfferDlg_ActiveControlChanged);
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoValidate = System.Windows.Forms.AutoValidate.Disable;
@@ -1096,9 +1096,9 @@ namespace Plg_VehicStock.DispatcherVa
             this.Controls.Add(this.lcBasisInvoice);
             this.Controls.Add(this.panelControl1);
             this.Name = "PriceOfferDlg";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BulkDocBonQntDlg_FormClosing);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.BulkDocBonQntDlg_FormClosed);
-            this.Shown += new System.EventHandler(this.BulkDocBonQntDlg_Shown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.PriceOfferDlg_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.PriceOfferDlg_FormClosed);
+            this.Shown += new System.EventHandler(this.PriceOfferDlg_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.imageCollection16)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
             this.panelControl1.ResumeLayout(false);
