@@ -372,7 +372,7 @@ namespace Plg_VehicStock.DispatcherVa
 
         #region Form Events (Resize,Closing/Closed ...)
 
-        private void BonusesMainForm_FormClosed(object sender, FormClosedEventArgs e)
+        private void DispatcherVaMainForm_FormClosed(object sender, FormClosedEventArgs e)
         {
             // The current sub-agenda is closed first so its last grid view is stored before the
             // user settings are written; swapping these two calls would save settings without that

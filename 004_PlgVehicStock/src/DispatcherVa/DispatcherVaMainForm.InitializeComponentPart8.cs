@@ -287,8 +287,8 @@ namespace Plg_VehicStock.DispatcherVa
       this.Ribbon = this.ribbon;
       this.StatusBar = this.ribbonStatusBar;
       this.Tag = "71000";
-      this.ActiveControlChanged += new EventHandler(this.BonusesMainForm_ActiveControlChanged);
-      this.FormClosed += new FormClosedEventHandler(this.BonusesMainForm_FormClosed);
+      this.ActiveControlChanged += new EventHandler(this.DispatcherVaMainForm_ActiveControlChanged);
+      this.FormClosed += new FormClosedEventHandler(this.DispatcherVaMainForm_FormClosed);
       this.Load += new EventHandler(this.MainForm_Load);
       this.ribbon.EndInit();
       this.imageCollection16.EndInit();

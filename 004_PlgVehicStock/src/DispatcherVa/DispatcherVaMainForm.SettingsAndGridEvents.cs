@@ -524,7 +524,7 @@ namespace Plg_VehicStock.DispatcherVa
             e.Cancel = e.Panel == dpSubagendy;
         }
 
-        private void BonusesMainForm_ActiveControlChanged(object sender, EventArgs e)
+        private void DispatcherVaMainForm_ActiveControlChanged(object sender, EventArgs e)
         {
             onOffActions();
         }
