@@ -57,10 +57,10 @@ namespace CALVITO.AppLoader
                     throw new InvalidOperationException("No RT Variant for this solution");
 
             }
-            string faceapSorS = moduleMainDefinition.IsHttps ? "s" : "";
+            string httpsSuffix = moduleMainDefinition.IsHttps ? "s" : "";
 
             isHttps = moduleMainDefinition.IsHttps;
-            soapUrl = string.Format("http{0}://{1}:{2}/{3}/{4}", faceapSorS, FacadeAddress, moduleMainDefinition.ProductionPort, moduleMainDefinition.Locator, moduleMainDefinition.IntNamespace);
+            soapUrl = string.Format("http{0}://{1}:{2}/{3}/{4}", httpsSuffix, FacadeAddress, moduleMainDefinition.ProductionPort, moduleMainDefinition.Locator, moduleMainDefinition.IntNamespace);
             soapNamespace = moduleMainDefinition.Namespace;
 
         }

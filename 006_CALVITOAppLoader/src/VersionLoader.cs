@@ -688,7 +688,7 @@ namespace CALVITO.AppLoader
             // becomes "My App". "ABC" becomes "A B C" because runs of capitals are split too.
             string replace = SplitPascalCase(app.SolutionName);
 
-            string massageString = "";
+            string messageString = "";
             string exceptionType = ex.GetType().ToString();            
             
             System.Net.WebException fNetEx = ex as System.Net.WebException;            
@@ -698,25 +698,25 @@ namespace CALVITO.AppLoader
                 switch (fNetEx.Status)
                 {
                     case WebExceptionStatus.NameResolutionFailure:
-                        massageString = installationProgressDialog.getDictionaryStringByLangError("WebExNameResolutionFailure") ?? "";
+                        messageString = installationProgressDialog.getDictionaryStringByLangError("WebExNameResolutionFailure") ?? "";
                         if(fNetEx.Message.Length > 0)
                         { 
                         };
                         break;
                     case WebExceptionStatus.Timeout:
-                        massageString = installationProgressDialog.getDictionaryStringByLangError("WebExTimeout") ?? "";
+                        messageString = installationProgressDialog.getDictionaryStringByLangError("WebExTimeout") ?? "";
                         if (fNetEx.Message.Length > 0)
                         {
                         };
                         break;
                     case WebExceptionStatus.ConnectFailure:
-                        massageString = installationProgressDialog.getDictionaryStringByLangError("WebExConnectFailure") ?? "";
+                        messageString = installationProgressDialog.getDictionaryStringByLangError("WebExConnectFailure") ?? "";
                         if (fNetEx.Message.Length > 0)
                         {
                         };
                         break;
                     default:
-                        massageString = installationProgressDialog.getDictionaryStringByLangError("WebException") ?? "";
+                        messageString = installationProgressDialog.getDictionaryStringByLangError("WebException") ?? "";
                         if (fNetEx.Message.Length > 0)
                         {
                         };
@@ -726,7 +726,7 @@ namespace CALVITO.AppLoader
             else if (ex is SocketException sockEx)
             {
                 // Chyba na síťové úrovni
-                massageString = installationProgressDialog.getDictionaryStringByLangError("SocketError") ?? "";
+                messageString = installationProgressDialog.getDictionaryStringByLangError("SocketError") ?? "";
                 if (sockEx.Message.Length > 0)
                 {
                 }
@@ -738,7 +738,7 @@ namespace CALVITO.AppLoader
                 if (httpEx.Message.Contains("No such host is known"))
                 {
                     // Host nenalezen, jde o problém s rozpoznáním hostname
-                    massageString = installationProgressDialog.getDictionaryStringByLangError("HttpRequestError") + " - " + installationProgressDialog.getDictionaryStringByLang("HostNameNotFound");
+                    messageString = installationProgressDialog.getDictionaryStringByLangError("HttpRequestError") + " - " + installationProgressDialog.getDictionaryStringByLang("HostNameNotFound");
                     if (httpEx.Message.Length > 0)
                     {
                     }
@@ -747,7 +747,7 @@ namespace CALVITO.AppLoader
                 else if (httpEx.Message.Contains("Timeout"))
                 {
                     // Nastal timeout při žádosti o HTTP
-                    massageString = installationProgressDialog.getDictionaryStringByLangError("TimeoutError") ?? "";
+                    messageString = installationProgressDialog.getDictionaryStringByLangError("TimeoutError") ?? "";
                     if (httpEx.Message.Length > 0)
                     {
                     }
@@ -755,7 +755,7 @@ namespace CALVITO.AppLoader
                 }
                 else
                 {
-                    massageString = installationProgressDialog.getDictionaryStringByLangError("HttpRequestError") ?? "";
+                    messageString = installationProgressDialog.getDictionaryStringByLangError("HttpRequestError") ?? "";
                     if (httpEx.Message.Length > 0)
                     {
                     }
@@ -765,7 +765,7 @@ namespace CALVITO.AppLoader
             else if (ex is TaskCanceledException)
             {
                 // Chyba, kdy je operace přerušena
-                massageString = installationProgressDialog.getDictionaryStringByLangError("TaskCanceledError") ?? "";
+                messageString = installationProgressDialog.getDictionaryStringByLangError("TaskCanceledError") ?? "";
                 if (ex.Message.Length > 0)
                 {
                 }
@@ -774,16 +774,16 @@ namespace CALVITO.AppLoader
             else if (ex is UnauthorizedAccessException)
             {
                 // Chyba, kdy není uživatel oprávněn k operaci
-                massageString = installationProgressDialog.getDictionaryStringByLangError("UnauthorizedAccess") ?? "";
+                messageString = installationProgressDialog.getDictionaryStringByLangError("UnauthorizedAccess") ?? "";
                 if (ex.Message.Length > 0)
                 {                    
-                    massageString += "\n\n " + GetMainMessage(ex.Message);
+                    messageString += "\n\n " + GetMainMessage(ex.Message);
                 };
             }
             else if (ex is FileNotFoundException)
             {
                 // Chyba, kdy není nalezen soubor
-                massageString = installationProgressDialog.getDictionaryStringByLangError("FileNotFound") ?? "";
+                messageString = installationProgressDialog.getDictionaryStringByLangError("FileNotFound") ?? "";
                 if (ex.Message.Length > 0)
                 {
                 }
@@ -792,7 +792,7 @@ namespace CALVITO.AppLoader
             else if (ex is InvalidOperationException)
             {
                 // Chyba, kdy operace není platná (například pokus o spuštění již běžícího procesu)
-                massageString = installationProgressDialog.getDictionaryStringByLangError("InvalidOperationError") ?? "";
+                messageString = installationProgressDialog.getDictionaryStringByLangError("InvalidOperationError") ?? "";
                 if (ex.Message.Length > 0)
                 {                    
                 }
@@ -801,7 +801,7 @@ namespace CALVITO.AppLoader
             else if (ex is IOException)
             {
                 // Chyba, kdy operace na úrovni souboru selže
-                massageString = installationProgressDialog.getDictionaryStringByLangError("IOError") ?? "";
+                messageString = installationProgressDialog.getDictionaryStringByLangError("IOError") ?? "";
                 if (ex.Message.Length > 0)
                 {                    
                 };
@@ -809,7 +809,7 @@ namespace CALVITO.AppLoader
             else if (ex is ArgumentException)
             {
                 // Chyba, kdy je do metody předán nevalidní parametr
-                massageString = installationProgressDialog.getDictionaryStringByLangError("ArgumentError") ?? "";
+                messageString = installationProgressDialog.getDictionaryStringByLangError("ArgumentError") ?? "";
                 if (ex.Message.Length > 0)
                 {                    
                 };
@@ -817,7 +817,7 @@ namespace CALVITO.AppLoader
             else if (ex is KeyNotFoundException)
             {
                 // Chyba, kdy klíč nebyl nalezen ve slovníku
-                massageString = installationProgressDialog.getDictionaryStringByLangError("KeyNotFoundException") ?? "";
+                messageString = installationProgressDialog.getDictionaryStringByLangError("KeyNotFoundException") ?? "";
                 if (ex.Message.Length > 0)
                 {                    
                 };
@@ -825,7 +825,7 @@ namespace CALVITO.AppLoader
             else if (ex is NotSupportedException)
             {
                 // Chyba, kdy je akce nepodporována
-                massageString = installationProgressDialog.getDictionaryStringByLangError("NotSupportedError") ?? "";
+                messageString = installationProgressDialog.getDictionaryStringByLangError("NotSupportedError") ?? "";
                 if (ex.Message.Length > 0)
                 {
                 }
@@ -834,7 +834,7 @@ namespace CALVITO.AppLoader
             else if (ex is OutOfMemoryException)
             {
                 // Chyba, kdy je nedostatek paměti
-                massageString = installationProgressDialog.getDictionaryStringByLangError("OutOfMemoryException") ?? "";
+                messageString = installationProgressDialog.getDictionaryStringByLangError("OutOfMemoryException") ?? "";
                 if (ex.Message.Length > 0)
                 {
                 }
@@ -843,7 +843,7 @@ namespace CALVITO.AppLoader
             else if (ex is DivideByZeroException)
             {
                 // Chyba, kdy se zkouší dělit nulou
-                massageString = installationProgressDialog.getDictionaryStringByLangError("DivideByZeroError") ?? "";
+                messageString = installationProgressDialog.getDictionaryStringByLangError("DivideByZeroError") ?? "";
                 if (ex.Message.Length > 0)
                 {
                 }
@@ -853,7 +853,7 @@ namespace CALVITO.AppLoader
             {
                 // Chyba, kdy se zachytí více vyvolaných výjimek (například v paralelních operacích)
                 var aggEx = ex as AggregateException;
-                massageString = installationProgressDialog.getDictionaryStringByLangError("AggregateError") ?? "";
+                messageString = installationProgressDialog.getDictionaryStringByLangError("AggregateError") ?? "";
                 if (string.Join("; ", aggEx.InnerExceptions.Select(e => e.Message)).Length > 0)
                 {                    
                 };
@@ -861,7 +861,7 @@ namespace CALVITO.AppLoader
             else if (ex is FormatException)
             {
                 // Tato výjimka se vyhodí, když došlo k chybě formátování dat
-                massageString = installationProgressDialog.getDictionaryStringByLangError("CriticalError") ?? "";
+                messageString = installationProgressDialog.getDictionaryStringByLangError("CriticalError") ?? "";
                 if (ex.Message.Length > 0)
                 {                    
                 };
@@ -870,16 +870,16 @@ namespace CALVITO.AppLoader
             {
                 if(ex.Message.Contains("E10"))
                 {
-                    massageString = installationProgressDialog.getDictionaryStringByLangError("IncorrectlyFilledParameters");
+                    messageString = installationProgressDialog.getDictionaryStringByLangError("IncorrectlyFilledParameters");
                 }                    
                 else if(ex.Message.Contains("E99"))
                 {
-                    massageString = installationProgressDialog.getDictionaryStringByLangError("SelectedNodeNotFound");
+                    messageString = installationProgressDialog.getDictionaryStringByLangError("SelectedNodeNotFound");
                 }
                 else
                 {
                     string CustomErrorString = GetMainMessage(ex.Message)+"\n\n " + replace;
-                    massageString = (CustomErrorString);
+                    messageString = (CustomErrorString);
                 }                 
             }
             else
@@ -888,10 +888,9 @@ namespace CALVITO.AppLoader
                 // "GuidIsEmpty" or "ZipIsEmpty" thrown above.
                 saveResultToFile();
                 string CustomErrorString = GetMainMessage(ex.Message) + "\n\n " + replace;
-                massageString = installationProgressDialog.getDictionaryStringByLangError(ex.Message);
+                messageString = installationProgressDialog.getDictionaryStringByLangError(ex.Message);
             }
             string AppHref = soapContent.soapUrl ?? "";
-            string tempMessgeString = massageString + "\n\n";
             // The message box is shown at most once per attempt, because showDialog is cleared
             // right after. The retry branch in Prepare sets it back to true before the next
             // attempt.
@@ -900,7 +899,7 @@ namespace CALVITO.AppLoader
                 // The pairs are split on "," and "=", so an application name or address containing
                 // either character is dropped and its {placeholder} stays in the text.
                 string dataToPlaceholders = "Aplikace=" + replace + ", Adresa=" + AppHref;
-                string returnString = ReplacePlaceholders(tempMessgeString, dataToPlaceholders);
+                string returnString = ReplacePlaceholders(messageString + "\n\n", dataToPlaceholders);
                 // A MessageBox with only an OK button returns OK, never Retry. Here the result
                 // only replaces whatever value was stored before.
                 installationProgressDialog.result = MessageBox.Show(returnString, installationProgressDialog.getDictionaryStringByLang("Error") ?? "", MessageBoxButtons.OK, MessageBoxIcon.Error);
