@@ -16,13 +16,13 @@ out() { if [ -n "$BUILD_SLOT" ]; then echo "/tmp/slots/$BUILD_SLOT/bin/$1/Debug"
 loader=${BUILD_SLOT:+/tmp/slots/$BUILD_SLOT/run/}bin/WeldeVex
 ver=$(git rev-list --count HEAD 2>/dev/null || echo 1)
 mkdir -p "$loader"
-cp -a "$(out WeldeVex 003_CALVITO)/." "$loader/"
+cp -a "$(out WeldeVex WeldeVex)/." "$loader/"
 rm -rf "$loader/CylaRa/$ver"
 mkdir -p "$loader/CylaRa/$ver"
-app=$(out CylaRa.Main 009_CylaRaMain)
+app=$(out CylaRa.Main CylaRa.Main)
 if [ -f "$app/CylaRa.Main.exe" ]; then
   cp -a "$app/." "$loader/CylaRa/$ver/"
-  cp -a "$(out Plg_VehicStock 004_PlgVehicStock)"/Plg_*.dll "$(out Plg_SpareParts 008_PlgSpareParts)"/Plg_*.dll "$loader/CylaRa/$ver/" 2>/dev/null || true
+  cp -a "$(out Plg_VehicStock Plg_VehicStock)"/Plg_*.dll "$(out Plg_SpareParts Plg_SpareParts)"/Plg_*.dll "$loader/CylaRa/$ver/" 2>/dev/null || true
 else
   echo "CylaRa.Main.exe is not built yet; WeldeVex will report the missing exe." >&2
 fi

@@ -54,10 +54,10 @@ if [ -n "${BUILD_SLOT:-}" ]; then out="/tmp/slots/$BUILD_SLOT/bin/StandInServers
 [ -f "$out/StandInServers.exe" ] || (cd "$repo" && dotnet build stubs/Servers/StandInServers.csproj -nologo -clp:ErrorsOnly >/dev/null)
 # The version package the loader's Runtime kind downloads (GetAppVerLast/GetApp): the built main
 # app with its plug-ins, zipped.
-app="${BUILD_SLOT:+/tmp/slots/$BUILD_SLOT/bin/CylaRa.Main/Debug}"; app="${app:-$repo/009_CylaRaMain/bin/Debug}"
+app="${BUILD_SLOT:+/tmp/slots/$BUILD_SLOT/bin/CylaRa.Main/Debug}"; app="${app:-$repo/CylaRa.Main/bin/Debug}"
 if [ -f "$app/CylaRa.Main.exe" ]; then
   python3 - "$state/CylaRa-app.zip" "$app" "$(dirname "$app")/../Plg_VehicStock/Debug" "$(dirname "$app")/../Plg_SpareParts/Debug" \
-    "$repo/004_PlgVehicStock/bin/Debug" "$repo/008_PlgSpareParts/bin/Debug" <<'PY'
+    "$repo/Plg_VehicStock/bin/Debug" "$repo/Plg_SpareParts/bin/Debug" <<'PY'
 import os, sys, zipfile
 with zipfile.ZipFile(sys.argv[1], "w", zipfile.ZIP_DEFLATED) as z:
     for f in sorted(os.listdir(sys.argv[2])):
