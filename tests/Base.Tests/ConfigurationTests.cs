@@ -53,6 +53,10 @@ namespace Base.Tests
             Assert.Equal("ServiceReference_VehicMD.IVehicMDModule", back.systemserviceModel.client[0].contract);
             Assert.Equal(2, back.systemserviceModel.bindings.wsHttpBinding.Count);
             File.Delete(file);
+            var md = new Configuration(NetFramework.Net48);
+            md.CreateService("CALVITO.VehicMD.VehicMDModule", "VehicMD");
+            Assert.Equal("CALVITO.VehicMD.Interface.IVehicMDModule", md.systemserviceModel.services.service.endpoint[0].contract);
+            Assert.Equal("WSHttpBinding_IVehicMDModule", md.systemserviceModel.bindings.wsHttpBinding[0].name);
         }
     }
 }

@@ -167,6 +167,7 @@ namespace Base.Tests
             Assert.Equal("1 kB", PellarelFunctions.GetBytesReadable(1024));
             Assert.Equal("1 MB", PellarelFunctions.GetBytesReadable(1 << 20));
             Assert.Equal("10 B", PellarelFunctions.GetBytesReadable(10));
+            Assert.Equal(5, PellarelFunctions.TruncateWithCharEllipsis("abcdefgh", 5).Length);
             Assert.Throws<ArgumentException>(() => PellarelFunctionsBase.GenerateStrongPassword(14));
             var pwd = PellarelFunctionsBase.GenerateStrongPassword(15);
             Assert.Equal(15, pwd.Length);

@@ -915,10 +915,10 @@ namespace PELLAREL.Common
         //---------------------------
         public static string TruncateWithCharEllipsis(string inputString, int maxLength)
         {
-            // The cut keeps maxLength - 1 characters and then appends three dots, so the result is
-            // maxLength + 2 characters long; "abcdefgh" with maxLength 5 gives "abcd...". A null
-            // input returns null, and a maxLength of zero or less throws from Substring.
-            return (inputString?.Length > maxLength ? (inputString.Substring(0, maxLength - 1) + "...") : inputString);
+            // The cut keeps maxLength - 1 characters and then appends the one ellipsis character, so
+            // the result is maxLength characters long; "abcdefgh" with maxLength 5 gives "abcd…". A
+            // null input returns null, and a maxLength of zero or less throws from Substring.
+            return (inputString?.Length > maxLength ? (inputString.Substring(0, maxLength - 1) + "\u2026") : inputString);
         }
         //---------------------------
         public static XmlDocument SafeCopyXml(System.Xml.XmlDocument src, bool useContentEncoding = false, string ContentEncoding = "")

@@ -43,7 +43,7 @@ public class Configuration {
       behb1.name = svcbeh;
       behb1.serviceMetadata = new configurationSystemserviceModelBehaviorsServiceBehaviorsBehaviorServiceMetadata () { httpGetEnabled = true, httpsGetEnabled = false };
       behb1.serviceDebug = new configurationSystemserviceModelBehaviorsServiceBehaviorsBehaviorServiceDebug () { includeExceptionDetailInFaults = true };
-      string bindingName = "WSHttpBinding_IVehicStockModule";
+      string bindingName = "WSHttpBinding_I" + intname + "Module";
       svc.endpoint = new configurationSystemserviceModelServicesServiceEndpoint[2];
       configurationSystemserviceModelServicesServiceEndpoint[] eps = svc.endpoint;
       eps[0] = new configurationSystemserviceModelServicesServiceEndpoint ()
@@ -51,8 +51,8 @@ public class Configuration {
         address = "",
         binding = "wsHttpBinding",
         bindingConfiguration = bindingName,
-        name = "WSHttpBinding_IVehicStock",
-        contract = "CALVITO.VehicStock.Interface.IVehicStockModule",
+        name = "WSHttpBinding_I" + intname,
+        contract = "CALVITO." + intname + ".Interface.I" + intname + "Module",
         identity = new configurationSystemserviceModelServicesServiceEndpointIdentity ()
           {
           dns = new configurationSystemserviceModelServicesServiceEndpointIdentityDns() { value="localhost" }
